@@ -1,0 +1,35 @@
+using SOLREMEX.DataObject.WebService;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.FObject;
+using SOLREMEX.Constant;
+using SOLREMEX.Function;
+using ZENSAVEL_LIB.DB;
+using SOLREMEX.Common;
+using SOLREMEX.Manager;
+using ZENRARIA.Constant;
+using ZENRARIA.Function;
+using ZENRARIA.Message;
+using ZENRARIA.MsgMaster;
+using DRAROVO.WcfService;
+using SOLREMEX.MemMaster;
+using ZENRARIA.Logger;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+
+namespace ZENSAVEL
+{
+    /// <summary>
+    /// 廃止情報クリア処理のメンテナンスIFを公開する
+    /// </summary>
+    [ServiceContract]
+    public interface IS700_HaitaInfClear
+    {
+        /// <summary>
+        /// 廃止名称情報最終使用日から一定期間(一年)経過後　廃止名称情報を削除
+        /// </summary>
+        /// <param name="wsBukenBase">物件情報</param>
+        [OperationContract]
+        [WebInvoke(Method = "POST")]
+        bool WriteMeishoHaitaClear(WsQueryBukenBase wsBukenBase);
+    }
+}

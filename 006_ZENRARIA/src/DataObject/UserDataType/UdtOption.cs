@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.Serialization;
+using ZENRARIA.DataObject.Base;
+
+namespace ZENRARIA.DataObject.UserDataType
+{
+    /// <summary>
+    /// 画面遷移パラメータ
+    /// </summary>
+    [DataContract]
+    [Serializable()]
+    public class UdtOption : KUserDataTypeBase
+    {
+        private int _OPTION_CODE;
+        /// <summary>
+        /// Only OPTION_CODE carries DataMember; OPTION_SUB_CODE is not part of the data contract
+        /// and so is not written by DataContractSerializer.
+        /// </summary>
+        [DataMember]
+        public int OPTION_CODE
+        {
+            get
+            {
+                return _OPTION_CODE;
+            }
+            set
+            {
+                if (value == _OPTION_CODE) return;
+                _OPTION_CODE = value;
+                OnPropertyChanged();
+            }
+        }
+
+        private int _OPTION_SUB_CODE;
+        /// <summary>
+        /// Not marked DataMember, so a DataContract copy or transfer leaves this at its default of
+        /// zero.
+        /// </summary>
+        public int OPTION_SUB_CODE
+        {
+            get
+            {
+                return _OPTION_SUB_CODE;
+            }
+            set
+            {
+                if (value == _OPTION_SUB_CODE) return;
+                _OPTION_SUB_CODE = value;
+                OnPropertyChanged();
+            }
+        }
+
+    }
+}
