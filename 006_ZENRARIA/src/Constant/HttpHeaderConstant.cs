@@ -23,7 +23,12 @@ namespace ZENRARIA.Constant
             /// <summary>
             /// エラー
             /// </summary>
-            ERROR = 0
+            ERROR = 0,
+
+            /// <summary>
+            /// クラウドGUIDエラー
+            /// </summary>
+            CLOUD_GUID_ERROR
         }
 
         /// <summary>

@@ -1,0 +1,214 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.ServiceModel.Web;
+using System.Threading;
+using System.Web;
+using System.Web.Hosting;
+
+namespace ZENSAVEL
+{
+    /// <summary>
+    /// サービス起動プログラム
+    /// アプリケーションフォルダ（bin の親フォルダ）をASP.NETアプリケーションとして、
+    /// 全サービスクラスを http://ホスト:ポート/クラス名.svc/操作名 で公開する
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// 起動する。引数：[ポート番号]（省略時は設定の SERVICE_PORT）
+        /// </summary>
+        public static int Main(string[] args)
+        {
+            // アプリケーションフォルダ（Web.config のあるフォルダ）
+            string appFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..")) + Path.DirectorySeparatorChar;
+
+            string host = ConfigurationManager.AppSettings["SERVICE_HOST"];
+            int port = int.Parse(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["SERVICE_PORT"]);
+
+            ServiceHosting hosting = (ServiceHosting)ApplicationHost.CreateApplicationHost(typeof(ServiceHosting), "/", appFolder);
+            int count = hosting.Open(appFolder, host, port);
+
+            Console.WriteLine("{0} services listening on http://{1}:{2}/", count, host, port);
+            Thread.Sleep(Timeout.Infinite);
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// ASP.NETアプリケーションドメインでサービスを公開する
+    /// </summary>
+    public class ServiceHosting : MarshalByRefObject
+    {
+        /// <summary>
+        /// 公開中のサービスホスト
+        /// </summary>
+        private readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
+        /// <summary>
+        /// ドメインを破棄させない
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 全サービスクラスを公開する
+        /// </summary>
+        /// <returns>公開したサービス数</returns>
+        public int Open(string appFolder, string host, int port)
+        {
+            IEnumerable<Type> serviceTypes = typeof(ServiceHosting).Assembly.GetTypes()
+                .Where(t => t.IsClass && !t.IsAbstract && getContracts(t).Any())
+                .OrderBy(t => t.Name);
+
+            foreach (Type serviceType in serviceTypes)
+            {
+                WebServiceHost serviceHost = new WebServiceHost(serviceType, new Uri(string.Format("http://{0}:{1}/{2}.svc", host, port, serviceType.Name)));
+                foreach (Type contract in getContracts(serviceType))
+                {
+                    WebHttpBinding binding = new WebHttpBinding();
+                    binding.MaxReceivedMessageSize = int.MaxValue;
+                    binding.MaxBufferSize = int.MaxValue;
+                    binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+                    binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
+                    binding.ReaderQuotas.MaxDepth = 256;
+
+                    ServiceEndpoint endpoint = serviceHost.AddServiceEndpoint(contract, binding, "");
+                    endpoint.Behaviors.Add(new WebHttpBehavior
+                    {
+                        DefaultOutgoingResponseFormat = WebMessageFormat.Json,
+                        DefaultOutgoingRequestFormat = WebMessageFormat.Json,
+                        // 複数引数の操作はラップされた要求で受ける
+                        DefaultBodyStyle = contract.GetMethods().Any(m => m.GetParameters().Length > 1)
+                            ? WebMessageBodyStyle.WrappedRequest : WebMessageBodyStyle.Bare,
+                    });
+                    endpoint.Behaviors.Add(new CallContextBehavior(appFolder));
+                }
+
+                ServiceBehaviorAttribute behavior = serviceHost.Description.Behaviors.Find<ServiceBehaviorAttribute>();
+                behavior.InstanceContextMode = InstanceContextMode.PerCall;
+                behavior.IncludeExceptionDetailInFaults = true;
+
+                serviceHost.Open();
+                hosts.Add(serviceHost);
+            }
+
+            return hosts.Count;
+        }
+
+        /// <summary>
+        /// クラスが実装するサービスコントラクト
+        /// </summary>
+        private static IEnumerable<Type> getContracts(Type type)
+        {
+            return type.GetInterfaces().Where(i => i.IsDefined(typeof(ServiceContractAttribute), false));
+        }
+    }
+
+    /// <summary>
+    /// 各呼出しにIISと同じ実行環境を与える
+    /// ・HttpContext.Current（Server.MapPath はアプリケーションフォルダを返す）
+    /// ・KServiceBase が OutgoingMessageProperties に設定したヘッダーを応答に反映する
+    /// </summary>
+    public class CallContextBehavior : IEndpointBehavior, ICallContextInitializer, IParameterInspector
+    {
+        /// <summary>
+        /// アプリケーションフォルダ
+        /// </summary>
+        private readonly string appFolder;
+
+        public CallContextBehavior(string appFolder)
+        {
+            this.appFolder = appFolder;
+        }
+
+        #region IEndpointBehavior
+
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
+        {
+            foreach (DispatchOperation operation in endpointDispatcher.DispatchRuntime.Operations)
+            {
+                operation.CallContextInitializers.Add(this);
+                operation.ParameterInspectors.Add(this);
+            }
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) { }
+
+        public void Validate(ServiceEndpoint endpoint) { }
+
+        #endregion
+
+        #region ICallContextInitializer
+
+        public object BeforeInvoke(InstanceContext instanceContext, IClientChannel channel, Message message)
+        {
+            HttpContext.Current = new HttpContext(new ApplicationWorkerRequest(appFolder));
+            return null;
+        }
+
+        public void AfterInvoke(object correlationState)
+        {
+            HttpContext.Current = null;
+        }
+
+        #endregion
+
+        #region IParameterInspector
+
+        public object BeforeCall(string operationName, object[] inputs)
+        {
+            return null;
+        }
+
+        public void AfterCall(string operationName, object[] outputs, object returnValue, object correlationState)
+        {
+            object property;
+            if (!OperationContext.Current.OutgoingMessageProperties.TryGetValue(HttpResponseMessageProperty.Name, out property))
+                return;
+
+            HttpResponseMessageProperty response = (HttpResponseMessageProperty)property;
+            OutgoingWebResponseContext outgoing = WebOperationContext.Current.OutgoingResponse;
+            foreach (string name in response.Headers.AllKeys)
+            {
+                outgoing.Headers[name] = response.Headers[name];
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// MapPath がアプリケーションフォルダ基準のパスを返す要求
+    /// </summary>
+    public class ApplicationWorkerRequest : SimpleWorkerRequest
+    {
+        /// <summary>
+        /// アプリケーションフォルダ
+        /// </summary>
+        private readonly string appFolder;
+
+        public ApplicationWorkerRequest(string appFolder)
+            : base("/", appFolder, string.Empty, string.Empty, TextWriter.Null)
+        {
+            this.appFolder = appFolder;
+        }
+
+        public override string MapPath(string virtualPath)
+        {
+            string relative = (virtualPath ?? string.Empty).TrimStart('~', '.', '/', '\\');
+            return relative.Length == 0 ? appFolder : Path.Combine(appFolder, relative);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENRARIA.DataObject.ViewModel
+{
+    /// <summary>
+    /// ツリーノードインターフェース
+    /// </summary>
+    public interface ITreeNode
+    {
+    }
+}
