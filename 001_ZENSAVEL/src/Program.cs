@@ -119,7 +119,7 @@ namespace ZENSAVEL
     /// ・HttpContext.Current（Server.MapPath はアプリケーションフォルダを返す）
     /// ・KServiceBase が OutgoingMessageProperties に設定したヘッダーを応答に反映する
     /// </summary>
-    public class CallContextBehavior : IEndpointBehavior, ICallContextInitializer, IParameterInspector
+    public class CallContextBehavior : IEndpointBehavior, ICallContextInitializer
     {
         /// <summary>
         /// アプリケーションフォルダ
@@ -138,7 +138,6 @@ namespace ZENSAVEL
             foreach (DispatchOperation operation in endpointDispatcher.DispatchRuntime.Operations)
             {
                 operation.CallContextInitializers.Add(this);
-                operation.ParameterInspectors.Add(this);
             }
         }
 
@@ -161,19 +160,8 @@ namespace ZENSAVEL
         public void AfterInvoke(object correlationState)
         {
             HttpContext.Current = null;
-        }
 
-        #endregion
-
-        #region IParameterInspector
-
-        public object BeforeCall(string operationName, object[] inputs)
-        {
-            return null;
-        }
-
-        public void AfterCall(string operationName, object[] outputs, object returnValue, object correlationState)
-        {
+            // 設定されたヘッダーを応答ヘッダーに移す
             object property;
             if (!OperationContext.Current.OutgoingMessageProperties.TryGetValue(HttpResponseMessageProperty.Name, out property))
                 return;

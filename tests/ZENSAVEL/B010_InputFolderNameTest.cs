@@ -1,0 +1,39 @@
+using System.IO;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests
+{
+    [Collection(ProgramCollection.Name)]
+    public class B010_InputFolderNameTest
+    {
+        private readonly ProgramFixture program;
+
+        public B010_InputFolderNameTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        [Fact]
+        public void CreateFolderMakesTheProposedFolderAndTheNextProposalCounts()
+        {
+            string parent = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(parent);
+
+            string status;
+            string name = program.Call<string>("B010_InputFolderName.svc/GetDefaultFolderName", parent, out status);
+            Assert.Equal("新しいフォルダー", name);
+            Assert.Equal("OK", status);
+
+            int created = program.Call<int>("B010_InputFolderName.svc/CreateFolder", Path.Combine(parent, name), out status);
+            Assert.Equal(0, created);
+            Assert.Equal("OK", status);
+            Assert.True(Directory.Exists(Path.Combine(parent, name)));
+
+            Assert.Equal("新しいフォルダー (2)", program.Call<string>("B010_InputFolderName.svc/GetDefaultFolderName", parent, out status));
+
+            Assert.Equal(1, program.Call<int>("B010_InputFolderName.svc/CreateFolder", Path.Combine(parent, name), out status));
+            Assert.Equal("NG", status);
+        }
+    }
+}
