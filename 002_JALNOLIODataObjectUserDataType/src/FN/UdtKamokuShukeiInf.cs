@@ -1,8 +1,5 @@
 using System;
-using ZENRARIA.CommonProcess;
-using JALNOLIO.CommonProcess;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Attribute;
 using ZENRARIA.DataObject.Base;
 using System.Reflection;
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Runtime.Serialization;
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1

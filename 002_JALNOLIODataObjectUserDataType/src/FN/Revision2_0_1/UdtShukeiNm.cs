@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data.Common;
 using System.Runtime.Serialization;
-using ZENRARIA.CommonUtil;
-using ZENRARIA.CommonUtil.DbUtil;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1
