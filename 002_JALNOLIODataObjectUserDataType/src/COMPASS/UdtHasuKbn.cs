@@ -4,7 +4,6 @@ namespace JALNOLIO.DataObject.UserDataType.COMPASS
     using System.ComponentModel;
     using System.Runtime.Serialization;
     using ZENRARIA.DataObject.Base;
-    using ZENRARIA.Util;
 
     /// <summary>
     /// 端数区分テーブル

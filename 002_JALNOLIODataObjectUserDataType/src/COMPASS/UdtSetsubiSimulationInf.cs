@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Attribute;
 using System.Runtime.Serialization;
 
 namespace JALNOLIO.DataObject.UserDataType.COMPASS

@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Tools.DataTools;
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;

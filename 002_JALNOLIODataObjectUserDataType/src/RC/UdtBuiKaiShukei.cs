@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.DataObject.UserDataType.CM;
 
 namespace JALNOLIO.DataObject.UserDataType.RC
 {

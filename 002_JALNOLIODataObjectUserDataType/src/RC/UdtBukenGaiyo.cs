@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using ZENRARIA.CommonLib;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DataEntity;
 
 namespace JALNOLIO.DataObject.UserDataType.RC
 {

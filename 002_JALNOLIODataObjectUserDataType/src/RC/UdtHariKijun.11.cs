@@ -1,5 +1,4 @@
 using System;
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Interface;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.RC

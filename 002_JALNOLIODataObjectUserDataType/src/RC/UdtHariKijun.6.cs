@@ -1,4 +1,3 @@
-using ZENRARIA.CommonUtility;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 

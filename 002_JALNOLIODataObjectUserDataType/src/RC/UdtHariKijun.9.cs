@@ -1,4 +1,3 @@
-using ZENRARIA.Utility.Json;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 

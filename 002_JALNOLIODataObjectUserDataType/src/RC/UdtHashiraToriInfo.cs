@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.DataObject.TableEntity.RC;
 
 namespace JALNOLIO.DataObject.UserDataType.RC
 {

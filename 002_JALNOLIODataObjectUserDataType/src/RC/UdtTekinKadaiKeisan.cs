@@ -1,6 +1,5 @@
 using SYStem = System;
 using System.Runtime.Serialization;
-using JALNOLIO.DataObject.Base;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.RC

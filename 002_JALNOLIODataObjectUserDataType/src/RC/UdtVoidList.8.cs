@@ -1,4 +1,3 @@
-using ZENRARIA.DataObject.Attribute;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 using System.Timers;
@@ -10,52 +9,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC
     /// Only members marked DataMember are serialized under DataContract. A new field needs the
     /// attribute, or it will be silently dropped on save and load.
     /// </summary>
-    [DataContract]
-    public class UdtVoidList : KUserDataTypeBase
+    public partial class UdtVoidList : KUserDataTypeBase
     {
-        /// <summary>
-        /// The backing fields are only written through their property setters. Assigning a field
-        /// directly skips change notification and leaves bound views stale.
-        /// </summary>
-        private int? _CHOHEN_SHITA_HOKYO_PITCH;
-        private int? _HABADOME_LEN;
-        private string _HOKA_1_NM;
-        private string _HOKA_1_ZAI_CD;
-        private int? _HOKA_1_KEI;
-        private string _HOKA_1_LEN_SHIKI;
-        private string _HOKA_1_TEI_LEN_SHIKI;
-        private string _HOKA_1_TGT_LEN_SHIKI;
-        private int? _HOKA_1_HON;
-        private string _HOKA_1_PITCH_LEN_SHIKI;
-        private int? _HOKA_1_PITCH;
-        private string _HOKA_2_NM;
-        private string _HOKA_2_ZAI_CD;
-        private int? _HOKA_2_KEI;
-        private string _HOKA_2_LEN_SHIKI;
-        private string _HOKA_2_TEI_LEN_SHIKI;
-        private string _HOKA_2_TGT_LEN_SHIKI;
-        private int? _HOKA_2_HON;
-        private string _HOKA_2_PITCH_LEN_SHIKI;
-        private int? _HOKA_2_PITCH;
-        private string _HOKA_3_NM;
-        private string _HOKA_3_ZAI_CD;
-        private int? _HOKA_3_KEI;
-        private string _HOKA_3_LEN_SHIKI;
-        private string _HOKA_3_TEI_LEN_SHIKI;
-        private string _HOKA_3_TGT_LEN_SHIKI;
-        private int? _HOKA_3_HON;
-        private string _HOKA_3_PITCH_LEN_SHIKI;
-        private int? _HOKA_3_PITCH;
-        private string _HOKA_4_NM;
-        private string _HOKA_4_ZAI_CD;
-        private int? _HOKA_4_KEI;
-        private string _HOKA_4_LEN_SHIKI;
-        private string _HOKA_4_TEI_LEN_SHIKI;
-        private string _HOKA_4_TGT_LEN_SHIKI;
-        private int? _HOKA_4_HON;
-        private string _HOKA_4_PITCH_LEN_SHIKI;
-        private int? _HOKA_4_PITCH;
-        private int? _SEQ;
         /// <summary>
         /// The contract uses the property name as the element name, because no Name is given on
         /// DataMember. Renaming any property here changes the serialized shape, and previously

@@ -4,17 +4,12 @@ namespace JALNOLIO.DataObject.UserDataType.RC
 {
 	using System.Runtime.Serialization;
 	using System.ComponentModel;
-	using ZENRARIA_DATA_BASE;
 	using ZENRARIA.DataObject.Base;
-	using ZENRARIA.DataObject.Entity;
-	using ZENRARIA.DataObject.Utility;
 	using ZENRARIA.DataObject.UserDataType;
-	using JALNOLIO.DataObject.Entity.RC;
 
 	/// <summary>
 	///   UdtVoidListIndex
 	/// </summary>
-	[DataContract]
 	public partial class UdtVoidListIndex : KUserDataTypeBase
 	{
 

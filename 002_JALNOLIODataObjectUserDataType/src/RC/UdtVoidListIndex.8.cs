@@ -8,61 +8,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC
 	/// Every [DataMember] property is serialized under its own name, so renaming a property changes
 	/// the data contract and breaks round-tripping of previously stored or exchanged data.
 	/// </summary>
-	[DataContract]
-	public class UdtVoidListIndex : KUserDataTypeBase
+	public partial class UdtVoidListIndex : KUserDataTypeBase
 	{
-		/// <summary>
-		/// Backing fields hold the values behind the properties. All of them are nullable or
-		/// reference types, so a freshly constructed instance carries null in every slot until a
-		/// value is assigned.
-		/// </summary>
-		private Nullable<Int32> _CHOHEN_UWA_HOKYO_KEI;
-		private Nullable<Decimal> _CHOHEN_UWA_HOKYO_PITCH_METER;
-		private String _CHOHEN_SHITA_HOKYO_ZAI_CD;
-		private Nullable<Int32> _CHOHEN_SHITA_HOKYO_KEI;
-		private Nullable<Decimal> _CHOHEN_SHITA_HOKYO_PITCH_METER;
-		private Nullable<Decimal> _HABADOME_LEN_METER;
-		/// <summary>
-		/// The four HOKA_n groups share one layout of name, material code, diameter, three length
-		/// formulas, count, pitch formula and pitch. Code that loops over them by index depends on
-		/// all four staying in step.
-		/// </summary>
-		private String _HOKA_1_NM;
-		private String _HOKA_1_ZAI_CD;
-		private Nullable<Int32> _HOKA_1_KEI;
-		private String _HOKA_1_LEN_SHIKI;
-		private String _HOKA_1_TEI_LEN_SHIKI;
-		private String _HOKA_1_TGT_LEN_SHIKI;
-		private Nullable<Int32> _HOKA_1_HON;
-		private String _HOKA_1_PITCH_LEN_SHIKI;
-		private Nullable<Decimal> _HOKA_1_PITCH_METER;
-		private String _HOKA_2_NM;
-		private String _HOKA_2_ZAI_CD;
-		private Nullable<Int32> _HOKA_2_KEI;
-		private String _HOKA_2_LEN_SHIKI;
-		private String _HOKA_2_TEI_LEN_SHIKI;
-		private String _HOKA_2_TGT_LEN_SHIKI;
-		private Nullable<Int32> _HOKA_2_HON;
-		private String _HOKA_2_PITCH_LEN_SHIKI;
-		private Nullable<Decimal> _HOKA_2_PITCH_METER;
-		private String _HOKA_3_NM;
-		private String _HOKA_3_ZAI_CD;
-		private Nullable<Int32> _HOKA_3_KEI;
-		private String _HOKA_3_LEN_SHIKI;
-		private String _HOKA_3_TEI_LEN_SHIKI;
-		private String _HOKA_3_TGT_LEN_SHIKI;
-		private Nullable<Int32> _HOKA_3_HON;
-		private String _HOKA_3_PITCH_LEN_SHIKI;
-		private Nullable<Decimal> _HOKA_3_PITCH_METER;
-		private String _HOKA_4_NM;
-		private String _HOKA_4_ZAI_CD;
-		private Nullable<Int32> _HOKA_4_KEI;
-		private String _HOKA_4_LEN_SHIKI;
-		private String _HOKA_4_TEI_LEN_SHIKI;
-		private String _HOKA_4_TGT_LEN_SHIKI;
-		private Nullable<Int32> _HOKA_4_HON;
-		private String _HOKA_4_PITCH_LEN_SHIKI;
-		private Nullable<Decimal> _HOKA_4_PITCH_METER;
 
 
 		/// <summary>

@@ -7,7 +7,6 @@ namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1
     /// <summary>
     /// A_物件ユーザデータ情報
     /// </summary>
-    [DataContract]
     public partial class UdtBukenInf : KUserDataTypeBase
     {
         /// <summary>

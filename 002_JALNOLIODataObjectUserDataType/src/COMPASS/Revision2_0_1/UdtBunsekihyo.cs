@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Abstract;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Utilities.SafeData;
 
 namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1
 {

@@ -1,7 +1,6 @@
 using ZENRARIA.DataObject.Base;
 using System;
 using System.Runtime.Serialization;
-using static ZENRARIA.Utility.KDataUtility;
 
 namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using ZENRARIA.DataAccessBase;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Interface;
 
 namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1
 {

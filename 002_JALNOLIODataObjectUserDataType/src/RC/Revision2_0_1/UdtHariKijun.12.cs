@@ -12,14 +12,12 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
     /// changes the serialized member name and breaks reading of data stored under the old name. The
     /// private backing fields are not members themselves.
     /// </summary>
-    [DataContract]
-    public class UdtHariKijun : KUserDataTypeBase
+    public partial class UdtHariKijun : KUserDataTypeBase
     {
         #region プロパティー
 
         #region 工
 
-        private int? _YKHOKYO_KEI;
         /// <summary>
         ///     工
         /// </summary>
@@ -47,7 +45,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region ピッチ
 
-        private int? _YKHOKYO_PITCH;
         /// <summary>
         ///     ピッチ
         /// </summary>
@@ -69,7 +66,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region ST 方向
 
-        private bool? _YKHOKYO_ST_FLG;
         /// <summary>
         ///     方向
         /// </summary>
@@ -93,12 +89,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方定着1長　（式）
 
-        /// <summary>
-        /// Each formula text (SHIKI) has a numeric length as its partner, and each has its own
-        /// setter. Nothing here keeps the pair consistent: setting one never updates or checks the
-        /// other.
-        /// </summary>
-        private string _TTHOKYO_1_TEI_LEN_SHIKI;
         /// <summary>
         ///     建方定着1長　（式）
         /// </summary>
@@ -124,11 +114,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
         #region 建方定着1長
 
         /// <summary>
-        /// Any int value is accepted, including zero and negative numbers. No range check is made
-        /// here, so a caller that needs valid lengths has to check them before assigning.
-        /// </summary>
-        private int? _TTHOKYO_1_TEI_LEN;
-        /// <summary>
         ///     建方定着1長
         /// </summary>
         [DataMember]
@@ -149,7 +134,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方定着2長　（式）
 
-        private string _TTHOKYO_2_TEI_LEN_SHIKI;
         /// <summary>
         ///     建方定着2長　（式）
         /// </summary>
@@ -171,7 +155,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方定着2長
 
-        private int? _TTHOKYO_2_TEI_LEN;
         /// <summary>
         ///     建方定着2長
         /// </summary>
@@ -193,7 +176,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 溶方定着長　（式）
 
-        private string _YKHOKYO_TEI_LEN_SHIKI;
         /// <summary>
         ///     溶方定着長　（式）
         /// </summary>
@@ -215,7 +197,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 溶方定着長
 
-        private int? _YKHOKYO_TEI_LEN;
         /// <summary>
         ///     溶方定着長
         /// </summary>
@@ -238,11 +219,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
         #region 建方下標準長　（式）
 
         /// <summary>
-        /// The standard-length pairs (TGT_LEN) follow the same rules as the anchorage pairs: the
-        /// setter stores the value and notifies only when the value is actually different.
-        /// </summary>
-        private string _TTHOKYO_1_TGT_LEN_SHIKI;
-        /// <summary>
         ///     建方下標準長　（式）
         /// </summary>
         [DataMember]
@@ -263,7 +239,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方下標準長
 
-        private int? _TTHOKYO_1_TGT_LEN;
         /// <summary>
         ///     建方下標準長
         /// </summary>
@@ -285,7 +260,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方上標準長　（式）
 
-        private string _TTHOKYO_2_TGT_LEN_SHIKI;
         /// <summary>
         ///     建方上標準長　（式）
         /// </summary>
@@ -307,7 +281,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 建方上標準長
 
-        private int? _TTHOKYO_2_TGT_LEN;
         /// <summary>
         ///     建方上標準長
         /// </summary>
@@ -329,7 +302,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 溶方標準長　（式）
 
-        private string _YKHOKYO_TGT_LEN_SHIKI;
         /// <summary>
         ///     溶方標準長　（式）
         /// </summary>
@@ -351,7 +323,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 
         #region 溶方標準長
 
-        private int? _YKHOKYO_TGT_LEN;
         /// <summary>
         ///    溶方標準長
         /// </summary>

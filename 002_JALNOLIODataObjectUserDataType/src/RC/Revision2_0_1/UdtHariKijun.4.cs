@@ -4,7 +4,6 @@ using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {
-    [DataContract]
     public partial class UdtHariKijun : KUserDataTypeBase
     {
         /// <summary>

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.UserDataType.PLDesigner;
-using ZENRARIA.Enum;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1 {
 	/// <summary>

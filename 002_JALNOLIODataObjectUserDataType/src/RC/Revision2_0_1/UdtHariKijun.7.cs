@@ -7,7 +7,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
     /// <summary>
     /// 梁規定
     /// </summary>
-    [DataContract]
     public partial class UdtHariKijun : KUserDataTypeBase
     {
         /// <summary>

@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
-using ZENRARIA.Collection;
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.DataObject.UserDataType.RC.Revision1_1_2;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {

@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Util;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.ComponentModel;

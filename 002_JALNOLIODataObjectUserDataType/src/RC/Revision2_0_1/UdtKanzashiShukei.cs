@@ -1,6 +1,5 @@
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
-using JALNOLIO.DataObject.CustomAttribute;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {

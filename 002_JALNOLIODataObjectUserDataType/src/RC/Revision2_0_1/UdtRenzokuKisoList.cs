@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Attributes;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1

@@ -10,9 +10,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 
 using ZENRARIA.DataObject.Base;
-using JALNOLIO.Util;
-using JALNOLIO.DataObject.Master;
-using ZENRARIA.ExceptionLib;
 
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1

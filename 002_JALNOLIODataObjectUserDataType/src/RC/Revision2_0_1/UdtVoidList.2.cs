@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ZENRARIA.Attribute;
-using ZENRARIA.Define;
 using ZENRARIA.DataObject.Base;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1

@@ -6,7 +6,6 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
     /// <summary>
     /// 帳票出力のリスト用モデル(任意繰返部分)
     /// </summary>
-    [DataContract]
     public partial class UdtVoidList : KUserDataTypeBase
     {
         #region [---DB---]

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {
-  [DataContract]
   public partial class UdtVoidList : KUserDataTypeBase
   {
     #region 上段特型枠配置

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.MemberObject;
 
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
@@ -11,71 +10,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
     /// change notification only when the value actually differs, so assigning the same value again
     /// is silent and cheap.
     /// </summary>
-    [DataContract]
-    public class UdtVoidListIndex : KUserDataTypeBase
+    public partial class UdtVoidListIndex : KUserDataTypeBase
     {
-        /// <summary>
-        /// Backing fields are not serialized themselves; the serializer goes through the public
-        /// properties, so each setter runs on deserialization and raises a notification for every
-        /// non-null value read.
-        /// </summary>
-        private string _CHOHEN_SHITA_HOKYO_ZAI_CD;
-        /// <summary>
-        /// Nullable so that an unset value stays distinct from zero; null means no entry, not a
-        /// zero size.
-        /// </summary>
-        private int? _CHOHEN_SHITA_HOKYO_KEI;
-        /// <summary>
-        /// Nullable decimal, compared by value: 0.20 and 0.2 are equal decimals, so switching
-        /// between them raises no notification.
-        /// </summary>
-        private decimal? _CHOHEN_SHITA_HOKYO_PITCH_METER;
-        private decimal? _HABADOME_LEN_METER;
-        /// <summary>
-        /// The four extra material entries repeat the same nine members with the slot number in the
-        /// name. A fifth slot, or a new member, has to be added to all slots by hand, each with its
-        /// own DataMember and matching notification name.
-        /// </summary>
-        private string _HOKA_1_NM;
-        private string _HOKA_1_ZAI_CD;
-        private int? _HOKA_1_KEI;
-        /// <summary>
-        /// The formula members are plain strings; nothing here parses or checks them, so an empty
-        /// or malformed formula is stored as given.
-        /// </summary>
-        private string _HOKA_1_LEN_SHIKI;
-        private string _HOKA_1_TEI_LEN_SHIKI;
-        private string _HOKA_1_TGT_LEN_SHIKI;
-        private int? _HOKA_1_HON;
-        private string _HOKA_1_PITCH_LEN_SHIKI;
-        private decimal? _HOKA_1_PITCH_METER;
-        private string _HOKA_2_NM;
-        private string _HOKA_2_ZAI_CD;
-        private int? _HOKA_2_KEI;
-        private string _HOKA_2_LEN_SHIKI;
-        private string _HOKA_2_TEI_LEN_SHIKI;
-        private string _HOKA_2_TGT_LEN_SHIKI;
-        private int? _HOKA_2_HON;
-        private string _HOKA_2_PITCH_LEN_SHIKI;
-        private decimal? _HOKA_2_PITCH_METER;
-        private string _HOKA_3_NM;
-        private string _HOKA_3_ZAI_CD;
-        private int? _HOKA_3_KEI;
-        private string _HOKA_3_LEN_SHIKI;
-        private string _HOKA_3_TEI_LEN_SHIKI;
-        private string _HOKA_3_TGT_LEN_SHIKI;
-        private int? _HOKA_3_HON;
-        private string _HOKA_3_PITCH_LEN_SHIKI;
-        private decimal? _HOKA_3_PITCH_METER;
-        private string _HOKA_4_NM;
-        private string _HOKA_4_ZAI_CD;
-        private int? _HOKA_4_KEI;
-        private string _HOKA_4_LEN_SHIKI;
-        private string _HOKA_4_TEI_LEN_SHIKI;
-        private string _HOKA_4_TGT_LEN_SHIKI;
-        private int? _HOKA_4_HON;
-        private string _HOKA_4_PITCH_LEN_SHIKI;
-        private decimal? _HOKA_4_PITCH_METER;
 
         /// <summary>
         /// Change notification pattern used throughout: compare, assign, then notify. The

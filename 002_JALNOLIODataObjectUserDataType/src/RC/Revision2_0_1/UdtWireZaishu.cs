@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.MemberObject;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {

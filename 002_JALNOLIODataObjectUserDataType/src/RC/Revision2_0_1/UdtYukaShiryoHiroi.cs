@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Interface;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {

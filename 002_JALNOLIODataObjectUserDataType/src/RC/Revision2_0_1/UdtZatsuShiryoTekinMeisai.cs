@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Attribute;
-using ZENRARIA.DataObject.Management;
 
 namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 {

@@ -4,6 +4,10 @@ using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
 using JALNOLIO.DataObject.UserDataType.COMPASS;
 using JALNOLIO.DataObject.UserDataType;
+using UdtGroupSimulationPrm = JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1.UdtGroupSimulationPrm;
+using UdtKagami = JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1.UdtKagami;
+using UdtPrintSetei = JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1.UdtPrintSetei;
+using UdtUchiwakeInf = JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1.UdtUchiwakeInf;
 namespace JALNOLIO.DataObject.WebService.COMPASS
 {
     /// <summary>

@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using JALNOLIO.DataObject.UserDataType;
 using JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1;
 using JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1;
+using UdtTani = JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1.UdtTani;
 
 namespace JALNOLIO.DataObject.WebService.FN.Revision2_0_1
 {
