@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.Utility;
-using Infragistics.Controls.Calculations.Conversion;
 namespace SOLREMEX.DataObject.UserDataType
 {
     /// <summary>

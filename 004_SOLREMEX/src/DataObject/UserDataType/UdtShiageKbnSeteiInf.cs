@@ -4,11 +4,8 @@ using System.Diagnostics;
 using System.Data;
 using System.Runtime.Serialization;
 using ZENRARIA.Utility;
-using ZENRARIA.DataAccess.Utility;
 using SOLREMEX.Utility;
-using SOLREMEX.DataAccess;
 using ZENRARIA.DataObject.Base;
-using Infragistics.Controls.Calculations.Conversion;
 namespace SOLREMEX.DataObject.UserDataType
 {
     /// <summary>

@@ -8,7 +8,6 @@ using System.Data;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Utility;
 #endregion

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using ZENRARIA.DataObject;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject;
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 #endregion
 

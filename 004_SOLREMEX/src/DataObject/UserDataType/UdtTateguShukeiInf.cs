@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ZENRARIA.Attr;
 using ZENRARIA.DataObject.Base;
 
 

@@ -1,8 +1,6 @@
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Attr;
-using ZENRARIA.Func;
 
 
 namespace SOLREMEX.DataObject.UserDataType

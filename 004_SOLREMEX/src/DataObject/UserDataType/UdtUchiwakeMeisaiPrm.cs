@@ -8,7 +8,6 @@
 
 using System;
 using System.Data.OleDb;
-using SOLREMEX.Field.UserField;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 

@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ZENRARIA.DataAccess;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.DataBaseDataType;
-using SOLREMEX.DataObject.Common;
-using ZENRARIA.DataObject.KCore;
 
 //ユーザー定義データ型クラス（木材ヒロイ 美濃２合材　木取E91号 INFORMATION）
 

@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Wrapper;
 
 namespace SOLREMEX.DataObject.UserDataType {
     /// <summary>

@@ -1,4 +1,3 @@
-using ZENRARIA.DataObject.Attributes;
 using ZENRARIA.DataObject.Base;
 using System.Runtime.Serialization;
 
