@@ -28,8 +28,14 @@ namespace ZENSAVEL.Tests.Support
 
         public string BaseUri { get; }
 
+        /// <summary>
+        /// SQL Server の代わり（stubs/SqlServerStandIn、初期データ seed.json）。実行中に1つ、プログラムより先に起動し、終わりに止める
+        /// </summary>
+        private static readonly Lazy<Process> sqlServer = new Lazy<Process>(startSqlServer);
+
         public ProgramFixture()
         {
+            _ = sqlServer.Value;
             int port = FreePort();
             BaseUri = "http://127.0.0.1:" + port + "/";
             program = Start(Path.Combine(RootFolder, "001_ZENSAVEL", "bin", "ZENSAVEL.exe"), port.ToString(), "listening");
@@ -73,21 +79,48 @@ namespace ZENSAVEL.Tests.Support
             var process = Process.Start(info);
             var ready = new ManualResetEventSlim();
             var output = new StringBuilder();
+            bool started = false;
             process.OutputDataReceived += (s, e) =>
             {
-                if (e.Data == null) return;
+                // 出力の終わり（終了した）でも待ちをやめる
+                if (e.Data == null) { ready.Set(); return; }
                 lock (output) output.AppendLine(e.Data);
-                if (e.Data.Contains(readyText)) ready.Set();
+                if (e.Data.Contains(readyText)) { started = true; ready.Set(); }
             };
             process.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
             process.BeginOutputReadLine();
             process.BeginErrorReadLine();
-            if (!ready.Wait(TimeSpan.FromSeconds(60)))
+            if (!ready.Wait(TimeSpan.FromSeconds(60)) || !started)
             {
                 try { process.Kill(); } catch { }
                 lock (output) throw new InvalidOperationException(exe + " did not start:\n" + output);
             }
             return process;
+        }
+
+        /// <summary>
+        /// SQL Server の代わりを起動する（ポートは App.config のもの、001_ZENSAVEL/Web.config の CONNECTION_STRING が指す先。
+        /// ほかの実行が使っていれば空くまで待つ）
+        /// </summary>
+        private static Process startSqlServer()
+        {
+            string folder = Path.Combine(RootFolder, "stubs", "SqlServerStandIn");
+            DateTime until = DateTime.Now.AddMinutes(10);
+            while (true)
+            {
+                try
+                {
+                    Process process = Start(Path.Combine(folder, "bin", "SqlServerStandIn.exe"), "--seed \"" + Path.Combine(folder, "seed.json") + "\"", "listening");
+                    EventHandler stop = (s, e) => { try { process.Kill(); process.WaitForExit(5000); } catch { } };
+                    AppDomain.CurrentDomain.DomainUnload += stop;
+                    AppDomain.CurrentDomain.ProcessExit += stop;
+                    return process;
+                }
+                catch (InvalidOperationException e) when (e.Message.Contains("is in use") && DateTime.Now < until)
+                {
+                    Thread.Sleep(TimeSpan.FromSeconds(2));
+                }
+            }
         }
 
         /// <summary>

@@ -1,0 +1,313 @@
+// SQL Server の代わり（スタンドイン）：ストアドプロシージャの実行。
+// 実際のプロシージャの代わりに、一覧（Catalogue）の定義どおりに動く：テーブル値パラメータの行はその
+// レコード型の表へ入り（呼出しのスカラー値と同じ値の行を置き換える）、OUTPUT_TYPE のあるものはその型の表
+// から、同名の列がスカラー値に等しい行を返し、Delete… は合う行を消す。戻り値は 0。
+// ジョブがそれ以上を要るプロシージャは、その名前で own に書く。
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace SqlServerStandIn
+{
+    /// <summary>
+    /// 結果セット
+    /// </summary>
+    internal sealed class ResultSet
+    {
+        public List<Column> Columns;
+        public List<object[]> Rows = new List<object[]>();
+    }
+
+    /// <summary>
+    /// プロシージャの結果（結果セットと戻り値）
+    /// </summary>
+    internal sealed class CallResult
+    {
+        public List<ResultSet> Sets = new List<ResultSet>();
+        public int Status;
+    }
+
+    /// <summary>
+    /// プロシージャの実行
+    /// </summary>
+    internal sealed class Procedures
+    {
+        /// <summary>
+        /// サーバーの版（GetSqlServerVersion）
+        /// </summary>
+        public const string VERSION = "SqlServerStandIn 11.0.0";
+
+        /// <summary>
+        /// WriteRiyoInf（スカラー値だけの Write…）が行を置く表
+        /// </summary>
+        private const string RIYO_TABLE = "RiyoInf";
+
+        private readonly Catalogue catalogue;
+        private readonly Store store;
+
+        /// <summary>
+        /// 名前で動きを持つプロシージャ
+        /// </summary>
+        private readonly Dictionary<string, Func<Call, CallResult>> own;
+
+        /// <summary>
+        /// 呼出し1回
+        /// </summary>
+        private sealed class Call
+        {
+            public Func<Database> Open;
+            public Procedure Procedure;
+            public Dictionary<string, object> Scalars;
+            public Dictionary<string, TableValue> Tables;
+
+            public Database Database { get { return Open(); } }
+
+            public string Text(string name)
+            {
+                object value;
+                return Scalars.TryGetValue(name, out value) && value != null ? Convert.ToString(value) : null;
+            }
+        }
+
+        public Procedures(Catalogue catalogue, Store store)
+        {
+            this.catalogue = catalogue;
+            this.store = store;
+            own = new Dictionary<string, Func<Call, CallResult>>(StringComparer.OrdinalIgnoreCase)
+            {
+                // アタッチ/デタッチ（データベースとファイル）
+                { "sp_attach_db", c => { store.Attach(c.Text("dbname"), c.Text("filename1")); return new CallResult(); } },
+                { "AttachDB", c => { store.Attach(c.Text("DB_MEISHO"), c.Text("DB_PATH")); return new CallResult(); } },
+                { "sp_detach_db", c => { store.Detach(c.Text("dbname")); return new CallResult(); } },
+                // データベースがなければ戻り値 1
+                { "ReadDatabaseCheck", c => new CallResult { Status = store.Exists(c.Text("DB_MEISHO")) ? 0 : 1 } },
+                // 利用者マスタの行に、利用中の識別文字列（WriteRiyoInf の行）を添える
+                { "ReadUser", readUser },
+                { "GetSqlServerVersion", c => strings(c, new[] { VERSION }) },
+                // 表の書出し・取込み（Z010_BukenUtility）
+                { "ReadTableNames", c => strings(c, c.Database.Tables.Keys.ToList()) },
+                { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
+                { "ReadImportTableColumnNames", readColumnNames },
+                { "DeleteTableDataForBcpImport", deleteTablesData },
+            };
+        }
+
+        /// <summary>
+        /// プロシージャを実行する
+        /// </summary>
+        public CallResult Run(string database, string name, Dictionary<string, object> scalars, Dictionary<string, TableValue> tables)
+        {
+            lock (store)
+            {
+                var call = new Call { Open = () => store.Open(database), Procedure = catalogue.Find(name), Scalars = scalars, Tables = tables };
+                Func<Call, CallResult> behaviour;
+                if (own.TryGetValue(name, out behaviour)) return behaviour(call);
+                if (call.Procedure == null) throw new StandInError(2812, "Could not find stored procedure '" + name + "'.");
+                return run(call);
+            }
+        }
+
+        #region 一括読込（SqlBulkCopy）
+
+        /// <summary>
+        /// 表の列（なければエラー）
+        /// </summary>
+        public List<Column> BulkColumns(string database, string name)
+        {
+            lock (store)
+            {
+                Database db = store.Open(database);
+                if (!db.Tables.ContainsKey(name) && catalogue.Record(name) == null) throw new StandInError(208, "Invalid object name '" + name + "'.");
+                return store.Table(db, name).Columns.ToList();
+            }
+        }
+
+        /// <summary>
+        /// 行を足す
+        /// </summary>
+        public void BulkInsert(string database, string name, List<string> columns, List<object[]> rows)
+        {
+            lock (store)
+            {
+                Table table = store.Table(store.Open(database), name);
+                table.Rows.AddRange(rows.Select(row => table.NewRow(columns.Select((column, i) => new KeyValuePair<string, object>(column, row[i])))));
+            }
+        }
+
+        #endregion
+
+        #region 一覧どおりの動き
+
+        private CallResult run(Call call)
+        {
+            Procedure procedure = call.Procedure;
+            string name = procedure.Name;
+            bool delete = name.StartsWith("Delete", StringComparison.OrdinalIgnoreCase);
+            bool readOnly = new[] { "Read", "Get", "Check" }.Any(verb => name.StartsWith(verb, StringComparison.OrdinalIgnoreCase));
+
+            // テーブル値パラメータ：レコード型の表へ（Delete… では同じ値の行を消す）
+            foreach (var parameter in call.Tables)
+            {
+                if (readOnly) break;
+                Type record;
+                if (!procedure.Tables.TryGetValue(parameter.Key, out record)) record = catalogue.Record(parameter.Key);
+                Table table = store.Table(call.Database, record != null ? record.Name : parameter.Key);
+                if (table.Typed && table.Columns.Count != parameter.Value.Columns.Count)
+                {
+                    Console.Error.WriteLine("{0} @{1}: {2} columns sent, {3} has {4}", name, parameter.Key, parameter.Value.Columns.Count, table.Name, table.Columns.Count);
+                }
+                List<Dictionary<string, object>> rows = parameter.Value.Rows.Select(row => table.NewRow(row.Select((value, i) =>
+                    new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), value)))).ToList();
+                if (delete)
+                {
+                    table.Rows.RemoveAll(row => table.Matches(row, call.Scalars) && rows.Any(key => table.Matches(row, key)));
+                }
+                else
+                {
+                    table.Rows.RemoveAll(row => table.Matches(row, call.Scalars));
+                    table.Rows.AddRange(rows);
+                }
+            }
+
+            // スカラー値だけの Delete…：同じ名前の Write…/Read… の表から消す
+            if (delete && call.Tables.Count == 0)
+            {
+                foreach (Table table in related(call, name.Substring("Delete".Length)))
+                {
+                    table.Rows.RemoveAll(row => table.Matches(row, call.Scalars));
+                }
+            }
+
+            // スカラー値だけの Write…：プロシージャ名から Write を除いた名前の表に1行
+            if (!delete && call.Tables.Count == 0 && procedure.Output == null && call.Scalars.Count > 0 && name.StartsWith("Write", StringComparison.OrdinalIgnoreCase))
+            {
+                Table table = store.Table(call.Database, name.Substring("Write".Length));
+                table.Rows.RemoveAll(row => table.Matches(row, call.Scalars));
+                table.Rows.Add(table.NewRow(call.Scalars));
+            }
+
+            // OUTPUT_TYPE：その型の表から条件に合う行
+            if (procedure.Output == null) return new CallResult();
+            Table output = store.Table(call.Database, procedure.Output.Name);
+            return result(procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars)));
+        }
+
+        /// <summary>
+        /// Delete名前 が消す表：同じ名前の Write… のテーブル値パラメータの型、Read… と自身の OUTPUT_TYPE、名前の表
+        /// </summary>
+        private IEnumerable<Table> related(Call call, string subject)
+        {
+            var names = new List<string> { subject };
+            Procedure write = catalogue.Find("Write" + subject), read = catalogue.Find("Read" + subject);
+            if (write != null) names.AddRange(write.Tables.Values.Select(t => t.Name));
+            if (read != null && read.Output != null) names.Add(read.Output.Name);
+            if (call.Procedure.Output != null) names.Add(call.Procedure.Output.Name);
+            Database database = call.Database;
+            return names.Distinct(StringComparer.OrdinalIgnoreCase).Where(database.Tables.ContainsKey).Select(n => database.Tables[n]).ToList();
+        }
+
+        #endregion
+
+        #region 名前で動きを持つプロシージャ
+
+        private CallResult readUser(Call call)
+        {
+            Database database = call.Database;
+            Table users = store.Table(database, "UdtMstUserInf"), uses = store.Table(database, RIYO_TABLE);
+            var rows = users.Rows.Where(user => users.Matches(user, call.Scalars)).Select(user =>
+            {
+                var row = new Dictionary<string, object>(user, StringComparer.OrdinalIgnoreCase);
+                object name;
+                user.TryGetValue("USER_NM", out name);
+                Dictionary<string, object> use = uses.Rows.FirstOrDefault(r => name != null && uses.Matches(r, new Dictionary<string, object> { { "USER_NM", name } }));
+                if (use != null) row["SHIKIBETSU_MOJIRETSU"] = use["SHIKIBETSU_MOJIRETSU"];
+                return row;
+            }).ToList();
+            return result(call.Procedure.Output, rows);
+        }
+
+        private CallResult readColumnNames(Call call)
+        {
+            var set = new ResultSet { Columns = new List<Column> { new Column("COLUMN_NAME", typeof(string)) } };
+            set.Rows.AddRange(namedTable(call).Columns.Select(c => new object[] { c.Name }));
+            var callResult = new CallResult();
+            callResult.Sets.Add(set);
+            return callResult;
+        }
+
+        private CallResult deleteTablesData(Call call)
+        {
+            Database database = call.Database;
+            foreach (object name in call.Tables.Values.SelectMany(t => t.Rows).Select(row => row[0]))
+            {
+                Table table;
+                if (name != null && database.Tables.TryGetValue(name.ToString(), out table)) table.Rows.Clear();
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 文字列の行（OUTPUT_TYPE の UdtStringInf の MOJI）
+        /// </summary>
+        private CallResult strings(Call call, IEnumerable<string> values)
+        {
+            Type output = call.Procedure != null && call.Procedure.Output != null ? call.Procedure.Output : catalogue.Record("UdtStringInf");
+            var rows = values.Select(v => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "MOJI", v } });
+            if (output != null) return result(output, rows);
+            var table = new Table();
+            table.Columns.Add(new Column("MOJI", typeof(string)));
+            return result(table, rows);
+        }
+
+        /// <summary>
+        /// TABLE_NAME の表（なければエラー）
+        /// </summary>
+        private Table namedTable(Call call)
+        {
+            Table table;
+            string name = call.Text("TABLE_NAME") ?? "";
+            if (!call.Database.Tables.TryGetValue(name, out table)) throw new StandInError(208, "Invalid object name '" + name + "'.");
+            return table;
+        }
+
+        #endregion
+
+        #region 結果
+
+        private CallResult result(Type record, IEnumerable<Dictionary<string, object>> rows)
+        {
+            var table = new Table();
+            table.Columns.AddRange(catalogue.ColumnsOf(record));
+            return result(table, rows);
+        }
+
+        /// <summary>
+        /// 表の列で、行を結果セットにする
+        /// </summary>
+        private static CallResult result(Table table, IEnumerable<Dictionary<string, object>> rows)
+        {
+            var set = new ResultSet { Columns = table.Columns.ToList() };
+            foreach (Dictionary<string, object> row in rows)
+            {
+                set.Rows.Add(set.Columns.Select(column =>
+                {
+                    object value;
+                    row.TryGetValue(column.Name, out value);
+                    try
+                    {
+                        return Store.ToType(value, column.Type);
+                    }
+                    catch (Exception)
+                    {
+                        return null;
+                    }
+                }).ToArray());
+            }
+            var callResult = new CallResult();
+            callResult.Sets.Add(set);
+            return callResult;
+        }
+
+        #endregion
+    }
+}
