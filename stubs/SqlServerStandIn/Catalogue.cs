@@ -84,8 +84,9 @@ namespace SqlServerStandIn
             string folder = Path.GetDirectoryName(path);
             foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
             {
-                if (!File.Exists(Path.Combine(folder, reference.Name + ".dll"))) continue;
-                foreach (Type type in loadableTypes(Assembly.Load(reference)))
+                string file = Path.Combine(folder, reference.Name + ".dll");
+                if (!File.Exists(file)) continue;
+                foreach (Type type in loadableTypes(Assembly.LoadFrom(file)))
                 {
                     if (type.IsClass && type.IsPublic && !catalogue.records.ContainsKey(type.Name))
                     {
