@@ -83,6 +83,8 @@ namespace SqlServerStandIn
                 { "ReadDatabaseCheck", c => new CallResult { Status = store.Exists(c.Text("DB_MEISHO")) ? 0 : 1 } },
                 // 利用者マスタの行に、利用中の識別文字列（WriteRiyoInf の行）を添える
                 { "ReadUser", readUser },
+                // 基本情報の行の、パラメータと同名の列を書き換える
+                { "WriteKihonInf", writeKihonInf },
                 { "GetSqlServerVersion", c => strings(c, new[] { VERSION }) },
                 // 表の書出し・取込み（Z010_BukenUtility）
                 { "ReadTableNames", c => strings(c, c.Database.Tables.Keys.ToList()) },
@@ -224,6 +226,20 @@ namespace SqlServerStandIn
                 return row;
             }).ToList();
             return result(call.Procedure.Output, rows);
+        }
+
+        private CallResult writeKihonInf(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtMstKihonInf");
+            foreach (Dictionary<string, object> row in table.Rows)
+            {
+                foreach (var parameter in call.Scalars)
+                {
+                    Column column = table.Find(parameter.Key);
+                    if (column != null) row[column.Name] = Store.ToType(parameter.Value, column.Type);
+                }
+            }
+            return new CallResult();
         }
 
         private CallResult readColumnNames(Call call)
