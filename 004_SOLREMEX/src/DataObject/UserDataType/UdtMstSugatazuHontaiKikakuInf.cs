@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using ZENRARIA.DataObject.Base;
+
+namespace SOLREMEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 姿図本体規格マスタ情報
+    /// </summary>
+    [DataContract]
+    public class UdtMstSugatazuHontaiKikakuInf : KUserDataTypeBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using ZENRARIA.DataObject.Base;
+
+namespace SOLREMEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 仕上部屋定型情報（Ver8）
+    /// </summary>
+    [DataContract]
+    public class UdtV8ShiageHeyaTeikeiInf : KUserDataTypeBase
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+using ZENRARIA.DataObject.Base;
+
+namespace SOLREMEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 仕上拾いD9情報（Ver8）
+    /// </summary>
+    [DataContract]
+    public class UdtV8ShiageHiroiD9Inf : KUserDataTypeBase
+    {
+    }
+}
