@@ -1,6 +1,6 @@
 using SOLREMEX.DataObject;
 using System;
-using static SOLREMEX.DataObject.DObject;
+using SOLREMEX.DataObject.DObject;
 
 namespace SOLREMEX.CheckCalc
 {

@@ -9,7 +9,7 @@ namespace SOLREMEX.CheckCalc
     /// <summary>
     /// 仕上げ広さ批評処理　更新履歴:2016/4/22
     /// </summary>
-    public class ShiageHiroi
+    public partial class ShiageHiroi
     {
         /// <summary>
         /// エラー情報作成

@@ -1,4 +1,3 @@
-extern alias IGClientCustom;
 using System;
 using System.Collections.Generic;
 using SOLREMEX.DataObject.UserDataType;

@@ -8,7 +8,7 @@ namespace SOLREMEX.CheckCalc
     /// <summary>
     /// 床坪関連の計算処理クラス
     /// </summary>
-    public class ShiageHiroi
+    public partial class ShiageHiroi
     {
         /// <summary>
         /// 置換後の項目の記号を取得する

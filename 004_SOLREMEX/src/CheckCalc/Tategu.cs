@@ -9,7 +9,7 @@ using SOLREMEX.Modeler;
 using System.Text.RegularExpressions;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.Key;
-using static SOLREMEX.ViewEnum;
+using SOLREMEX.ViewEnum;
 
 namespace SOLREMEX.CheckCalc
 {

@@ -15,6 +15,10 @@ namespace SOLREMEX.Modeler
     {
         #region ============ プロパティ ============
 
+        private IEnumerable<UdtTateguHontaiInf> bvu;
+        private IEnumerable<UdtTateguHontaiKikakuInf> bvv;
+        private IList<VmTateguHontaiMergeInf> bvw;
+
         /// <summary>
         /// 建具本体情報
         /// </summary>
@@ -40,33 +44,6 @@ namespace SOLREMEX.Modeler
         {
             get { return bvw; }
             set { bvw = value; }
-        }
-
-        /// <summary>
-        /// 建具仕上げ情報
-        /// </summary>
-        public IEnumerable<UdtTateguMawariInf> TateguMawariInf
-        {
-            get { return bvx; }
-            set { bvx = value; }
-        }
-
-        /// <summary>
-        /// 建具仕上げ規格情報
-        /// </summary>
-        public IEnumerable<UdtTateguMawariKikakuInf> TateguMawariKikakuInf
-        {
-            get { return bvy; }
-            set { bvy = value; }
-        }
-
-        /// <summary>
-        /// 建具仕上げ表示データ情報
-        /// </summary>
-        public IList<VmTateguMawariMergeInf> TateguMawariMergeInf
-        {
-            get { return bvz; }
-            set { bvz = value; }
         }
 
         #endregion

@@ -9,5 +9,20 @@ namespace SOLREMEX.DataObject.UserDataType
     [DataContract]
     public class UdtBuiShukeiYokoPrintInf : KUserDataTypeBase
     {
+        /// <summary>
+        /// 出力順
+        /// </summary>
+        private int? _OUTPUT_JUN;
+        [DataMember]
+        public int? OUTPUT_JUN
+        {
+            get { return this._OUTPUT_JUN; }
+            set
+            {
+                if (this._OUTPUT_JUN == value) return;
+                this._OUTPUT_JUN = value;
+                this.OnPropertyChanged("OUTPUT_JUN");
+            }
+        }
     }
 }

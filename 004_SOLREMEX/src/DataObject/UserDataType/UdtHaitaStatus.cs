@@ -9,5 +9,20 @@ namespace SOLREMEX.DataObject.UserDataType
     [DataContract]
     public class UdtHaitaStatus : KUserDataTypeBase
     {
+        /// <summary>
+        /// UserName
+        /// </summary>
+        private string _UserName;
+        [DataMember]
+        public string UserName
+        {
+            get { return this._UserName; }
+            set
+            {
+                if (this._UserName == value) return;
+                this._UserName = value;
+                this.OnPropertyChanged("UserName");
+            }
+        }
     }
 }

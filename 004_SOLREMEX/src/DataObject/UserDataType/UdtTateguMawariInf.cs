@@ -8,5 +8,68 @@ namespace SOLREMEX.DataObject.UserDataType
     [DataContract]
     public class UdtTateguMawariInf : JALNOLIO.DataObject.UserDataType.FN.UdtTateguMawariInf
     {
+        /// <summary>
+        /// 更新コード
+        /// </summary>
+        private string _UPDATE_CD;
+        [DataMember]
+        public string UPDATE_CD
+        {
+            get { return this._UPDATE_CD; }
+            set
+            {
+                if (this._UPDATE_CD == value) return;
+                this._UPDATE_CD = value;
+                this.OnPropertyChanged("UPDATE_CD");
+            }
+        }
+
+        /// <summary>
+        /// 分類区分
+        /// </summary>
+        private int? _BUNRUI_KBN;
+        [DataMember]
+        public int? BUNRUI_KBN
+        {
+            get { return this._BUNRUI_KBN; }
+            set
+            {
+                if (this._BUNRUI_KBN == value) return;
+                this._BUNRUI_KBN = value;
+                this.OnPropertyChanged("BUNRUI_KBN");
+            }
+        }
+
+        /// <summary>
+        /// 仮建具本体No
+        /// </summary>
+        private int? _KARI_TATEGU_HONTAI_NO;
+        [DataMember]
+        public int? KARI_TATEGU_HONTAI_NO
+        {
+            get { return this._KARI_TATEGU_HONTAI_NO; }
+            set
+            {
+                if (this._KARI_TATEGU_HONTAI_NO == value) return;
+                this._KARI_TATEGU_HONTAI_NO = value;
+                this.OnPropertyChanged("KARI_TATEGU_HONTAI_NO");
+            }
+        }
+
+        /// <summary>
+        /// 仮建具廻り枝No
+        /// </summary>
+        private int? _KARI_TATEGU_MAWARI_EDA_NO;
+        [DataMember]
+        public int? KARI_TATEGU_MAWARI_EDA_NO
+        {
+            get { return this._KARI_TATEGU_MAWARI_EDA_NO; }
+            set
+            {
+                if (this._KARI_TATEGU_MAWARI_EDA_NO == value) return;
+                this._KARI_TATEGU_MAWARI_EDA_NO = value;
+                this.OnPropertyChanged("KARI_TATEGU_MAWARI_EDA_NO");
+            }
+        }
     }
 }
