@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
-using ClientCustom;
 using System.Windows;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.ViewModel;
-using ZENRARIA.CommonObject;
 using System.Collections.ObjectModel;
-using ZENRARIA.CommonFunc;
 using SOLREMEX.ViewEnum;
 
 namespace SOLREMEX.CheckCalc

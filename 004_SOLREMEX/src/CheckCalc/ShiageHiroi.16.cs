@@ -2,19 +2,11 @@ using System;
 using System.Collections.Generic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.ViewCommon;
-using SOLREMEX.ServiceBase.DB;
-using SOLREMEX.FunctionBase;
 using SOLREMEX.DataObject;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.ViewService.Customize;
-using SOLREMEX.ViewService.Service;
-using SOLREMEX.ServiceBase.Ini;
 using SOLREMEX.Modeler;
-using ZENRARIA.UtilityKLibForS;
 using ILibPVStarchart = ZENRARIA.Utility.StarlistMake.IPVStarChart;
 using Infragistics.Calculations.Engine;
-using Infragistics.Calculations.Services;
 
 namespace SOLREMEX.CheckCalc
 {

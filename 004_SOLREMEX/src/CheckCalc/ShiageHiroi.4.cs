@@ -1,9 +1,6 @@
 using System;
-using SOLREMEX.Structs;
 using System.Collections.Generic;
-using SOLREMEX.Function;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.XMLResultInf;
 using Convert = System.Convert;
 using SOLREMEX.Constant;
 using System.Linq;

@@ -7,7 +7,6 @@ using ZENRARIA.Utility;
 using SOLREMEX.CheckCalc;
 
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.CheckCacl;
 
 namespace SOLREMEX.CheckCalc
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SOLREMEX.DataAccess.CommonTrn;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
-using ZENRARIA.Base;
 
 
 namespace SOLREMEX.CheckCalc

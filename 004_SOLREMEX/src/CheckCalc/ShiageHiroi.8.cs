@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using SOLREMEX.DataObject.ExcelData;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.CheckCalc

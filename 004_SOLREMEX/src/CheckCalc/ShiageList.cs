@@ -4,13 +4,8 @@ using System.Linq;
 
 using SOLREMEX.Modeler;
 using SOLREMEX.ViewEnum;
-using SOLREMEX.FukaProcCommon;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.Repo;
-using SOLREMEX.DataObject.PrintOut;
-using SOLREMEX.MstDataMng.Repo;
-using SOLREMEX.Consts;
 namespace SOLREMEX.CheckCalc
 {
 	public class ShiageList

@@ -8,7 +8,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Modeler;
 using System.Text.RegularExpressions;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.DataObject.Key;
 using SOLREMEX.ViewEnum;
 
 namespace SOLREMEX.CheckCalc

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SOLREMEX.Constant;
-using ZENRARIA.Extension;
-using SOLREMEX.Provider;
 using ZENRARIA.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.DObject;
 using System.Xml.Serialization;
-using SOLREMEX.Logic;
 
 namespace SOLREMEX.Modeler
 {

@@ -4,14 +4,10 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
 using ZENRARIA;
-using ZENRARIA.Data;
 using ZENRARIA.Utility;
 
-using IG_CLIENT_CUSTOM.Grid.Behavior.CopyAndPaste;
 
-using SOLREMEX.Const;
 using SOLREMEX.Utility;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;

@@ -5,7 +5,6 @@ using System.Linq;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
-using SOLREMEX.View.ViewWindow;
 using SOLREMEX.ViewEnum;
 using ZENRARIA.Utility;
 

@@ -1,4 +1,3 @@
-using ZENRARIA.FN_BASE.DataObject;
 using System.Data.SqlClient;
 using SOLREMEX.ViewEnum;
 

@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.Entity;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Forms;
 using System.Windows.Input;
 using System.Windows.Ink;
 using System.Windows.Media;
@@ -17,9 +15,6 @@ using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using Infragistics.Windows.DataPresenter;
-using ZENRARIA.Utilities;
-using IG_CLIENT_CUSTOM.CommandCustom;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

@@ -1,9 +1,7 @@
 using System.ComponentModel;
-using System.Data.Entity;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Forms;
 using System.Windows.Input;
 using System.Windows.Ink;
 using System.Windows.Media;
@@ -15,8 +13,6 @@ using System.Xml.Schema;
 using ZENRARIA.DataObject.Base;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
-using Infragistics.Windows.DataPresenter;
-using IG_CLIENT_CUSTOM.CommandCustom;
 
 namespace SOLREMEX.DataObject.ViewModel
 {

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.UserType;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.DataObject.DbAccess;
-using ZENRARIA.DataObject.Procedure;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;

@@ -5,7 +5,6 @@ using System.Windows.Media;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.ViewEnum;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.UsrDef;
 using System.Windows.Input;
 using System.Collections;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using SOLREMEX.DataObject.UserDataType;
-using ZENRARIA.DataObject.WebService;
 
 namespace SOLREMEX.DataObject.WebService
 {

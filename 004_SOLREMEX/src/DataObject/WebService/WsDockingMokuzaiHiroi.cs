@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.WebService

@@ -2,24 +2,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data.Entity;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using System.Windows.Forms;
 using System.Windows.Ink;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Linq.Expressions;
-using System.Transactions;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DAC;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.DATA;
-using ZENRARIA.Utilities;
-using IG_CLIENT_CUSTOM.CommandCustom;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.WebService

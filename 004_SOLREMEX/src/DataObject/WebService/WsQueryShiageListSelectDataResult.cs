@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using RALBEBEX;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.WebService

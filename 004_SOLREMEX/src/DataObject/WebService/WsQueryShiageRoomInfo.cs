@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using SOLREMEX.DataObject.Base;
 using SOLREMEX.DataObject.UserDataType;
 using System;
 using System.Runtime.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.Common;
 
 namespace SOLREMEX.DataObject.WebService
 {

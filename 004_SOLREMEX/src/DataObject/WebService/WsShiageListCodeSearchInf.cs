@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 
-using ZENRARIA.Common;
 using ZENRARIA.DataObject.UserDataType;
 
 namespace SOLREMEX.DataObject.WebService
