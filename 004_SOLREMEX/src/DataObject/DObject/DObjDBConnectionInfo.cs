@@ -44,5 +44,15 @@ namespace SOLREMEX.DataObject.DObject
             get { return _Password; }
             set { _Password = value; }
         }
+
+        private bool _IsReferenceModeServer;
+        /// <summary>
+        /// リファレンスモードのサーバーに接続しているか
+        /// </summary>
+        public bool IsReferenceModeServer
+        {
+            get { return _IsReferenceModeServer; }
+            set { _IsReferenceModeServer = value; }
+        }
     }
 }
