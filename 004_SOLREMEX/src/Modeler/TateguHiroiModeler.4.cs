@@ -330,7 +330,7 @@ namespace SOLREMEX.Modeler {
                     // The KamokuCodeKbn comparison only matches entries whose code is null,
                     // because this branch is entered only when the row's code is null; in practice
                     // the match is made by BUNRUI_KBN.
-                    VmBunruiMappedKamoku kamokuInfo = kamoku.Where(v => v.KamokuCodeKbn == item.MawariInfo.KAMOKU_CD_KBN || (item.MawariInfo.KAMOKU_CD_KBN == null && item.MawariInfo.BUNRUI_KBN == v.BunruiCodeKbn)).FirstOrDefault();
+                    VmBunruiMappedKamoku kamokuInfo = kamoku.Where(v => v.KamokuCodeKbn == item.MawariInfo.KAMOKU_CD_KBN || (item.MawariInfo.KAMOKU_CD_KBN == null && item.MawariInfo.BUNRUI_KBN == v.HANYO_MEISHO_KBN)).FirstOrDefault();
                     if (kamokuInfo != null)
                     {
                         item.MawariInfo.KAMOKU_CD_KBN = kamokuInfo.KamokuCodeKbn;

@@ -109,7 +109,7 @@ namespace SOLREMEX.Modeler {
 							tmpKaiCd = false;
 							strVal.value = funcTrimKaiCode(strVal.value);
 							if (strVal.value != null) {
-								floorCheck = y => y.code == strVal.value;
+								floorCheck = y => y.Code == strVal.value;
 								tmpKaiCd = floorList.Where(floorCheck).Any();
 							}
 						}
@@ -123,7 +123,7 @@ namespace SOLREMEX.Modeler {
 							tmpKaiCd = false;
 							strVal.value = funcTrimTypeCode(strVal.value);
 							if (strVal.value != null) {
-								typeCheck = y => y.NYURYOKU_CD == strVal.value;
+								typeCheck = y => y.TYPE_CD == strVal.value;
 								tmpKaiCd = typeList.Where(typeCheck).Any();
 							}
 						}
@@ -268,7 +268,7 @@ namespace SOLREMEX.Modeler {
 						System.Func<VmBunruiMappedKamoku, bool> bunruiCheck = null;
 						int? bunrui = null;
 						if (ParseIntegerValue(strVal.value, ref bunrui, 0)) {
-							bunruiCheck = var => var.BUNRUI_KBN == bunrui;
+							bunruiCheck = var => var.HANYO_MEISHO_KBN == bunrui;
 							if (mawariBunruiList.Where(bunruiCheck).Any()) mergeInf.MawariInfo.BUNRUI_KBN = bunrui;
 						}
 						break;
@@ -310,7 +310,7 @@ namespace SOLREMEX.Modeler {
 						// Null becomes empty so that the lookup compares against strings; an empty
 						// code is kept only if taniList holds an empty CODE.
 						if (strVal.value == null) strVal.value = string.Empty;
-						taniCheck = var => var.CODE == strVal.value;
+						taniCheck = var => var.TANI_CD == strVal.value;
 						if (taniList.Where(taniCheck).Any()) mergeInf.MawariInfo.TANI_CD = strVal.value;
 						break;
 					case EXCEL_TSV_MAWARI_FIELDS.TANI_CD_NM:

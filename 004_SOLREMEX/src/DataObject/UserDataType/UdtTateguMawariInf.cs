@@ -71,5 +71,21 @@ namespace SOLREMEX.DataObject.UserDataType
                 this.OnPropertyChanged("KARI_TATEGU_MAWARI_EDA_NO");
             }
         }
+
+        /// <summary>
+        /// ID別
+        /// </summary>
+        private int? _ID_BETSU;
+        [DataMember]
+        public int? ID_BETSU
+        {
+            get { return this._ID_BETSU; }
+            set
+            {
+                if (this._ID_BETSU == value) return;
+                this._ID_BETSU = value;
+                this.OnPropertyChanged("ID_BETSU");
+            }
+        }
     }
 }

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using SOLREMEX.DataObject.UserDataType;
+using ZENRARIA.DataObject.Base;
+
+namespace SOLREMEX.DataObject.DObject
+{
+    /// <summary>
+    /// 建具廻り登録データ
+    /// </summary>
+    [DataContract]
+    public class DObjTateguMawariDataSet : KDataObjectBase
+    {
+        [DataMember]
+        public IList<UdtTateguMawariInf> MawariData { get; set; }
+
+        [DataMember]
+        public IList<UdtTateguMawariKikakuInf> KikakuData { get; set; }
+    }
+}
