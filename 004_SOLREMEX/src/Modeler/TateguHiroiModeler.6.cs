@@ -4,14 +4,10 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
 using ZENRARIA;
-using ZENRARIA.Data;
 using ZENRARIA.Utility;
 
-using IG_CLIENT_CUSTOM.Grid.Behavior.CopyAndPaste;
 
-using SOLREMEX.Const;
 using SOLREMEX.Utility;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
@@ -113,7 +109,7 @@ namespace SOLREMEX.Modeler {
 							tmpKaiCd = false;
 							strVal.value = funcTrimKaiCode(strVal.value);
 							if (strVal.value != null) {
-								floorCheck = y => y.code == strVal.value;
+								floorCheck = y => y.Code == strVal.value;
 								tmpKaiCd = floorList.Where(floorCheck).Any();
 							}
 						}
@@ -127,7 +123,7 @@ namespace SOLREMEX.Modeler {
 							tmpKaiCd = false;
 							strVal.value = funcTrimTypeCode(strVal.value);
 							if (strVal.value != null) {
-								typeCheck = y => y.NYURYOKU_CD == strVal.value;
+								typeCheck = y => y.TYPE_CD == strVal.value;
 								tmpKaiCd = typeList.Where(typeCheck).Any();
 							}
 						}
@@ -272,7 +268,7 @@ namespace SOLREMEX.Modeler {
 						System.Func<VmBunruiMappedKamoku, bool> bunruiCheck = null;
 						int? bunrui = null;
 						if (ParseIntegerValue(strVal.value, ref bunrui, 0)) {
-							bunruiCheck = var => var.BUNRUI_KBN == bunrui;
+							bunruiCheck = var => var.HANYO_MEISHO_KBN == bunrui;
 							if (mawariBunruiList.Where(bunruiCheck).Any()) mergeInf.MawariInfo.BUNRUI_KBN = bunrui;
 						}
 						break;
@@ -314,7 +310,7 @@ namespace SOLREMEX.Modeler {
 						// Null becomes empty so that the lookup compares against strings; an empty
 						// code is kept only if taniList holds an empty CODE.
 						if (strVal.value == null) strVal.value = string.Empty;
-						taniCheck = var => var.CODE == strVal.value;
+						taniCheck = var => var.TANI_CD == strVal.value;
 						if (taniList.Where(taniCheck).Any()) mergeInf.MawariInfo.TANI_CD = strVal.value;
 						break;
 					case EXCEL_TSV_MAWARI_FIELDS.TANI_CD_NM:
