@@ -1,5 +1,3 @@
-using SOLREMEX.DataObject.CalcDataType;
-using SOLREMEX.DataObject.DataTypeBase;
 using SOLREMEX.DataObject.UserDataType;
 using System;
 
@@ -182,6 +180,39 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         }
         #endregion
 
+        #region 外部物件一覧取得（RC）
+        public static class ReadExtraBukenListRC
+        {
+            public const string PRM_KEY_EXTRA_SYSTEM_NAME = "EXTRA_SYSTEM_NAME";
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtExtraBukenListInf);
+        }
+        #endregion
+
+        #region 外部物件一覧取得（COMPASS）
+        public static class ReadExtraBukenListCP
+        {
+            public const string PRM_KEY_EXTRA_SYSTEM_NAME = "EXTRA_SYSTEM_NAME";
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtExtraBukenListInf);
+        }
+        #endregion
+
+        #region 外部物件一覧取得（ESCORT）
+        public static class ReadExtraBukenListES
+        {
+            public const string PRM_KEY_EXTRA_SYSTEM_NAME = "EXTRA_SYSTEM_NAME";
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtExtraBukenListInf);
+        }
+        #endregion
+
         #region 外部概要取得
         /// <summary>
         /// Returns the overview record as UdtGaiyo1Inf, the same type ReadGaiyo1 and WriteGaiyo1
@@ -343,6 +374,12 @@ namespace ZENSAVEL_LIB.Constant.Procedure
             /// 出力Type
             /// </summary>
             public static readonly Type OUTPUT_TYPE = typeof(UdtGaiyo3KamokuInf);
+        }
+        #endregion
+
+        #region 親の無い仕上明細削除
+        public static class DeleteNoParentShiageMeisai
+        {
         }
         #endregion
 
@@ -906,6 +943,12 @@ namespace ZENSAVEL_LIB.Constant.Procedure
 
             public static readonly Type TYPE_TATEGU_HONTAI_INF = typeof(UdtTateguHontaiInf);
         }
+
+        #region 躯体排他全解除
+        public static class ClearExclusionTateguAll
+        {
+        }
+        #endregion
 
         #region 躯体本体ドラッグ&ドロップ
         /// <summary>
@@ -1893,6 +1936,16 @@ namespace ZENSAVEL_LIB.Constant.Procedure
             /// 出力Type
             /// </summary>
             public static readonly Type OUTPUT_TYPE = typeof(UdtBuiShukeiTateInf);
+        }
+        #endregion
+
+        #region 部位別集計科目追加チェック
+        public static class ReadBuiBetsuShukeiKamokuTuikaCheck
+        {
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtBoolInf);
         }
         #endregion
 
@@ -4139,6 +4192,48 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         }
         #endregion
 
+        #region 建物別レコード取得（部位資料共通）
+        public static class CollectionReadBuiShiryoCom
+        {
+            public const string PRM_KAISHA_ID_VARCHAR = "KAISHA_ID";
+
+            public const string PRM_BUKEN_NO_INT = "BUKEN_NO";
+
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1.UdtBuiShiryoComInf);
+        }
+        #endregion
+
+        #region 建物別レコード取得（部位資料数量）
+        public static class CollectionReadBuiShiryoSuryo
+        {
+            public const string PRM_KAISHA_ID_VARCHAR = "KAISHA_ID";
+
+            public const string PRM_BUKEN_NO_INT = "BUKEN_NO";
+
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1.UdtBuiShiryoSuryoInf);
+        }
+        #endregion
+
+        #region 建物別レコード取得（概要１）
+        public static class CollectionReadGaiyo1
+        {
+            public const string PRM_KAISHA_ID_VARCHAR = "KAISHA_ID";
+
+            public const string PRM_BUKEN_NO_INT = "BUKEN_NO";
+
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1.UdtGaiyo1Inf);
+        }
+        #endregion
+
         #endregion
         #endregion
 
@@ -5240,6 +5335,61 @@ namespace ZENSAVEL_LIB.Constant.Procedure
             public const string PRM_DOC_SAIMOKU_BIT = "DOC_SAIMOKU"; 
         }
         #endregion
+        #region ドッキング時共通オプション
+        public static class WriteDockingComOption
+        {
+        }
+        #endregion
+        #region ドッキング時計算オプション
+        public static class WriteDockingCalcOption
+        {
+        }
+        #endregion
+        #region ドッキング時コンパスオプション
+        public static class WriteDockingCompassOption
+        {
+        }
+        #endregion
+        #region ドッキング時概要１
+        public static class WriteDockingGaiyo1
+        {
+        }
+        #endregion
+        #region ドッキング時概要３科目
+        public static class WriteDockingGaiyo3Kamoku
+        {
+        }
+        #endregion
+        #region ドッキング時概要３区分
+        public static class WriteDockingGaiyo3Type
+        {
+        }
+        #endregion
+        #region ドッキング時仕上区分設定
+        public static class WriteDockingShiageKbnSetei
+        {
+        }
+        #endregion
+        #region ドッキング時仕上広位
+        public static class WriteDockingShiageHiroi
+        {
+        }
+        #endregion
+        #region ドッキング時細目
+        public static class WriteDockingSaimoku
+        {
+        }
+        #endregion
+        #region ドッキング時仕上表
+        public static class WriteDockingShiageHyo
+        {
+        }
+        #endregion
+        #region ドッキング時作業用テーブル削除
+        public static class WriteDockingWorkTruncate
+        {
+        }
+        #endregion
         #region ドッキング時作業用_システムオプション
         public static class WriteDockingWorkCalcOption
         {
@@ -5408,6 +5558,11 @@ namespace ZENSAVEL_LIB.Constant.Procedure
             public const string PRM_USER_NM_NVARCHAR = "USER_NM";
 
             public const string PRM_BUKEN_NM_NVARCHAR = "BUKEN_NM";
+        }
+        #endregion
+        #region 名称マスタ廃止クリア
+        public static class WriteMeishoHaitaClear
+        {
         }
         #endregion
         #region 初期化処理
@@ -5683,6 +5838,11 @@ namespace ZENSAVEL_LIB.Constant.Procedure
             public const string PRM_COMPASS_FLG_BIT = "COMPASS_FLG";
 
             public const string PRM_BUKEN_DB_V8_NVARCHAR = "BUKEN_DB_V8";
+        }
+        #endregion
+        #region FNSS変換
+        public static class WriteConvertFNSS
+        {
         }
         #endregion
     }

@@ -660,7 +660,7 @@ namespace DRAROVO.DataBase
 
         /// <summary>
         /// Throws if the return parameter was never filled, because no execute ran first or it
-        /// returned DBNull. Any code other than 0 becomes FAIL.
+        /// returned DBNull. A code that RETURN_VALUE does not name becomes FAIL.
         /// </summary>
         private void setReturnValue()
         {
@@ -668,15 +668,9 @@ namespace DRAROVO.DataBase
                     (SqlServerConstant.RETURN_VALUE)(int)_command.Parameters[RETURN_VALUE_NAME].Value;
 
             // リターン値を取得
-            switch (spResult)
-            {
-                case SqlServerConstant.RETURN_VALUE.SUCCESS:
-                    ReturnValue = SqlServerConstant.RETURN_VALUE.SUCCESS;
-                    break;
-                default:
-                    ReturnValue = SqlServerConstant.RETURN_VALUE.FAIL;
-                    break;
-            }
+            ReturnValue = Enum.IsDefined(typeof(SqlServerConstant.RETURN_VALUE), spResult)
+                ? spResult
+                : SqlServerConstant.RETURN_VALUE.FAIL;
         }
 
         //
