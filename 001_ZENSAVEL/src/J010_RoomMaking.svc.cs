@@ -4,7 +4,7 @@ using DRAROVO.Constant;
 using ZENRARIA.Utility;
 using ZENSAVEL_LIB.Constant.Procedure;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using SOLREMEX.DataObject.WebService;
 using CLASS = ZENSAVEL.J010_RoomMaking;
 

@@ -15,7 +15,7 @@ using DRAROVO.Base;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
 using SOLREMEX.DataObject;
-using SOLREMEX.Constant.ServiceStatusConstant;
+using static SOLREMEX.Constant.ServiceStatusConstant;
 using System.Data;
 
 namespace ZENSAVEL

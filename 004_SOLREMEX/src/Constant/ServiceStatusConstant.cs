@@ -31,6 +31,11 @@ namespace SOLREMEX.Constant
             FAIL = 2,
             MUST_START = 3,
             MUST_REBOOT = 4,
+            ERROR_INSTANCE_OUTTIME = 5,
+            ERROR_INSTANCE_FAULT = 6,
+            NORMALLY = 7,
+            ERROR_RECEIVED_KIHON_INF = 8,
+            ERROR_CONNECT_DB_SERVER = 9,
         }
         public enum A001_CHECK_USER
         {
@@ -42,21 +47,31 @@ namespace SOLREMEX.Constant
             /// </summary>
             NOTFOUND = 2,
             ALREADY = 3,
+            ERROR_UNPERMITTED_USER = 4,
+            ERROR_CONFLICT_USER_USING = 5,
+            NORMALLY = 6,
+            ERROR_UNAUTHORIZED_USER = 7,
         }
         public enum A001_LOGOUT
         {
             OK = 0,
             NG = 1,
+            NORMALLY = 2,
+            ERROR_UNDELETED_USER = 3,
         }
         public enum A001_START_SERVICE
         {
             OK = 0,
             NG = 1,
+            ERROR_UNSTARTED_SERVICE = 2,
+            NORMALLY = 3,
         }
         public enum A001_USER_NAME_LIST
         {
             OK = 0,
             NG = 1,
+            NORMALLY = 2,
+            ERROR_RECEIVED_USER_NAME_LIST = 3,
         }
         public enum B010_CLEAR_MASTER_HAITA
         {
@@ -132,31 +147,42 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
         }
         public enum C010_GET_EDIT_CHECK_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum C100_TATEGU_KIGO_BATCH_REPLACE_CHECK
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum C100_TATEGU_KIGO_BATCH_REPLACE_READ
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum C100_TATEGU_KIGO_BATCH_REPLACE_READ_TATEGU_KIGO_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum C100_TATEGU_KIGO_BATCH_REPLACE_WRITE
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum D010_GAIYO_GET_PJ_GAIYO_INF
         {
@@ -168,22 +194,31 @@ namespace SOLREMEX.Constant
             OK = 0,
             NG = 1,
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
         }
         public enum D010_GET_EXTRA_BUKEN
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
+            NETWORK_ERROR = 5,
         }
         public enum D010_GET_GAIYO3_KAMOKU
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_SELECT = 3,
         }
         public enum D010_GET_GAIYO3_KAMOKU_SAKUSEI
         {
             OK = 0,
             NG = 1,
+            ERR_SELECT = 2,
+            SUCCESS = 3,
         }
         public enum D010_GET_KIHON_INF
         {
@@ -195,46 +230,64 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_SELECT = 3,
         }
         public enum D010_GET_YOTO_MASTER
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_SELECT = 3,
         }
         public enum D010_UPDATE_GAIYO1_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_UPDATE = 3,
         }
         public enum D010_UPDATE_GAIYO3_KAMOKU
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_UPDATE = 3,
         }
         public enum D010_UPDATE_GAIYO3_TYPE_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_UPDATE = 3,
         }
         public enum D010_UPDATE_SHIAGE_KBN_SETEI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERR_UPDATE = 3,
         }
         public enum E010_GET_SHIAGE_HIROI_NOT_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_GET_SHIAGE_LIST_COUNT
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_READ_BUIBETSU_SHUKEI_YOKO_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_READ_CALC_OPTION_LIST
         {
@@ -245,31 +298,43 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_READ_SHIAGE_LIST_BUI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_SAIMOKU_COPY
         {
             OK = 0,
             NG = 1,
+            NORMAL_END = 2,
+            DB_ERROR = 3,
         }
         public enum E010_SHIAGE_CODE_FURIKAE
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_SHIAGE_LIST_BUI_REC_HAITA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_SHIAGE_LIST_GET_SHIAGE_LIST_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_SHIAGE_LIST_SAIMOKU_CLEAR
         {
@@ -280,11 +345,15 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum E010_WRITE_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         /// <summary>
         /// Like the names just above, this name has no service prefix. It sits where it is only
@@ -294,26 +363,36 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum F010_BATCH_INPUT_WRITE_MAWARI
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum F010_CHECK_EDITTING_TATEGU
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_CLEAR_TATEGU_SAIMOKU
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_EXCLUSION_TATEGU_ALL
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_GET_GET_TATEGU_MAWARI_DATA
         {
@@ -324,16 +403,24 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_GET_TATEGU_HONTAI_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_GET_TATEGU_HONTAI_LIST
         {
             OK = 0,
             NG = 1,
+            READ_SUCCESSED = 2,
+            NO_DATA = 3,
+            NORMAL = 4,
+            ERROR = 5,
         }
         public enum F010_GET_TATEGU_HONTAI_LIST_IKATSU
         {
@@ -344,21 +431,29 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
         }
         public enum F010_GET_TATEGU_KAIBETSU_SURYO
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_GET_TATEGU_KAIBETSU_SURYO_DELETE
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_GET_TATEGU_MAWARI_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_KIGO_INPUT_WRITE
         {
@@ -369,31 +464,43 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
         }
         public enum F010_UPDATE_TATEGU_HIROI_HONTAI_FUSEN
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_WRITE_TATEGU_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_WRITE_TATEGU_HONTAI_NARABI_JUN
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum F010_WRITE_TATEGU_KAIBETSU_SURYO
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum G100_GET_AUTO_BUI_SETTING
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_BUKEN_LIST
         {
@@ -404,126 +511,173 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_GAIYO_3TYPE_INF
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum G100_GET_ISHITSU_SHIAGE_DATA
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum G100_GET_MEMORY_FORMULA_COPY_DATA
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum G100_GET_MEMORY_FORMULA_COPY_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum G100_GET_NEW_ROO_MNO
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_NEW_SHIAGE_CODE
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_ROOMDATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_SHIAGE_CD_SEARCH_LIST
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum G100_GET_SHIAGE_HIROI_ALL_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_SHIAGE_HIROI_DATA
         {
             OK = 0,
             NG = 1,
+            FAILURE = 2,
+            SUCCESS = 3,
         }
         public enum G100_GET_SHIAGE_KBN_SETEI_INF
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum G100_GET_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            NORMAL = 3,
         }
         public enum G100_GET_SHIAGE_LIST_DATA
         {
             OK = 0,
             NG = 1,
+            Success = 2,
+            SystemError = 3,
         }
         public enum G100_GET_SHIAGE_LIST_EXIST_PARTS_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_SHIAGE_LIST_KIKAKU
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            NORMAL = 3,
         }
         public enum G100_GET_SHIAGE_LIST_SELECT_DATA
         {
             OK = 0,
             NG = 1,
+            Success = 2,
+            SystemError = 3,
         }
         public enum G100_GET_SHIAGE_ROOM_LIST
         {
             OK = 0,
             NG = 1,
+            SystemError = 2,
+            Success = 3,
         }
         public enum G100_GET_SHIAGE_TYPE_LINK
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_SYSTEM_FOLDER_FNSHOT
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_GET_TATEGU_HONTAI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_RE_WRITE_SHIAGE_LIST_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_SORT_SHIAGE_ROOM_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_UPDATE_SHIAGE_ROOM_LIST_FUSEN
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_WRITE_ROOM_LIST_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum G100_WRITE_SHIAGE_HIROI_DATA
         {
@@ -534,6 +688,8 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
 
         /// <summary>
@@ -550,6 +706,8 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum H100_GET_HEYA
         {
@@ -560,66 +718,92 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_GET_HIROI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_GET_HIROI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_GET_MOKUZAI_DATA
         {
             OK = 0,
             NG = 1,
+            FAILED = 2,
+            SUCCESS = 3,
         }
         public enum H100_GET_MOKUZAI_HIROI_COMMON_DATA
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_HAITA_CLEAR
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_SAIMOKU_CLEAR
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_UPDATE_HEYA_NARABI_JUN
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum H100_UPDATE_HIROI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILED = 3,
         }
         public enum J010_CREATE_SHIAGE_HEYA
         {
             OK = 0,
             NG = 1,
+            CREATE_SHIAGE_HEYA_SUCCESS = 2,
+            NO_RESULT = 3,
         }
         public enum J010_READ_SHIAGE_HEYA_DOITSU_HEYA_CHECK
         {
             OK = 0,
             NG = 1,
+            READ_SHIAGE_HEYA_DOITSU_HEYA_CHECK_SUCCESS = 2,
+            NO_RESULT = 3,
         }
         public enum J010_READ_SHIAGE_HEYA_TEIKEI_LIST
         {
             OK = 0,
             NG = 1,
+            READ_SHIAGE_HEYA_TEIKEI_LIST_SUCCESS = 2,
+            NO_RESULT = 3,
         }
         public enum J010_WRITE_SHIAGE_HEYA_TEIKEI
         {
             OK = 0,
             NG = 1,
+            WRITE_SHIAGE_HEYA_TEIKEI_SUCCESS = 2,
+            FAILED_WRITE = 3,
         }
         public enum L010_BUIBETSU_SHUKEI
         {
@@ -775,31 +959,44 @@ namespace SOLREMEX.Constant
             /// cancel as if the operation had failed.
             /// </summary>
             CANCEL = 2,
+            NORMAL = 3,
+            ISEXISTS_SHIAGECD = 4,
+            ABNORMAL = 5,
         }
         public enum M010_GAIYO3_KAMOKU_KAKUNIN
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_GET_BUIBETSU_DATA
         {
             OK = 0,
             NG = 1,
+            ABNORMAL = 2,
+            NORMAL = 3,
         }
         public enum M010_GET_HIROI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum M010_GET_NAIGAI_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            ABNORMAL = 2,
+            NORMAL = 3,
         }
         public enum M010_MARGE_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_MOVE_SHUKEI_SURYO
         {
@@ -810,106 +1007,157 @@ namespace SOLREMEX.Constant
             /// must be handled differently from NG.
             /// </summary>
             CANCEL = 2,
+            NORMAL = 3,
+            CANT_UPDATE = 4,
+            ABNORMAL = 5,
         }
         public enum M010_REPLACEYOKOJIKU_NO
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_SORT_BUI_SHIAGE_CODE
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_UPDATE_BUIBETSU_DATA
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_UPDATE_HEYA_KASHO
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_UPDATE_HIROI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum M010_UPDATE_OUTPUT_ORDER
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum M010_WRITE_BUIBETSU_SHIAGE_ROOM
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ABNORMAL = 3,
         }
         public enum N010_EXCLUSIVE_KAMOKUBETSU_DATA_RECORD
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
         }
         public enum N010_GET_KAMOKUBETSU_DATA
         {
             OK = 0,
             NG = 1,
+            SEARCH_ERROR = 2,
+            NORMAL = 3,
         }
         public enum N010_UPDATE_KAGAMI
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            CALC_ERR = 3,
         }
         public enum N010_UPDATE_KAMOKUBETSU_DATA
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            SAVE_ERR = 3,
         }
         public enum O010_DOCKING_MENU
         {
             OK = 0,
             NG = 1,
+            DOCKING_RETRY = 2,
+            COMPLETE = 3,
+            NO_MOTO_COLUMN = 4,
+            NORMAL_END = 5,
+            ABNORMAL_END = 6,
+            SUCCESS = 7,
+            ERROR = 8,
+            NORMAL = 9,
+            DOCKING_MEISHO_TSUIKA_OR_ERROR = 10,
+            UNEXEPECTED_ERROR_OCCURED = 11,
+            NONE = 12,
         }
         public enum P010_PRINT_CHOHYO_CHECK_EXISTS_BUKEN
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_CHOHYO_OUTPUT_SHIJI_HEYA_KAI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_ISHIKI_PRINT_JUN_SETEI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_KAMOKU_KAGAMI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_KAMOKU_KAI_KAGAMI_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_PRINT_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_READ_PRINT_JUN_SETEI
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CHOHYO_WRITE_PRINT_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
         }
         public enum P010_PRINT_CSV_GET_BUI_SHUKEI_OPTION
         {
@@ -920,201 +1168,281 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_KAI_KAMOKUBETSU_SHUKEI
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_KAMOKUBETSU_OPTION
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_KAMOKUBETSU_SHUKEI
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_KAMOKU_KAGAMI
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_KAMOKU_KAI_KAGAMI
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_MEMORY_BUKEN_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHIAGE_KEISANSHO_OPTION
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHIAGE_KEISAN_HEYA_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHIAGE_KEISAN_MEISAI_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHOT_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHOT_KONKYO_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_SHOT_ZAHYO_INF
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_TATEGU_KEISANSHO_OPTION
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_TATEGU_MAWARI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_TATEGU_SHUKEI_OPTION
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_GET_TATEGU_SHUKEI_PRINT_LIST
         {
             OK = 0,
             NG = 1,
+            異常終了 = 2,
+            正常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_BUI_SHIRYO_COM_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_BUI_SHIRYO_SURYO_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_BUI_SHUKEI_TATE_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_BUI_SHUKEI_YOKO_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_BUI_SHUKEI_YOKO_LIST_HIKAKU
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_KIKAKU_NM_ALL_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_MOKUZAI_HONTAI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_MOKUZAI_KEISAN_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_MOKUZAI_SHUKEI_TATE_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_MOKUZAI_SHUKEI_YOKO_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_PROOF_ERROR_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGEHYO_PRINT_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGE_HIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGE_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGE_LIST_KIKAKU
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_SHIAGE_NM_ALL_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_HONTAI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_HONTAI_PRINT_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_HONTAI_SHUKEI_PRINT_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_KAI_BETSU_SHUKEIHYO_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_MAWARI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum P010_PRINT_CSV_READ_TATEGU_MAWARI_PRINT_LIST
         {
             OK = 0,
             NG = 1,
+            正常終了 = 2,
+            異常終了 = 3,
         }
         public enum Q010_GET_BUKEN_LIST
         {
@@ -1125,54 +1453,77 @@ namespace SOLREMEX.Constant
             /// test for it explicitly.
             /// </summary>
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
+            NETWORK_ERROR = 5,
         }
         public enum Q010_GET_KIHON_INF
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
+            NETWORK_ERROR = 5,
         }
         public enum Q010_GET_RC_TATEGU_V10
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
+            NETWORK_ERROR = 5,
         }
         public enum Q010_SET_RC_TATEGU
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            Success = 3,
+            Failure = 4,
+            NETWORK_ERROR = 5,
         }
         public enum R100_GET_BUI_HEYA_SHUKEI_KIKAKU
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum R100_GET_COMPASS_OPTION_INF
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            NORMAL = 3,
         }
         public enum R100_GET_KAMOKU_KAI_SHUKEI
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum R100_GET_KAMOKU_SHUKEI_DATA
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum R100_WRITE_COMPASS_OPTION_INF
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            ERROR = 3,
         }
         public enum R410_GET_OUTPUT_BUKEN_FILE
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum R420_GET_MASTER_FILE_LIST
         {
@@ -1188,6 +1539,8 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
         }
         public enum R510_CHECK_BUKEN_NAME
         {
@@ -1199,6 +1552,10 @@ namespace SOLREMEX.Constant
             /// </summary>
             NG_MEI = 2,
             NG_LIST = 3,
+            Complete = 4,
+            CompleteMenseki = 5,
+            CompleteBuken = 6,
+            Non = 7,
         }
         public enum R510_IMPORT_V8_BUKEN
         {
@@ -1226,6 +1583,15 @@ namespace SOLREMEX.Constant
             /// value.
             /// </summary>
             OK_MOTO_ZOUGEN_EDIT = 8,
+            Error = 9,
+            Complete = 10,
+            MensekiErrTategu = 11,
+            CompleteMensekiErrTategu = 12,
+            MensekiErrEdit = 13,
+            CompleteMenseki = 14,
+            ErrTateguEdit = 15,
+            CompleteErrTategu = 16,
+            CompleteErrEdit = 17,
         }
         public enum R520_CHECK_MASTER_FILE
         {
@@ -1251,56 +1617,90 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
         }
         public enum R540_FILE_COPY_V8_TO_V9_SYSTEM_MASTER
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
         }
         public enum R540_WRITE_V8_TO_V9_SYSTEM_MASTER
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum R550_BUKEN_TAKING
         {
             OK = 0,
             NG = 1,
+            PROCESS_COMPLATE = 0,
+            PROCESS_ERROR = 2,
+            BCP_PROCESS_ERROR = 3,
+            MOTO_USED_ONLY = 20,
+            MOTO_USED_AND_TATEGU_X_NOT_USED = 21,
+            MOTO_USED_AND_EDIT = 22,
+            MOTO_USED_AND_TATEGU_X_NOT_USED_AND_EDIT = 23,
+            TATEGU_X_NOT_USED = 30,
+            TATEGU_X_NOT_USED_AND_EDIT = 31,
+            EDIT_ONLY = 40,
         }
         public enum R560_MASTER_TAKING
         {
             OK = 0,
             NG = 1,
+            COMPLETION = 2,
+            ERROR = 3,
+            METHOD_EXCUTE_FAILE = 4,
+            MASTER_TAKING_START = 5,
         }
         public enum R580_MASTER_TAKING
         {
             OK = 0,
             NG = 1,
+            METHOD_EXCUTE_FAILE = 2,
+            MASTER_TAKING_START = 3,
         }
         public enum S110_GET_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            FN_E001 = 2,
+            FN_P001 = 3,
         }
         public enum S110_GET_SHIAGE_GRP_LIST
         {
             OK = 0,
             NG = 1,
+            METHOD_EXCUTE_FAILE = 2,
+            MSTER_SHIAGE_GRP_GETED = 3,
         }
         public enum S110_GET_SHIAGE_GRP_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            METHOD_EXCUTE_FAILE = 2,
+            MSTER_SHIAGE_GRP_GETED = 3,
         }
         public enum S110_GET_SHIAGE_KIKAKU_KANRENZUKE_LIST
         {
             OK = 0,
             NG = 1,
+            FN_E001 = 2,
+            FN_P001 = 3,
         }
         public enum S110_GET_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            METHOD_EXCUTE_FAILE = 2,
+            MASTER_SHIAGE_NM_GETED = 3,
+            FN_E001 = 4,
+            FN_P001 = 5,
         }
         public enum S110_SHIAGE_MEISHO_MASTER
         {
@@ -1311,59 +1711,81 @@ namespace SOLREMEX.Constant
             /// the same shape.
             /// </summary>
             FAIL = 2,
+            NORMAL = 3,
+            ERROR = 4,
         }
         public enum S110_WRITE_SHIAGE_GRP_SHIAGE_LIST
         {
             OK = 0,
             NG = 1,
+            MASTER_SHIAGE_GRP_SHIAGE_SAVED = 2,
+            METHOD_EXCUTE_FAILE = 3,
         }
         public enum S110_WRITE_SHIAGE_KIKAKU_KANRENZUKE_LIST
         {
             OK = 0,
             NG = 1,
+            FN_P001 = 2,
+            FN_E001 = 3,
         }
         public enum S120_TANI
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            _1 = 3,
+            _0 = 4,
         }
         public enum S130_YOTO
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            _1 = 3,
+            _0 = 4,
         }
         public enum S140_KOZO
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            _1 = 3,
+            _0 = 4,
         }
         public enum S170_SUGATAZU_MASTER_MAINTENANCE
         {
             OK = 0,
             NG = 1,
+            _0 = 2,
+            _1 = 3,
         }
         public enum S180_GET_KIKAKU_NM_LIST
         {
             OK = 0,
             NG = 1,
+            success = 2,
+            exclusion = 3,
         }
         public enum S180_GET_SHIAGE_NM_LIST
         {
             OK = 0,
             NG = 1,
+            success = 2,
+            exclusion = 3,
         }
         public enum S180_GET_TATEGU_KANREN_INF
         {
             OK = 0,
             NG = 1,
+            success = 2,
+            exclusion = 3,
         }
         public enum S180_WRITE_TATEGU_KANREN_INF
         {
             OK = 0,
             NG = 1,
+            success = 2,
+            exclusion = 3,
         }
         public enum S190_GET_GAKUSHU_MST_INF
         {
@@ -1384,82 +1806,111 @@ namespace SOLREMEX.Constant
             /// bool has to decide on purpose which side SPLIT belongs to.
             /// </summary>
             SPLIT = 2,
+            ASHUKU_DATA_OK_SPLIT = 3,
         }
         public enum S400_MASTER_MANAGEMENT
         {
             OK = 0,
             NG = 1,
             FAIL = 2,
+            ERROR_DB_CONNECTION = 3,
+            NORMAL_RESULT = 4,
         }
         public enum S500_FILE_COMPRESS
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum S500_READ_CALC_OPTION_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_COMPASS_OPTION_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_COM_OPTION_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_GAKUSHU_MASTER_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_KOZO_MASTER_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_SUGATAZU_MASTER_HONTAI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_SUGATAZU_MASTER_HONTAI_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_SUGATAZU_MASTER_MAWARI_KIKAKU_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_SUGATAZU_MASTER_MAWARI_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_SYSTEM_FOLDER_PATH
         {
             OK = 0,
             NG = 1,
+            GET_ERROR = 2,
         }
         public enum S500_READ_TANI_MASTER_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_TATEGU_KANREN_MASTER_ALL_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_READ_YOTO_MASTER_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL = 2,
+            DB_ACCESS = 3,
         }
         public enum S500_WRITE_SYSTEM_MASTER
         {
@@ -1490,11 +1941,19 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            KIMATSUTEIGAKUSHURUI_HOZON_SUCCESSFUL = 2,
+            KIMATSUTEIGAKUSHURUI_HOZON_SHIPPAI = 3,
         }
         public enum W060_MEMORE_FORMULA_SETTING
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            FAILURE = 3,
+            KIOKUGATASHIKI_KENSAKU_SHIPPAI = 4,
+            KIOKUGATASHIKI_KENSAKU_SUCCESSFUL = 5,
+            KIOKUGATASHIKI_HOZON_SUCCESSFUL = 6,
+            KIOKUGATASHIKI_HOZON_SHIPPAI = 7,
         }
         public enum W060_SET_MEMORY_MST_INF
         {
@@ -1505,6 +1964,8 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum W080_READ_SYSTEM_LOGIN_LIST
         {
@@ -1515,31 +1976,47 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            CHECK_FAILURE = 2,
+            KAKUNIN_SHIPPAI = 3,
+            KANRI_TBL_HOZON_SUCCESSFUL = 4,
+            KANRI_TBL_HOZON_SHIPPAI = 5,
         }
         public enum W120_READ_USER_LIST
         {
             OK = 0,
             NG = 1,
+            NORMAL_RESULT = 2,
+            ERROR_DB_CONNECTION = 3,
+            SUCCEED = 4,
+            FAILURE = 5,
         }
         public enum W120_WRITE_USER_LIST
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum W360_WRITE_TATEGU_MAWARI_IKATSU
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum W380_ERROR_DISPLAY
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum W400_FILE_INFO_READ_VERSION_INF
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum Z010_BUKEN_KANRI_UPDATE_BUKEN_KANRI_INF
         {
@@ -1550,11 +2027,14 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum Z010_BUKEN_UTILITY_RENAME_BUKEN_DB
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_CLEAR_HAITA
         {
@@ -1566,6 +2046,7 @@ namespace SOLREMEX.Constant
             /// </summary>
             FAIL = 2,
             DETACHMENT = 3,
+            NG_TABLE_NOT_EXIST = 4,
         }
         public enum Z010_COMPRESSION_BUKEN_DB
         {
@@ -1576,21 +2057,25 @@ namespace SOLREMEX.Constant
             /// are separate types. Moving a value from one to the other needs an explicit cast.
             /// </summary>
             SPLIT = 2,
+            ERROR = 3,
         }
         public enum Z010_COPY_BUKEN_DB
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_CREATE_BUKEN_DB
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_CREATE_BUKEN_DB_IFC
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_CREATE_DATA_TREE
         {
@@ -1601,141 +2086,197 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_EXCLUSION_CONTROL
         {
             OK = 0,
             NG = 1,
+            NoErr = 2,
+            Error = 3,
         }
         public enum Z010_GET_AUTO_ENZAN_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_BASHO_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_BUI_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_BUKEN_KANRI_INF
         {
             OK = 0,
             NG = 1,
+            SUCCEED = 2,
+            FAILURE = 3,
         }
         public enum Z010_GET_CALC_OPTION_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_COM_OPTION_INF
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
+            SUCCESS = 3,
+            ERROR_DB_COML_PRC = 4,
         }
         public enum Z010_GET_GAIYO1_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_GAIYO3_TYPE_INF
         {
             OK = 0,
             NG = 1,
+            FAILURE = 2,
+            SUCCESS = 3,
+            ERROR_DB_COML_PRC = 4,
         }
         public enum Z010_GET_GAKUSHU_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_HANYO_NM_INF
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_GET_HEYA_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_HEYA_TYPE_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_KAI_KOSEI_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_KAMOKU_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_KIKAKU_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_NAIGAI_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_GROUP_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_KBN_SETEI_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_KIKAKU_LIST_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_KUBUN_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_LIST_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHIAGE_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHUKEI_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_SHUMOKU_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_TANI_NM_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_TANTOSHA_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR_DB_COML_PRC = 3,
         }
         public enum Z010_GET_TRASH_FILE_LIST
         {
@@ -1746,31 +2287,39 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_READ_COMPRESSION
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_READ_DB_NAME
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_REPAIR_BUKEN
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_SAVE_DATA_RESTORE
         {
             OK = 0,
             NG = 1,
+            ERROR = 2,
         }
         public enum Z010_SEND_BUKEN_BINARY_DATA
         {
             OK = 0,
             NG = 1,
+            FAILURE = 2,
+            SUCCESS = 3,
+            ERROR = 4,
         }
         public enum Z020_OTHER_SYSTEM_KYOTSU
         {
@@ -1781,51 +2330,72 @@ namespace SOLREMEX.Constant
             /// they mean to.
             /// </summary>
             FAIL = 2,
+            SUCCESS = 3,
+            NO_MASTER_DATA = 4,
+            DB_CONNECTION_ERROR = 5,
         }
         public enum Z040_WRITE_BASHO_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_BUI_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_HEYA_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_HEYA_TYPE_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_KAMOKU_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_NAIGAI_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_SHIAGE_KBN_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_SHUKEI_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z040_WRITE_SHUMOKU_INF
         {
             OK = 0,
             NG = 1,
+            WRITE_OK = 2,
+            WRITE_NG = 3,
         }
         public enum Z130_GET_KIKAKU_ALL_INF
         {
@@ -1836,6 +2406,8 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum Z130_GET_SHIAGE_ALL_INF
         {
@@ -1846,16 +2418,22 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum Z130_WRITE_KIKAKU_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum Z130_WRITE_SHIAGE_INF
         {
             OK = 0,
             NG = 1,
+            SUCCESS = 2,
+            ERROR = 3,
         }
         public enum Z999_CAD_DATA_HAITA_CHECK
         {
@@ -1870,6 +2448,10 @@ namespace SOLREMEX.Constant
         {
             OK = 0,
             NG = 1,
+            FAILURE = 2,
+            SUCCESS = 3,
+            NoErr = 4,
+            Error = 5,
         }
     }
 }
