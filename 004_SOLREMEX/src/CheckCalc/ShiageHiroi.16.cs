@@ -5,7 +5,6 @@ using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject;
 using SOLREMEX.ViewEnum;
 using SOLREMEX.Modeler;
-using ILibPVStarchart = ZENRARIA.Utility.StarlistMake.IPVStarChart;
 using Infragistics.Calculations.Engine;
 
 namespace SOLREMEX.CheckCalc

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using CalcManager = Infragistics.Calculations;
 using ZENRARIA.Utility;
 using SOLREMEX.CheckCalc;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX;
-using DataTableExtensions = KY_LIBRARY.Extensions.DataTableExtensions;
 namespace SOLREMEX.CheckCalc
 {
     public partial class ShiageHiroi
