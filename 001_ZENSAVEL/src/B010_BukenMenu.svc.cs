@@ -13,7 +13,6 @@ using um = SOLREMEX.DataObject.UserDataType;
 using fsc = ZENSAVEL_LIB.Constant.Procedure.ProcedureConstant;
 using SOLREMEX.DataObject.WebService;
 using ZENRARIA.DataObject.Base;
-using ZENRARIA.DataObject.Base.AddInfoBase;
 using dbAccess = DRAROVO.DataBase.DataBaseAccess;
 using System.IO;
 using ZENSAVEL.Utility;

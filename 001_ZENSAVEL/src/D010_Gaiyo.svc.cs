@@ -1,15 +1,11 @@
 using ZENSAVEL.Base;
-using JALNOLIO.Utility;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using SOLREMEX.Constant;
 using ZENSAVEL_LIB.Constant.Procedure;
-using ZENRARIA.DataObject.WCFCommon;
-using ZENRARIA.EnumType;
 using ZENRARIA.Utility;
 using DRAROVO.DataBase;
-using DRAROVO.Utility;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Web;

@@ -4,7 +4,6 @@ using SOLREMEX.DataObject.WebService;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using System.Diagnostics.CodeAnalysis;
-using SOLREMEX.Util;
 using DRAROVO.Constant;
 
 namespace ZENSAVEL

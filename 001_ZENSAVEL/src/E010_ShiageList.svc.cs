@@ -5,7 +5,6 @@ using SOLREMEX.DataObject.WebService;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using DRAROVO.Constant;
-using DRAROVO.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

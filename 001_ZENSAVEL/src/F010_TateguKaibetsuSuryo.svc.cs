@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using SOLREMEX.Constant;
-using SOLREMEX.Constant.SpecConstant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;

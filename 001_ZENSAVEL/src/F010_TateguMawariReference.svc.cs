@@ -1,31 +1,22 @@
 using System.Collections.Generic;
 using System.Data;
 using ZENRARIA;
-using ZENRARIA.ConfigurationFile;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject;
-using ZENRARIA.FileAccess;
-using ZENRARIA.LogProcess;
-using ZENRARIA.Security;
 using ZENRARIA.Utility;
 using DRAROVO;
-using DRAROVO.Connection;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.ServerStatus;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.LogProcess;
 using SOLREMEX.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB;
 using ZENSAVEL_LIB.Constant;
 using ZENSAVEL_LIB.Constant.Procedure;
-using ZENSAVEL_LIB.FileAccess;
-using ZENSAVEL_LIB.LogProcess;
 
 namespace ZENSAVEL
 {

@@ -2,18 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using ZENRARIA;
-using ZENRARIA.ConfigurationFile;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject;
-using ZENRARIA.LogProcess;
 using ZENRARIA.Utility;
 using DRAROVO;
-using DRAROVO.Connection;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.FileAccess;
-using DRAROVO.LogProcess;
-using DRAROVO.ServerStatus;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
@@ -23,9 +17,6 @@ using SOLREMEX.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant;
 using ZENSAVEL_LIB.Constant.Procedure;
-using ZENSAVEL_LIB.FileAccess;
-using ZENSAVEL_LIB.LogProcess;
-using SOLREMEX.TypeManager;
 
 namespace ZENSAVEL
 {

@@ -4,32 +4,22 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using ZENRARIA;
-using ZENRARIA.ConfigurationFile;
 using ZENRARIA.Constant;
 using ZENRARIA.DataObject;
-using ZENRARIA.LogProcess;
-using ZENRARIA.References;
 using ZENRARIA.Utility;
 using DRAROVO;
-using DRAROVO.Connection;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.FileAccess;
-using DRAROVO.LogProcess;
-using DRAROVO.ServerStatus;
 using SOLREMEX;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.LogProcess;
 using SOLREMEX.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB;
 using ZENSAVEL_LIB.Constant;
 using ZENSAVEL_LIB.Constant.Procedure;
-using ZENSAVEL_LIB.FileAccess;
-using ZENSAVEL_LIB.LogProcess;
 
 namespace ZENSAVEL
 {

@@ -1,7 +1,5 @@
 using System;
 using DRAROVO.Constant;
-using DRAROVO.Constant.Exception;
-using DRAROVO.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DRAROVO.Constant;
-using DRAROVO.Constant.Exception;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;

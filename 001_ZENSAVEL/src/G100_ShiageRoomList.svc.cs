@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DRAROVO.Constant;
-using DRAROVO.Constant.Exception;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;

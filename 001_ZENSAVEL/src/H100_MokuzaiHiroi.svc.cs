@@ -1,16 +1,13 @@
 using ZENRARIA.Utility;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
-using SOLREMEX.DataAccess;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
-using ZENSAVEL_LIB.Utility;
 using System;
 using System.Collections.Generic;
 using System.Data;

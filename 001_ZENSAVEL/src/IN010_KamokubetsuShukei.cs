@@ -1,8 +1,6 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using SOLREMEX.DataObject.WebService;
-using KY_CLASS_LIB.Common;
-using KY_CLASS_LIB.ExceptionManager;
 
 namespace ZENSAVEL
 {

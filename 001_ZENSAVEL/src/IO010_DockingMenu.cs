@@ -9,11 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using KY_CLASS_LIB.Common;
-using KY_CLASS_LIB.ExceptionManager;
-using SOLREMEX.Property;
 using SOLREMEX.DataObject.WebService;
-using ZENSAVEL_LIB.Function;
 using SOLREMEX.DataObject.UserDataType;
 
 namespace ZENSAVEL

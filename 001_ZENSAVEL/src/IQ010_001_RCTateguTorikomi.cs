@@ -4,7 +4,6 @@ using System.ServiceModel.Web;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using K_LIB;
 
 /// <summary>
 /// RC建具取込(10)向け

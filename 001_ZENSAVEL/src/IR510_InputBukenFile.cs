@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using SOLREMEX.DataObject.Enum;
 using SOLREMEX.DataObject.WebService;
 
 /// <summary>

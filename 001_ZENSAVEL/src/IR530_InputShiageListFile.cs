@@ -1,9 +1,7 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using SOLREMEX.DataObject.Enum;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using K_LIB;
 
 /// <summary>
 /// 物件管理(530)/V8物件仕上リストファイル取込 向け

@@ -1,9 +1,7 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using SOLREMEX.DataObject.Enum;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using K_LIB;
 
 namespace ZENSAVEL {
 	/// <summary>

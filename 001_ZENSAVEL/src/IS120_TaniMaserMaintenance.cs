@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
-using DRAROVO.WcfService;
 
 namespace ZENSAVEL
 {

@@ -3,8 +3,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
-using DRAROVO.WcfService;
-using ZENSAVEL_LIB.Compress;
 
 
 namespace ZENSAVEL

@@ -1,18 +1,7 @@
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.FObject;
 using SOLREMEX.Constant;
-using SOLREMEX.Function;
-using ZENSAVEL_LIB.DB;
-using SOLREMEX.Common;
-using SOLREMEX.Manager;
 using ZENRARIA.Constant;
-using ZENRARIA.Function;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
-using DRAROVO.WcfService;
-using SOLREMEX.MemMaster;
-using ZENRARIA.Logger;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 

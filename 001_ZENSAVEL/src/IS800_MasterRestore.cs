@@ -1,16 +1,6 @@
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.Message;
-using DRAROVO.WcfService;
-using ZENRARIA.MsgMaster;
-using SOLREMEX.DataObject.FObject;
-using ZENSAVEL_LIB.DB;
 using SOLREMEX.DataObject.UserDataType;
 using ZENRARIA.Constant;
-using SOLREMEX.MemMaster;
-using SOLREMEX.Common;
-using SOLREMEX.Function;
-using SOLREMEX.Manager;
-using ZENRARIA.Function;
 using SOLREMEX.Constant;
 using System.ServiceModel;
 using System.ServiceModel.Web;

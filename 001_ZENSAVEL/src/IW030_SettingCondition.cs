@@ -1,20 +1,9 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using SOLREMEX.Common;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.FObject;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Function;
-using SOLREMEX.Manager;
-using SOLREMEX.MemMaster;
-using ZENSAVEL_LIB.DB;
 using ZENRARIA.Constant;
-using ZENRARIA.Logger;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
-using DRAROVO.CommonManager;
-using DRAROVO.WcfService;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 

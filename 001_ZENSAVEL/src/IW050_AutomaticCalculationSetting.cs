@@ -1,7 +1,6 @@
 using SOLREMEX.DataObject.WebService;
 using System.ServiceModel.Web;
 using System.ServiceModel;
-using DRAROVO.WcfService;
 
 namespace ZENSAVEL
 {

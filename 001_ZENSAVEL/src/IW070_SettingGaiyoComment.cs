@@ -1,19 +1,8 @@
 using System.ServiceModel;
 using ZENRARIA.Constant;
-using ZENRARIA.Logger;
-using ZENRARIA.Message;
-using ZENRARIA.Function;
-using ZENRARIA.MsgMaster;
-using DRAROVO.WcfService;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.FObject;
-using ZENSAVEL_LIB.DB;
-using SOLREMEX.Common;
-using SOLREMEX.Manager;
 using SOLREMEX.Constant;
-using SOLREMEX.Function;
-using SOLREMEX.MemMaster;
 using System.ServiceModel.Web;
 
 namespace ZENSAVEL

@@ -3,7 +3,6 @@ using System.ServiceModel.Web;
 
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using DRAROVO.WcfService;
 
 namespace ZENSAVEL
 {

@@ -1,19 +1,8 @@
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.DObject;
-using SOLREMEX.Manager;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.FObject;
-using SOLREMEX.MemMaster;
-using SOLREMEX.Common;
-using SOLREMEX.Function;
-using ZENSAVEL_LIB.DB;
 using ZENRARIA.Constant;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
-using DRAROVO.WcfService;
-using ZENRARIA.Function;
-using ZENRARIA.Logger;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 

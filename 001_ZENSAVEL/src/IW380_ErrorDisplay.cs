@@ -1,20 +1,9 @@
-using SOLREMEX.Common;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Function;
-using SOLREMEX.Manager;
-using ZENSAVEL_LIB.DB;
 using ZENRARIA.Constant;
-using DRAROVO.WcfService;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using SOLREMEX.DataObject.FObject;
 using SOLREMEX.Constant;
-using SOLREMEX.MemMaster;
-using ZENRARIA.Function;
-using SOLREMEX.Xml;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
 using SOLREMEX.DataObject.DObject;
 
 namespace ZENSAVEL

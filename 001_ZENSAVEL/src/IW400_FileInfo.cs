@@ -1,14 +1,6 @@
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Function;
-using SOLREMEX.Manager;
-using SOLREMEX.MemMaster;
-using ZENSAVEL_LIB.DB;
-using ZENRARIA.Function;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
-using DRAROVO.WcfService;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using SOLREMEX.DataObject.DObject;

@@ -1,30 +1,15 @@
 using System;
 using System.Collections.Generic;
 using SOLREMEX.DataObject.WebService;
-using DRAROVO.WcfService;
-using ZENSAVEL_LIB.DB;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.Common;
-using SOLREMEX.Manager;
 using ZENRARIA.Constant;
-using SOLREMEX.MemMaster;
 using SOLREMEX.DataObject.ViewModel;
-using ZENRARIA.Logger;
-using ZENRARIA.Function;
-using SOLREMEX.DataObject.FObject;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using SOLREMEX.DataObject.DObject;
-using ZENRARIA.Message;
-using ZENRARIA.MsgMaster;
-using ZENSAVEL_LIB.BackupRestore;
 using Microsoft.VisualBasic;
 using System.IO.Compression;
-using ZENSAVEL_LIB.Xml;
-using ZENSAVEL_LIB.MonitoringLog;
-using SOLREMEX.Exceptions;
-using SOLREMEX.Function;
 
 namespace ZENSAVEL
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data.Linq;
 using System.Data.SqlClient;
 
 namespace ZENSAVEL
@@ -14,8 +13,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShumokuNmInf> GetShumokuNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShumokuNmInf> GetShumokuNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 科目名情報リストを取得
@@ -24,8 +23,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstKamokuNmInf> GetKamokuNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstKamokuNmInf> GetKamokuNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 部位名情報リストを取得
@@ -34,8 +33,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstBuiNmInf> GetBuiNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstBuiNmInf> GetBuiNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 集計名情報リストを取得
@@ -44,8 +43,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShukeiNmInf> GetShukeiNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShukeiNmInf> GetShukeiNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 内外名情報リストを取得
@@ -54,8 +53,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstNaigaiNmInf> GetNaigaiNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstNaigaiNmInf> GetNaigaiNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 仕上区分名情報リストを取得
@@ -64,8 +63,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShiageKbnNmInf> GetShiageKbnNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShiageKbnNmInf> GetShiageKbnNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 部屋タイプ名情報リストを取得
@@ -74,8 +73,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstHeyaTypeNmInf> GetHeyaTypeNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstHeyaTypeNmInf> GetHeyaTypeNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 部屋名情報リストを取得
@@ -84,8 +83,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstHeyaNmInf> GetHeyaNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstHeyaNmInf> GetHeyaNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 場所名情報リストを取得
@@ -94,8 +93,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstBashoNmInf> GetBashoNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstBashoNmInf> GetBashoNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 仕上名情報リストを取得
@@ -104,8 +103,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShiageNmInf> GetShiageNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShiageNmInf> GetShiageNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 企画名情報リストを取得
@@ -114,8 +113,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstKikakuNmInf> GetKikakuNmInf(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstKikakuNmInf> GetKikakuNmInf(
+			SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 仕上グループ名情報リストを取得
@@ -124,8 +123,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstShiageMeishoGrpInf>
-			GetShiageGroupNmInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsMeishoMasterInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstShiageMeishoGrpInf>
+			GetShiageGroupNmInf(SOLREMEX.DataObject.WebService.WsMeishoMasterInf ws);
 
         /// <summary>
         /// 概要１情報リストを取得
@@ -134,8 +133,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtGaiyo1Inf>
-			GetGaiyo1Inf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtGaiyo1Inf>
+			GetGaiyo1Inf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         /// <summary>
         /// 主なる工区概要３情報リストを取得
@@ -144,8 +143,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtGaiyo3TypeInf>
-			GetGaiyo3TypeInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtGaiyo3TypeInf>
+			GetGaiyo3TypeInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         /// <summary>
         /// 自動演算情報リストを取得
@@ -154,8 +153,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstAutoEnzanInf>
-			GetAutoEnzanInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstAutoEnzanInf>
+			GetAutoEnzanInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         /// <summary>
         /// 単位情報リストを取得
@@ -164,8 +163,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstTaniInf>
-			GetTaniNmInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstTaniInf>
+			GetTaniNmInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         /// <summary>
         /// 担当者情報リストを取得
@@ -174,8 +173,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstUserInf>
-			GetTantoshaInf(LANRENEX_COMMON_LIB.DataObject.DObject.DObjDBConnectionInfo con);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstUserInf>
+			GetTantoshaInf(SOLREMEX.DataObject.DObject.DObjDBConnectionInfo con);
 
         /// <summary>
         /// 共通オプションを取得
@@ -184,7 +183,7 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstComOptionInf GetComOptionInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		SOLREMEX.DataObject.UserDataType.UdtMstComOptionInf GetComOptionInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         /// <summary>
         /// 算出オプションリストを取得
@@ -193,8 +192,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstCalcOptionInf>
-			GetCalcOptionInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsCalcOptionKeyInf ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstCalcOptionInf>
+			GetCalcOptionInf(SOLREMEX.DataObject.WebService.WsCalcOptionKeyInf ws);
 
         /// <summary>
         /// 学習情報リストを取得
@@ -203,7 +202,7 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtMstGakushuInf> GetGakushuInf(LANRENEX_COMMON_LIB.DataObject.DObject.DObjDBConnectionInfo con);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtMstGakushuInf> GetGakushuInf(SOLREMEX.DataObject.DObject.DObjDBConnectionInfo con);
 
         #region ● 仕上リストの取得
 
@@ -214,8 +213,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListInf>
-			GetShiageListInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryShiageList ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListInf>
+			GetShiageListInf(SOLREMEX.DataObject.WebService.WsQueryShiageList ws);
 
         /// <summary>
         /// 企画毎の仕上リストを取得
@@ -224,8 +223,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageListKikakuInf>
-			GetShiageKikakuListInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryShiageList ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageListKikakuInf>
+			GetShiageKikakuListInf(SOLREMEX.DataObject.WebService.WsQueryShiageList ws);
 
         /// <summary>
         /// 仕上区分設定情報リストを取得
@@ -234,8 +233,8 @@ namespace ZENSAVEL
         /// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtShiageKbnSeteiInf>
-			GetShiageKbnSeteiInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+		System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtShiageKbnSeteiInf>
+			GetShiageKbnSeteiInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
         #endregion
 
@@ -246,7 +245,7 @@ namespace ZENSAVEL
         /// <returns></returns>
         [System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-        System.Collections.Generic.IEnumerable<LANRENEX_COMMON_LIB.DataObject.UserDataType.UdtKaiKoseiInf> GetKaiKoseiInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsQueryBukenBase ws);
+        System.Collections.Generic.IEnumerable<SOLREMEX.DataObject.UserDataType.UdtKaiKoseiInf> GetKaiKoseiInf(SOLREMEX.DataObject.WebService.WsQueryBukenBase ws);
 
 		/// <summary>
 		/// 企画毎の仕上細目リストを取得
@@ -255,7 +254,7 @@ namespace ZENSAVEL
 		/// <returns></returns>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		LANRENEX_COMMON_LIB.DataObject.WebService.WsShiageListKikaku GetShiageListKikakuSaimoku(LANRENEX_COMMON_LIB.DataObject.WebService.WsShiageListKikaku ws);
+		SOLREMEX.DataObject.WebService.WsShiageListKikaku GetShiageListKikakuSaimoku(SOLREMEX.DataObject.WebService.WsShiageListKikaku ws);
 
 	}
 }

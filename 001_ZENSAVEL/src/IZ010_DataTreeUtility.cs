@@ -1,4 +1,4 @@
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
+using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 
 namespace ZENSAVEL
@@ -17,7 +17,7 @@ namespace ZENSAVEL
         /// <returns></returns>
         [System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		System.Collections.Generic.IList<LANRENEX_COMMON_LIB.DataObject.ViewModel.VmTree<LANRENEX_COMMON_LIB.DataObject.ViewModel.VmTreeData>>
-			CreateDataTree(LANRENEX_COMMON_LIB.DataObject.WebService.WsBukenDataTreeInf treeInf);
+		System.Collections.Generic.IList<SOLREMEX.DataObject.ViewModel.VmTree<SOLREMEX.DataObject.ViewModel.VmTreeData>>
+			CreateDataTree(SOLREMEX.DataObject.WebService.WsBukenDataTreeInf treeInf);
     }
 }

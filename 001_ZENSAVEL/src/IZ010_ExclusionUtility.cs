@@ -1,4 +1,4 @@
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
+using SOLREMEX.DataObject.UserDataType;
 
 namespace ZENSAVEL
 {
@@ -17,6 +17,6 @@ namespace ZENSAVEL
         [System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		UdtHaitaStatus ExclusionControl(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsHaitaSeigyoInf con);
+			SOLREMEX.DataObject.WebService.WsHaitaSeigyoInf con);
     }
 }

@@ -1,4 +1,3 @@
-using System.Data.Linq;
 using System.Data.SqlClient;
 
 namespace ZENSAVEL
@@ -16,7 +15,7 @@ namespace ZENSAVEL
         /// <param name="query"></param>
         [System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		void ClearHaita(LANRENEX_COMMON_LIB.DataObject.WebService.WsHaitaClear query);
+		void ClearHaita(SOLREMEX.DataObject.WebService.WsHaitaClear query);
 
 		/// <summary>
 		/// DB補正処理
@@ -24,6 +23,6 @@ namespace ZENSAVEL
 		/// <param name="prm"></param>
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
-		void DBHosei(LANRENEX_COMMON_LIB.DataObject.WebService.WsStringData prm);
+		void DBHosei(SOLREMEX.DataObject.WebService.WsStringData prm);
 	}
 }

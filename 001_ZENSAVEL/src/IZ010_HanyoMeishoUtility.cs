@@ -1,4 +1,4 @@
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
+using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 
 namespace ZENSAVEL
@@ -18,6 +18,6 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		IEnumerable<UdtMstHanyoNmInf>
-			GetHanyoNmInf(LANRENEX_COMMON_LIB.DataObject.WebService.WsHanyoMeishoMasterInf con);
+			GetHanyoNmInf(SOLREMEX.DataObject.WebService.WsHanyoMeishoMasterInf con);
     }
 }

@@ -1,4 +1,4 @@
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.DataObject.WebService;
 
 namespace ZENSAVEL
 {

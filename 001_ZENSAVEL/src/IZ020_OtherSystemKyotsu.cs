@@ -1,5 +1,5 @@
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
 using System.Collections.Generic;
 
 namespace ZENSAVEL

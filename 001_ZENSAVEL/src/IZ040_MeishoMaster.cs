@@ -1,4 +1,4 @@
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.DataObject.WebService;
 
 namespace ZENSAVEL
 {
@@ -19,7 +19,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteShumokuMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstShumokuNmInf shumokuNm);
+			SOLREMEX.DataObject.WebService.WsMstShumokuNmInf shumokuNm);
 
 		/// <summary>
 		/// 科目名登録リストを書込
@@ -29,7 +29,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteKamokuMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstKamokuNmInf kamokuNm);
+			SOLREMEX.DataObject.WebService.WsMstKamokuNmInf kamokuNm);
 
 		/// <summary>
 		/// 部位名登録リストを書込
@@ -39,7 +39,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteBuiMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstBuiNmInf buiNm);
+			SOLREMEX.DataObject.WebService.WsMstBuiNmInf buiNm);
 
 		/// <summary>
 		/// 集計名登録リストを書込
@@ -49,7 +49,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteShukeiMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstShukeiNmInf shukeiNm);
+			SOLREMEX.DataObject.WebService.WsMstShukeiNmInf shukeiNm);
 
 		/// <summary>
 		/// 部屋タイプ名登録リストを書込
@@ -59,7 +59,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteHeyaTypeMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstHeyaTypeNmInf typeNm);
+			SOLREMEX.DataObject.WebService.WsMstHeyaTypeNmInf typeNm);
 
 		/// <summary>
 		/// 部屋名登録リストを書込
@@ -69,7 +69,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteHeyaMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstHeyaNmInf heyaNm);
+			SOLREMEX.DataObject.WebService.WsMstHeyaNmInf heyaNm);
 
 		/// <summary>
 		/// 場所名登録リストを書込
@@ -79,7 +79,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteBashoMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstBashoNmInf bashoNm);
+			SOLREMEX.DataObject.WebService.WsMstBashoNmInf bashoNm);
 
 		/// <summary>
 		/// 仕上区分名登録リストを書込
@@ -89,7 +89,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteShiageKbnMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstShiageKbnNmInf shiageKbnNm);
+			SOLREMEX.DataObject.WebService.WsMstShiageKbnNmInf shiageKbnNm);
 
 		/// <summary>
 		/// 内外名登録リストを書込
@@ -99,6 +99,6 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteNaigaiMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstNaigaiNmInf naigaiNm);
+			SOLREMEX.DataObject.WebService.WsMstNaigaiNmInf naigaiNm);
 	}
 }

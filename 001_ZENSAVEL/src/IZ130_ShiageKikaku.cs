@@ -1,6 +1,6 @@
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.DataObject.ViewModel;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using SOLREMEX.DataObject.WebService;
 using System.Collections.Generic;
 
 namespace ZENSAVEL
@@ -42,7 +42,7 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteShiageMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstShiageNmInf shiageNm);
+			SOLREMEX.DataObject.WebService.WsMstShiageNmInf shiageNm);
 
 		/// <summary>
 		/// 企画名登録リストを書込
@@ -52,6 +52,6 @@ namespace ZENSAVEL
 		[System.ServiceModel.OperationContract()]
 		[System.ServiceModel.Web.WebInvoke(Method = "POST")]
 		bool WriteKikakuMeishoList(
-			LANRENEX_COMMON_LIB.DataObject.WebService.WsMstKikakuNmInf kikakuNm);
+			SOLREMEX.DataObject.WebService.WsMstKikakuNmInf kikakuNm);
 	}
 }

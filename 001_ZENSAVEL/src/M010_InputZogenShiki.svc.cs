@@ -4,7 +4,6 @@ using System.Data;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.WebService.M010_InputZogenShiki;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using ZENRARIA.Utility;

@@ -13,7 +13,7 @@ using ZENSAVEL_LIB.Constant.Procedure;
 
 namespace ZENSAVEL
 {
-    public class O010_DockingMenu : LanreNexServiceBase, IO010_DockingMenu
+    public partial class O010_DockingMenu : LanreNexServiceBase, IO010_DockingMenu
     {
         /// <summary>
         /// 1.	採用マスタ入力（採用区分セッティング）・共通オプションマスタ入力（採用集計区分・採用区分デフォルト値）

@@ -7,7 +7,6 @@ using ZENSAVEL_LIB.Constant.Procedure;
 using ZENRARIA.Utility;
 using DRAROVO.DataBase;
 using DRAROVO.Constant;
-using DRAROVO.Exception;
 using SOLREMEX.Constant;
 
 namespace ZENSAVEL

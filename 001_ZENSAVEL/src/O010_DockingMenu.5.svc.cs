@@ -16,7 +16,7 @@ namespace ZENSAVEL
     /// <summary>
     /// O010_DockingMenu   :ドッキング処理
     /// </summary>
-    public class O010_DockingMenu : LanreNexServiceBase, IO010_DockingMenu
+    public partial class O010_DockingMenu : LanreNexServiceBase, IO010_DockingMenu
     {
         /// <summary>
         /// 仕上げ区分設定

@@ -3,7 +3,6 @@ using SOLREMEX.DataObject.WebService;
 using SOLREMEX.DataObject.UserDataType;
 using ZENSAVEL_LIB.Constant.Procedure;
 using DRAROVO.DataBase;
-using DRAROVO.Utility;
 using System.Data;
 
 namespace ZENSAVEL

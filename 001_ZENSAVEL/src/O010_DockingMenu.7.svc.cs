@@ -1,15 +1,11 @@
 using System;
 using System.ServiceModel;
-using DRAROVO.Common;
-using ZENSAVEL_LIB.Common;
 using ZENSAVEL.Base;
 using DRAROVO.DataBase;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.DataObject.WebService;
 using DRAROVO.Constant;
-using LANRENEX_COMMON_LIB.Constant;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.Common;
-using ZENSAVEL_LIB.Constant.Error;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject.UserDataType;
 
 namespace ZENSAVEL {
     /// <summary>

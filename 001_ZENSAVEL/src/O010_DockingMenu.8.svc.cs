@@ -1,7 +1,6 @@
 using System.Data;
 using System.ServiceModel;
 using SOLREMEX.Constant;
-using SOLREMEX.DataObject.DataSet;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Utility;

@@ -1,16 +1,13 @@
 using DRAROVO.DataBase;
-using DRAROVO.ServiceBase;
 using ZENRARIA.Utility;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.WebService;
 using ZENSAVEL.Base;
-using ZENRARIA.ExceptionUtility;
 using ZENSAVEL_LIB.Constant.Procedure;
 using SOLREMEX.DataObject.UserDataType;
 
 using System.Data;
 
-using SOLREMEX.DataObject.Base;
 
 namespace ZENSAVEL
 {

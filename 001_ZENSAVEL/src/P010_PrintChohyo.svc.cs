@@ -13,7 +13,6 @@ using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.Exceptions;
 using ZENSAVEL.Properties;
 
 namespace ZENSAVEL

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Data;
 
-using ZENRARIA.DataObject.ApplicationDataType;
 using ZENRARIA.Utility;
 using DRAROVO.Constant;
 

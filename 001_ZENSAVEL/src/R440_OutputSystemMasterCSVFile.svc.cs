@@ -1,8 +1,6 @@
-using SOLREMEX.BaseDataObject.WebService;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Logger;
 using ZENSAVEL.Base;
 using ZENSAVEL.Utility;
 using ZENSAVEL_LIB.Constant.Procedure;

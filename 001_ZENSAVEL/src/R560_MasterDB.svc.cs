@@ -1,15 +1,10 @@
 using System.IO;
 using System.IO.Compression;
 
-using ZENRARIA.Function;
-using ZENRARIA.Function.Common;
 
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.Transaction;
 
-using SYMETEC_SERVER.UTILITY;
-using SYMETEC_SERVER.UTILITY.Structure;
 
 using ZENSAVEL.Base;
 using ZENSAVEL.Utility;

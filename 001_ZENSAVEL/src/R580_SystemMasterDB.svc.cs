@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using ZENRARIA.Utility;
-using DRAROVO.Syslog;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using ZENRARIA.Utility;
 using DRAROVO.Constant;
-using DRAROVO.Syslog;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;

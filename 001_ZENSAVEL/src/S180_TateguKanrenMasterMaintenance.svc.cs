@@ -4,7 +4,6 @@ using System.Web;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
-using SOLREMEX.Exception;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using ZENRARIA.Utility;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using DRAROVO.DataBase;
-using SOLREMEX.Function;
 using ZENSAVEL_LIB.Constant.Procedure;
 using ZENSAVEL.Utility;
 using SOLREMEX.Constant;
@@ -93,8 +92,8 @@ namespace ZENSAVEL
             #endregion
 
             #region master格納パス取得
-            masterFolder = ZENSAVEL.Utility.SystemFolder.GetSystemFolder(e_master_class: (FnCommonConstant.FOLDER_TYPE)this.folderClass,
-                in_instance_name: masterManagementInf.DBConnection.InstanceName);
+            masterFolder = ZENSAVEL.Utility.SystemFolder.GetSystemFolder((FnCommonConstant.FOLDER_TYPE)this.folderClass,
+                masterManagementInf.DBConnection.InstanceName);
             
             if (masterFolder == null)
             {

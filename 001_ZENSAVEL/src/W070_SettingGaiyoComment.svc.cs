@@ -35,7 +35,7 @@ namespace ZENSAVEL
             try
             {
                 // データベース接続準備
-                using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.WriteComOption.Name, wsComOption.DBConnection.InstanceName
+                using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.WriteComOption).Name, wsComOption.DBConnection.InstanceName
                                                                    , wsComOption.DBConnection.UserName, wsComOption.DBConnection.Password, wsComOption.BukenName))
                 {
                     dataBaseAccess.SetParam("SHORI_KBN", SqlDbType.Int, wsComOption.SHORI_KBN);

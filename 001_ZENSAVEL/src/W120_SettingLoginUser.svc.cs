@@ -29,7 +29,7 @@ namespace ZENSAVEL
             // so it only matters if that assignment is skipped.
             IEnumerable<UdtMstUserInf> procedureReturn = new List<UdtMstUserInf>(userList);
 
-            using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadUserList.Name, wsQueryKihon.DBConnection.InstanceName
+            using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadUserList).Name, wsQueryKihon.DBConnection.InstanceName
                                                                          , wsQueryKihon.DBConnection.UserName, wsQueryKihon.DBConnection.Password))
             {
                 // ストアドプロシージャを実行して戻り値を取得
@@ -74,7 +74,7 @@ namespace ZENSAVEL
                 returnResponse();
                 return;
             }
-            using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.WriteLoginUser.Name, wsUserList.DBConnection.InstanceName
+            using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.WriteLoginUser).Name, wsUserList.DBConnection.InstanceName
                                                               , wsUserList.DBConnection.UserName, wsUserList.DBConnection.Password))
             {
                 // SHORI_KBN is passed through unchanged; the procedure decides from it which kind
@@ -112,7 +112,7 @@ namespace ZENSAVEL
             IEnumerable<UdtSystemLoginInf> returnValue = null;
             // Login users are read from the exclusive-control (haita seigyo) procedure, not the
             // user master.
-            using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadHaitaSeigyoInf.Name, wsQueryKihon.DBConnection.InstanceName
+            using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadHaitaSeigyoInf).Name, wsQueryKihon.DBConnection.InstanceName
                                                                          , wsQueryKihon.DBConnection.UserName, wsQueryKihon.DBConnection.Password))
             {
                 // ストアドプロシージャを実行して戻り値を取得

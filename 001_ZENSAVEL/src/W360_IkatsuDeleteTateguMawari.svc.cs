@@ -32,7 +32,7 @@ namespace ZENSAVEL
             try
             {
                 // データベース接続準備
-                using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.WriteTateguMawariIkatsu.Name, wsTateguMawariBatchDelete.DBConnection.InstanceName
+                using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.WriteTateguMawariIkatsu).Name, wsTateguMawariBatchDelete.DBConnection.InstanceName
                                                                  , wsTateguMawariBatchDelete.DBConnection.UserName, wsTateguMawariBatchDelete.DBConnection.Password, wsTateguMawariBatchDelete.BukenName))
                 {
                     // The two bit flags choose independently which group of records the procedure

@@ -30,7 +30,7 @@ namespace ZENSAVEL
             try
             {
                 // The error list is fetched from the project (buken) database named by BukenName.
-                using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadProofErrorList.Name, bukenBase.DBConnection.InstanceName
+                using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadProofErrorList).Name, bukenBase.DBConnection.InstanceName
                                                                              , bukenBase.DBConnection.UserName, bukenBase.DBConnection.Password, bukenBase.BukenName))
                 {
                     // ストアドプロシージャを実行して戻り値を取得
@@ -62,7 +62,7 @@ namespace ZENSAVEL
             // be returned.
             try
             {
-                using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadGaiyo3Type.Name, bukenBase.DBConnection.InstanceName
+                using (DataBaseAccess dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadGaiyo3Type).Name, bukenBase.DBConnection.InstanceName
                                                                              , bukenBase.DBConnection.UserName, bukenBase.DBConnection.Password, bukenBase.BukenName))
                 {
                     // ストアドプロシージャを実行して戻り値を取得

@@ -25,7 +25,7 @@ namespace ZENSAVEL
             UdtVersionInf returnValue = null;
 
             // データベース接続準備
-            using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadVersionInf.Name, ws.DBConnection.InstanceName
+            using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadVersionInf).Name, ws.DBConnection.InstanceName
                                                                , ws.DBConnection.UserName, ws.DBConnection.Password,ws.BukenName))
             {
                 var procedureReturn = dataBaseAccess.ExecProcedure<UdtVersionInf>();

@@ -34,7 +34,7 @@ namespace ZENSAVEL
             try
             {
                 // データベース接続準備
-                using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.WriteBukenHenshu.Name, ws.DBConnection.InstanceName
+                using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.WriteBukenHenshu).Name, ws.DBConnection.InstanceName
                                                                    , ws.DBConnection.UserName, ws.DBConnection.Password))
                 {
                     // The single management record is wrapped in a one-element array for the
@@ -88,7 +88,7 @@ namespace ZENSAVEL
                 #region 共通オプションDBをオプション情報DBの値を取得
                 // This read connects without BukenName, so it reads the shared options rather than
                 // the project database.
-                using (var initialDataBaseAccess = this.getDataBaseAccess(ProcedureConstant.ReadComOptionList.Name, ws.DBConnection.InstanceName
+                using (var initialDataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.ReadComOptionList).Name, ws.DBConnection.InstanceName
                                                                         , ws.DBConnection.UserName, ws.DBConnection.Password))
                 {
                     // ストアドプロシージャを実行して戻り値を取得
@@ -105,7 +105,7 @@ namespace ZENSAVEL
 
                 #region 更新日時を更新
                 // データベース接続準備
-                using (var dataBaseAccess = this.getDataBaseAccess(ProcedureConstant.WriteUpdateDateTime.Name, ws.DBConnection.InstanceName
+                using (var dataBaseAccess = this.getDataBaseAccess(typeof(ProcedureConstant.WriteUpdateDateTime).Name, ws.DBConnection.InstanceName
                                                                    , ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
                     dataBaseAccess.SetParam("BUKEN_NO", SqlDbType.Int, ws.BUKEN_NO);

@@ -2,7 +2,6 @@ using SOLREMEX;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.WebService;
 using ZENSAVEL.Base;
-using ZENSAVEL.DataAccess;
 using ZENSAVEL.Properties;
 using ZENSAVEL.Utility;
 using ZENSAVEL_LIB.Constant.Procedure;

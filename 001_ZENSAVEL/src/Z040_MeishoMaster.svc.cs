@@ -4,7 +4,6 @@ using System.Data;
 using SOLREMEX.DataObject.WebService;
 using ZENSAVEL_LIB.Constant.Procedure;
 using SOLREMEX.Constant;
-using DRAROVO.Lib;
 using ZENRARIA.Utility;
 
 namespace ZENSAVEL

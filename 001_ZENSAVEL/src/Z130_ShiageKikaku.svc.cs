@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.ServiceProcess;
-using ZENRARIA.Logger;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using DRAROVO.Utility;
-using LANRENEX_COMMON_LIB.Constant;
-using LANRENEX_COMMON_LIB.DataObject.UserDataType;
-using LANRENEX_COMMON_LIB.DataObject.WebService;
+using SOLREMEX.Constant;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
 using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using ZENRARIA.Utility;

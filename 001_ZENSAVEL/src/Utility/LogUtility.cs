@@ -66,6 +66,35 @@ namespace ZENSAVEL.Utility
         /// 
         public static void WriteLog<T>(DObjLogInfo logInfo, IEnumerable<T> list, string bukenName, string userName)
         {
+            // ログ情報またはログフォルダが無い場合は何も書かない
+            if (logInfo == null || list == null || logDirectoryPath == null)
+            {
+                return;
+            }
+
+            logInfo.BukenName = bukenName;
+            logInfo.ExecutedUserName = userName;
+            if (logInfo.EventTime == null)
+            {
+                logInfo.EventTime = DateTime.Now;
+            }
+
+            // レコード型ごとにヘッダーとデータ行を作成
+            IEnumerable<UdtShiageHeyaInf> shiageHeyaList = list as IEnumerable<UdtShiageHeyaInf>;
+            if (shiageHeyaList != null)
+            {
+                BuildLogDataFromUdtShiageHeyaInf(logInfo, shiageHeyaList);
+            }
+
+            // 日付が変わったらその日のログファイルに切り替え、古いログを削除
+            if (currentLogDate != DateTime.Today)
+            {
+                currentLogDate = DateTime.Today;
+                logFilePath = Path.Combine(logDirectoryPath, LOG_FILE_PREFIX + DateTime.Today.ToString(LOG_DATE_FORMAT) + ".csv");
+                MaintainLogFileCount();
+            }
+
+            WriteLogCSV(logInfo);
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace ZENSAVEL.Utility
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
-    using LANRENEX_COMMON_LIB.Constant;
+    using SOLREMEX.Constant;
 
     /// <summary>
     /// システムフォルダ取得クラス
@@ -57,6 +57,8 @@ namespace ZENSAVEL.Utility
 
                     break;
                 case FnCommonConstant.FOLDER_TYPE.MST:
+                case FnCommonConstant.FOLDER_TYPE.MASTER_SEIKI:
+                case FnCommonConstant.FOLDER_TYPE.MASTER_FAX:
                     {
                         folders.Add(Properties.Settings.Default.DIR_MST);
                     }

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Reflection;
+using System.Runtime.Serialization;
 
 namespace ZENSAVEL.Utility
 {
@@ -63,6 +66,21 @@ namespace ZENSAVEL.Utility
         }
       }
       return outSd.ToString();
+    }
+
+    //--------------------------------------------------------------------------
+    /// <summary>
+    /// 出力列名リスト取得
+    /// </summary>
+    /// <typeparam name="T">Ver8マスタのデータ型</typeparam>
+    /// <returns>データ型のDataMember列名リスト（宣言順）</returns>
+    //--------------------------------------------------------------------------
+    public static IList<string> SettingColumnList<T>()
+    {
+      return typeof(T).GetProperties()
+        .Where(x => x.IsDefined(typeof(DataMemberAttribute), true))
+        .Select(x => x.Name)
+        .ToList();
     }
     #endregion // public 機能
   } // class Ver9to8Utility

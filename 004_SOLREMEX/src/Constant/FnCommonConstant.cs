@@ -415,7 +415,33 @@ namespace SOLREMEX.Constant
             KIKAKU_MEISHO_GROUP
         };
         // 存続再構築V8
-        public enum CHECK_DB_SHUBETSU { SYSTEM, MEISHO, SHIAGE };
+        public enum CHECK_DB_SHUBETSU { SYSTEM, MEISHO, SHIAGE, KIHON = SYSTEM, COM = MEISHO, COMOKIBA = SHIAGE };
+
+        /// <summary>
+        /// デタッチするDBの接頭語の種別
+        /// </summary>
+        public enum DETACH_VER
+        {
+            V8 = 8,             // Ver8 のDB（接頭語：設定 DB_PREFIX_V8）
+            V9 = 9,             // Ver9 のDB（接頭語：設定 DB_PREFIX）
+            VER8 = V8,
+            Ver8 = V8,
+            V3 = V8,            // V8物件取込の一時物件DB
+            V101 = V8,          // V8システムマスタ（.101）
+            DROP_2012 = V8,     // V8システムマスタ（メインマスタ）
+            VER9 = V9,
+            VER_9 = V9,
+            VER_8 = V9,         // 置場用物件DB
+        };
+
+        /// <summary>
+        /// V8→V9移行ストアドの処理区分
+        /// </summary>
+        public enum WRITE_V8TO9_SHORI_KBN
+        {
+            /// <summary>1：V8からの取込</summary>
+            V8_TO_V9_INPORT = 1
+        };
 
         #endregion [ V8 関連 ]
 
@@ -451,7 +477,8 @@ namespace SOLREMEX.Constant
         {
             /// <summary>
             /// VERSION is 0, so an unset FOLDER_TYPE means the version root. The later members
-            /// count up implicitly, ending with FNSHOT = 9.
+            /// count up implicitly, ending with MASTER_FAX = 14; the aliases after them share the
+            /// value of the folder they name.
             /// </summary>
             VERSION = 0,// 各 Version のルート
             DATA,       // Version7/8 の Data フォルダ。特に 7 から使用
@@ -463,6 +490,48 @@ namespace SOLREMEX.Constant
             TEMPLATE,   // Version9 の 計算書テンプレート格納場所
             DB,         // Version9 の 物件（データベースファイル(MDF)）格納場所
             FNSHOT,
+            RSS,        // RSSTMP フォルダ
+            RSS2,       // 最新物件現場ホームフォルダ
+            LOG,        // ログ格納場所
+            MASTER_SEIKI,   // マスタ管理：正規マスタ
+            MASTER_FAX,     // マスタ管理：FAXマスタ
+
+            // 別名（同じフォルダを指す）
+            ROOT = VERSION,
+            V8 = VERSION,
+            SYS_DATA_FOLDER = DATA,
+            DATA_FOLDER = DATA,
+            BUKEN = DATA,
+            Buken = DATA,
+            BUKEN_DATA = DATA,
+            BUKEN_INDIVIDUAL = DATA,
+            MEISHO = MEI,
+            MASTER_KIHON = MEI,
+            DBFOLDER_COMMON_MEISHO = MEI,
+            TOKUSHU = LIST,
+            ESKIMO_MST = LIST,
+            DBFOLDER_COMMON_SHIAGE_LIST = LIST,
+            SystemFolder = MST,
+            Master = MST,
+            OUTPUT_MASTER = MST,
+            MDF = MST,
+            TEMPORARY = TEMP,
+            WORKING = TEMP,
+            EXTRA = TEMP,
+            SV8_TEMP = TEMP,
+            DAT出力フォルダ_CZ = TEMP,
+            SAVE_DATA = TRASH,
+            Database = DB,
+            DATABASE_FOR_TEMPLATE = DB,
+            DATA_V8 = DB,
+            DB_BACKUP = DB,
+            SMBK = DB,
+            SV9 = DB,
+            V8Contents = DB,
+            SHOT = FNSHOT,
+            付図比較フォルダ = FNSHOT,
+            RSS_APP = RSS2,
+            NRS = RSS2,
         };
 
         /// <summary>排他、制御の種別</summary>
@@ -521,7 +590,12 @@ namespace SOLREMEX.Constant
             SUGATAZU = 2,
             YOTO = 3,
             TATEGU_KANREN = 4,
-            KOZO = 5
+            KOZO = 5,
+            TANI_MASTER = TANI,
+            SUGATAZU_MASTER = SUGATAZU,
+            YOTO_MASTER = YOTO,
+            TATEGU_KNREN_MASTER = TATEGU_KANREN,
+            KOZO_MASTER = KOZO
         };
 
         /// <summary>V8入力結果</summary>
@@ -742,6 +816,12 @@ namespace SOLREMEX.Constant
             ,
             /// <summary>7：科目別数量編集</summary>
             KAMOKUBETSU_SURYO_HENSHU = 7
+            ,
+            /// <summary>8：部位別集計仕上リスト</summary>
+            BUIBESTU_SHIAGE_LIST = 8
+            ,
+            /// <summary>9：参照元物件の仕上リスト</summary>
+            SanshoKyoku = 9
         }
 
         /// <summary>処理区分</summary>
@@ -755,6 +835,19 @@ namespace SOLREMEX.Constant
             ,
             /// <summary>3：種別コード範囲</summary>
             KBNCD = 3
+            ,
+            /// <summary>2：集計印刷（区分範囲）</summary>
+            集計印刷 = KBN
+        }
+
+        /// <summary>計算オプションの区分</summary>
+        public enum CAL_OPTION_KUBUN
+        {
+            /// <summary>21：建具集計印刷</summary>
+            建具集計印刷 = 21
+            ,
+            /// <summary>22：仕上計算条件設定</summary>
+            仕上計算条件設定 = 22
         }
 
         /// <summary>処理区分：全 or 選択</summary>
@@ -962,7 +1055,11 @@ namespace SOLREMEX.Constant
             /// SHIAGE_HIROI and SAIMOKU_COPY continue the explicit numbering after BUKEN = 3.
             /// </summary>
             SHIAGE_HIROI = 4,
-            SAIMOKU_COPY = 5
+            SAIMOKU_COPY = 5,
+            /// <summary>6：物件入力DBの結合マスタ</summary>
+            KOREIKA = 6,
+            /// <summary>7：物件式入力DBのマスタ</summary>
+            BUKENSHIKI = 7
         };
 
         /// <summary>マスタ種別</summary>
@@ -1456,6 +1553,15 @@ namespace SOLREMEX.Constant
             ,
             /// <summary>10：プロセス情報更新</summary>
             COMP_UPDATE = 10
+            ,
+            /// <summary>1：物件情報新規</summary>
+            NEW = CREATE
+            ,
+            /// <summary>5：物件情報名称変更</summary>
+            CHANGE_NAME = CHANGE
+            ,
+            /// <summary>9：物件情報一括更新</summary>
+            ALL = BULK_UPDATE
         }
 
         #endregion 標準備考欄関連Enum
