@@ -1,0 +1,73 @@
+using System.IO;
+using Xunit;
+using ZENSAVEL.Utility;
+
+namespace ZENSAVEL.Tests.Utility
+{
+    public class DBOperationUtilityTest
+    {
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
+        /// DBファイル（.mdf・.ldf）を圧縮し、別フォルダに解凍すると同じ内容になり、圧縮ファイルは削除される
+        /// </summary>
+        [Fact]
+        public void DbFilesRoundTripThroughArchive()
+        {
+            string source = NewFolder();
+            string dest = NewFolder();
+            File.WriteAllText(Path.Combine(source, "ZS_A.mdf"), "data");
+            File.WriteAllText(Path.Combine(source, "ZS_A.ldf"), "log");
+            string archive = Path.Combine(source, "ZS_A.301");
+
+            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "ZS_A"), null, archive, 0));
+            string[] names = DBOperationUtility.Decompression(archive, dest, 0, true);
+
+            Assert.Equal(new[] { "ZS_A.mdf", "ZS_A.ldf" }, names);
+            Assert.Equal("data", File.ReadAllText(Path.Combine(dest, "ZS_A.mdf")));
+            Assert.Equal("log", File.ReadAllText(Path.Combine(dest, "ZS_A.ldf")));
+            Assert.False(File.Exists(archive));
+        }
+
+        /// <summary>
+        /// フォルダ圧縮は、レベル1ではフォルダ構成ごと、レベル0ではファイル名だけで解凍される。圧縮ファイルでなければnull
+        /// </summary>
+        [Fact]
+        public void FolderArchiveKeepsSubfoldersOnlyAtLevelOne()
+        {
+            string source = NewFolder();
+            Directory.CreateDirectory(Path.Combine(source, "SUB"));
+            File.WriteAllText(Path.Combine(source, "SUB", "A.FDS"), "drawing");
+            string archive = Path.Combine(NewFolder(), "shot.zip");
+            Assert.True(DBOperationUtility.ShotCompression(new DirectoryInfo(source), archive));
+
+            string kept = NewFolder();
+            DBOperationUtility.Decompression(archive, kept, 1, false);
+            Assert.True(File.Exists(Path.Combine(kept, "SUB", "A.FDS")));
+
+            string flat = NewFolder();
+            DBOperationUtility.Decompression(archive, flat, DBOperationUtility.DECOMP_PASS.DECOMP_ONLY, false);
+            Assert.True(File.Exists(Path.Combine(flat, "A.FDS")));
+
+            Assert.Null(DBOperationUtility.Decompression(Path.Combine(source, "SUB", "A.FDS"), flat, 0, false));
+        }
+
+        /// <summary>
+        /// 実在するDBファイルは大文字・小文字の違いがあってもその名前で、無ければ指定どおりの名前でパスを返す
+        /// </summary>
+        [Fact]
+        public void RealDbPathUsesTheNameOnDisk()
+        {
+            string folder = NewFolder();
+            File.WriteAllText(Path.Combine(folder, "ZS_Master.mdf"), "");
+
+            Assert.Equal(Path.Combine(folder, "ZS_Master"), DBOperationUtility.getRealDbPath(folder, "zs_master"));
+            Assert.Equal(Path.Combine(folder, "ZS_Other"), DBOperationUtility.getRealDbPath(folder, "ZS_Other"));
+        }
+    }
+}
