@@ -1,0 +1,28 @@
+using System.Runtime.Serialization;
+using ZENRARIA.DataObject.Base;
+
+namespace SOLREMEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 排他状態情報
+    /// </summary>
+    [DataContract]
+    public class UdtHaitaStatus : KUserDataTypeBase
+    {
+        /// <summary>
+        /// UserName
+        /// </summary>
+        private string _UserName;
+        [DataMember]
+        public string UserName
+        {
+            get { return this._UserName; }
+            set
+            {
+                if (this._UserName == value) return;
+                this._UserName = value;
+                this.OnPropertyChanged("UserName");
+            }
+        }
+    }
+}
