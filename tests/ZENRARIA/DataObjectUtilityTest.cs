@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using JALNOLIO.DataObject.UserDataType.FN.Revision2_0_1;
+using UdtMstComOptionInf = SOLREMEX.DataObject.UserDataType.UdtMstComOptionInf;
 using Xunit;
 using ZENRARIA.Utility;
 
@@ -31,6 +32,11 @@ namespace ZENSAVEL.Tests
             Assert.Equal(2, back.Count);
             Assert.True(CommonUtility.CompareDataObject(records[0], back[0]));
             Assert.True(CommonUtility.CompareDataObject(records[1], back[1]));
+
+            // 派生レコードの列は基底レコードの列の後
+            DataColumnCollection derived = new List<UdtMstComOptionInf>().List2DataTable().Columns;
+            Assert.Equal("KAISHA_ID", derived[0].ColumnName);
+            Assert.Equal("TATE_HONTAI_DANMEN_KBN", derived[derived.Count - 1].ColumnName);
         }
 
         [Fact]
