@@ -22,12 +22,13 @@ namespace ZENSAVEL
     public static class Program
     {
         /// <summary>
-        /// 起動する。引数：[ポート番号]（省略時は設定の SERVICE_PORT）
+        /// 起動する。引数：[ポート番号 [アプリケーションフォルダ]]
+        /// （省略時は設定の SERVICE_PORT と、exe のある bin の親フォルダ）
         /// </summary>
         public static int Main(string[] args)
         {
-            // アプリケーションフォルダ（Web.config のあるフォルダ）
-            string appFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..")) + Path.DirectorySeparatorChar;
+            // アプリケーションフォルダ（Web.config と bin のあるフォルダ）
+            string appFolder = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..")).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
             string host = ConfigurationManager.AppSettings["SERVICE_HOST"];
             int port = int.Parse(args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["SERVICE_PORT"]);

@@ -29,16 +29,21 @@ namespace ZENSAVEL.Tests.Support
         public string BaseUri { get; }
 
         /// <summary>
-        /// SQL Server の代わり（stubs/SqlServerStandIn、初期データ seed.json）。実行中に1つ、プログラムより先に起動し、終わりに止める
+        /// このテスト実行のアプリケーションフォルダ（Web.config と bin。データは App_Data に作られる）
         /// </summary>
-        private static readonly Lazy<Process> sqlServer = new Lazy<Process>(startSqlServer);
+        public static string AppFolder { get { return sqlServer.Value.Item2; } }
+
+        /// <summary>
+        /// SQL Server の代わり（stubs/SqlServerStandIn、初期データ seed.json）と、それを指す Web.config のアプリケーションフォルダ。
+        /// 実行中に1つ、プログラムより先に起動し、終わりに止める
+        /// </summary>
+        private static readonly Lazy<Tuple<Process, string>> sqlServer = new Lazy<Tuple<Process, string>>(startSqlServer);
 
         public ProgramFixture()
         {
-            _ = sqlServer.Value;
             int port = FreePort();
             BaseUri = "http://127.0.0.1:" + port + "/";
-            program = Start(Path.Combine(RootFolder, "001_ZENSAVEL", "bin", "ZENSAVEL.exe"), port.ToString(), "listening");
+            program = Start(Path.Combine(RootFolder, "001_ZENSAVEL", "bin", "ZENSAVEL.exe"), port + " \"" + AppFolder + "\"", "listening");
             Client = new HttpClient { BaseAddress = new Uri(BaseUri) };
         }
 
@@ -99,28 +104,29 @@ namespace ZENSAVEL.Tests.Support
         }
 
         /// <summary>
-        /// SQL Server の代わりを起動する（ポートは App.config のもの、001_ZENSAVEL/Web.config の CONNECTION_STRING が指す先。
-        /// ほかの実行が使っていれば空くまで待つ）
+        /// SQL Server の代わりを空いているポートで起動し、そのポートを CONNECTION_STRING に入れた
+        /// Web.config と bin（001_ZENSAVEL/bin へのリンク）の一時アプリケーションフォルダを作る
         /// </summary>
-        private static Process startSqlServer()
+        private static Tuple<Process, string> startSqlServer()
         {
             string folder = Path.Combine(RootFolder, "stubs", "SqlServerStandIn");
-            DateTime until = DateTime.Now.AddMinutes(10);
-            while (true)
+            string appFolder = Path.Combine(Path.GetTempPath(), "ZENSAVEL.Tests." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(appFolder);
+            int port = FreePort();
+            Process process = Start(Path.Combine(folder, "bin", "SqlServerStandIn.exe"),
+                "--port " + port + " --seed \"" + Path.Combine(folder, "seed.json") + "\" --DATA_FOLDER \"" + Path.Combine(appFolder, "sqldata") + "\"", "listening");
+            EventHandler stop = (s, e) =>
             {
-                try
-                {
-                    Process process = Start(Path.Combine(folder, "bin", "SqlServerStandIn.exe"), "--seed \"" + Path.Combine(folder, "seed.json") + "\"", "listening");
-                    EventHandler stop = (s, e) => { try { process.Kill(); process.WaitForExit(5000); } catch { } };
-                    AppDomain.CurrentDomain.DomainUnload += stop;
-                    AppDomain.CurrentDomain.ProcessExit += stop;
-                    return process;
-                }
-                catch (InvalidOperationException e) when (e.Message.Contains("is in use") && DateTime.Now < until)
-                {
-                    Thread.Sleep(TimeSpan.FromSeconds(2));
-                }
-            }
+                try { process.Kill(); process.WaitForExit(5000); } catch { }
+                try { Directory.Delete(appFolder, true); } catch { }
+            };
+            AppDomain.CurrentDomain.DomainUnload += stop;
+            AppDomain.CurrentDomain.ProcessExit += stop;
+
+            string config = File.ReadAllText(Path.Combine(RootFolder, "001_ZENSAVEL", "Web.config"));
+            File.WriteAllText(Path.Combine(appFolder, "Web.config"), config.Replace("127.0.0.1,14330", "127.0.0.1," + port));
+            Process.Start("ln", "-s \"" + Path.Combine(RootFolder, "001_ZENSAVEL", "bin") + "\" \"" + Path.Combine(appFolder, "bin") + "\"").WaitForExit();
+            return Tuple.Create(process, appFolder);
         }
 
         /// <summary>
