@@ -48,11 +48,16 @@ namespace ZENSAVEL.Tests.Support
         }
 
         /// <summary>
+        /// 日付はクライアント（DataContractJsonSerializer）と同じ形式
+        /// </summary>
+        public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings { DateFormatHandling = DateFormatHandling.MicrosoftDateFormat };
+
+        /// <summary>
         /// 操作を呼び出す（JSON本文）
         /// </summary>
         public HttpResponseMessage Post(string serviceOperation, object body)
         {
-            var content = new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json");
+            var content = new StringContent(JsonConvert.SerializeObject(body, JsonSettings), Encoding.UTF8, "application/json");
             return Client.PostAsync(serviceOperation, content).Result;
         }
 
@@ -65,7 +70,7 @@ namespace ZENSAVEL.Tests.Support
             string text = response.Content.ReadAsStringAsync().Result;
             Assert.True(response.IsSuccessStatusCode, serviceOperation + ": " + (int)response.StatusCode + " " + text);
             status = response.Headers.Contains("x-status") ? string.Join(",", response.Headers.GetValues("x-status")) : null;
-            return JsonConvert.DeserializeObject<T>(text);
+            return JsonConvert.DeserializeObject<T>(text, JsonSettings);
         }
 
         /// <summary>
