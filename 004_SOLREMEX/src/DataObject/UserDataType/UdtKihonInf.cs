@@ -7,6 +7,7 @@ namespace SOLREMEX.DataObject.UserDataType
     /// <summary>
     /// StanderdIF用の基本情報
     /// </summary>
+    [DataContract]
     public class UdtKihonInf : KUserDataTypeBase
     {
         /// <summary>

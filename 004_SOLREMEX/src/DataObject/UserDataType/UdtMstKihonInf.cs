@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
@@ -7,7 +6,7 @@ namespace SOLREMEX.DataObject.UserDataType
     /// 基本マスタ情報
     /// </summary>
     [DataContract]
-    public class UdtMstKihonInf : KUserDataTypeBase
+    public class UdtMstKihonInf : UdtKihonInf
     {
     }
 }
