@@ -91,6 +91,9 @@ namespace SqlServerStandIn
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
+                // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
+                { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
+                { "WriteBukenHenshu", writeBukenHenshu },
             };
         }
 
@@ -238,6 +241,24 @@ namespace SqlServerStandIn
                     Column column = table.Find(parameter.Key);
                     if (column != null) row[column.Name] = Store.ToType(parameter.Value, column.Type);
                 }
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 一括更新（9）は表を置き換え、ほかは送られた行と同じ物件番号（なければ物件名）の行を置き換える。削除（3）は消すだけ
+        /// </summary>
+        private CallResult writeBukenHenshu(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtMstBukenKanriInf");
+            int kbn = Convert.ToInt32(call.Scalars["SHORI_KBN"]);
+            if (kbn == 9) table.Rows.Clear();
+            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            {
+                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                string key = row["BUKEN_NO"] != null ? "BUKEN_NO" : "BUKEN_NM";
+                table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
+                if (kbn != 3) table.Rows.Add(row);
             }
             return new CallResult();
         }
