@@ -2,7 +2,7 @@ using System.IO;
 using Xunit;
 using ZENSAVEL.Tests.Support;
 
-namespace ZENSAVEL.Tests
+namespace ZENSAVEL.Tests.Services
 {
     [Collection(ProgramCollection.Name)]
     public class B010_InputFolderNameTest
@@ -15,7 +15,7 @@ namespace ZENSAVEL.Tests
         }
 
         [Fact]
-        public void CreateFolderMakesTheProposedFolderAndTheNextProposalCounts()
+        public void CreateFolderMakesTheProposedFolderAndRenameMovesIt()
         {
             string parent = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(parent);
@@ -34,6 +34,9 @@ namespace ZENSAVEL.Tests
 
             Assert.Equal(1, program.Call<int>("B010_InputFolderName.svc/CreateFolder", Path.Combine(parent, name), out status));
             Assert.Equal("NG", status);
+
+            Assert.Equal(0, program.Call<int>("B010_InputFolderName.svc/RenameFolder", new[] { Path.Combine(parent, name), "X" }, out status));
+            Assert.True(Directory.Exists(Path.Combine(parent, "X")));
         }
     }
 }
