@@ -1,13 +1,12 @@
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
     /// <summary>
-    /// 物件編集者取得結果
+    /// 物件編集者取得結果（編集中のユーザー名とDB名）
     /// </summary>
     [DataContract]
-    public class UdtBukenHenshushaRet : KUserDataTypeBase
+    public class UdtBukenHenshushaRet : UdtSystemLoginInf
     {
     }
 }
