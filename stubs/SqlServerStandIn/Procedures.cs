@@ -94,6 +94,8 @@ namespace SqlServerStandIn
                 // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
                 { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
                 { "WriteBukenHenshu", writeBukenHenshu },
+                // 建具一括仕上拾いの行が使う建具記号
+                { "ReadTateguIkatsuTageKigoList", c => strings(c, store.Table(c.Database, "UdtTateguIkatsuShiageHiroiInf").Rows.Select(row => Convert.ToString(row["TATEGU_KIGO_CD"])).Distinct().ToList()) },
             };
         }
 
