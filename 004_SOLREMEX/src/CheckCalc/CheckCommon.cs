@@ -44,7 +44,7 @@ namespace SOLREMEX.CheckCalc
         /// <param name="checkKbn">0：ショット符号のみの場合、1：ショット座標情報に存在する符号のみの場合</param>
         /// <param name="shotZaheyo"></param>
         /// <returns></returns>
-        public static int CheckShotKigo(string checkString, int checkKbn, IEnumerable<UdtShotZahyoInf> shotZaheyo)
+        public static int CheckShotKigo(string checkString, int checkKbn = 0, IEnumerable<UdtShotZahyoInf> shotZaheyo = null)
         {
             int retVal = (int)CHECK_RESULT.SUCCESS;
             // A checkKbn other than 0 or 1 is not checked and returns SUCCESS.
@@ -77,7 +77,7 @@ namespace SOLREMEX.CheckCalc
         /// <param name="checkString"></param>
         /// <param name="checkKbn">0：縦軸区分、1：知走行禁則文字</param>
         /// <returns></returns>
-        public static int CheckUsageProhibitedStr(string checkString, int checkKbn)
+        public static int CheckUsageProhibitedStr(string checkString, int checkKbn = 0)
         {
             int retVal = (int)CHECK_RESULT.SUCCESS;
             // A checkKbn other than 0 or 1 returns SUCCESS.
@@ -133,7 +133,7 @@ namespace SOLREMEX.CheckCalc
         /// <param name="kaibetuFlg"></param>
         /// <param name="kaiS"></param>
         /// <returns></returns>
-        public static int CheckFloorConfiguration(string checkString, IEnumerable<VmCodeNamePair<string, string>> kai, bool kaibetuFlg, string kaiS)
+        public static int CheckFloorConfiguration(string checkString, IEnumerable<VmCodeNamePair<string, string>> kai, bool kaibetuFlg, string kaiS = null)
         {
             // The return values are 0 for valid, 1 for a floor outside its group, 2 for a value
             // where floors are not distinguished, 3 for a missing value where they are, and 4 for

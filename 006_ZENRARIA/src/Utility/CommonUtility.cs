@@ -16,7 +16,7 @@ namespace ZENRARIA.Utility
     /// <summary>
     /// Static helpers; the timer dictionary is shared process-wide state with no locking.
     /// </summary>
-    public class CommonUtility
+    public static class CommonUtility
     {
         /// <summary>
         /// seq
@@ -397,7 +397,7 @@ namespace ZENRARIA.Utility
         /// <param name="digit">The digit.</param>
         /// <param name="type">The type.</param>
         /// <returns>有効桁数処理数値(NULL=エラー)</returns>
-        public static decimal? EffectiveDigit(decimal? target, int digit, EFFECTIVE_TYPE type)
+        public static decimal? EffectiveDigit(this decimal? target, int digit, EFFECTIVE_TYPE type = EFFECTIVE_TYPE.ROUND)
         {
             // An unknown type leaves this null, which is returned as the error value.
             decimal? result = null;
@@ -428,18 +428,26 @@ namespace ZENRARIA.Utility
             {
                 // 四捨五入
                 case CommonUtility.EFFECTIVE_TYPE.ROUND:
-                    
+                case CommonUtility.EFFECTIVE_TYPE.F_4SHA5NYU:
                     result = Math.Floor(((decimal)target * convert) + 0.5m) / convert;
                     break;
 
                 //切り捨て
                 case CommonUtility.EFFECTIVE_TYPE.FLOOR:
+                case CommonUtility.EFFECTIVE_TYPE.ROUND_DOWN:
+                case CommonUtility.EFFECTIVE_TYPE.UNDER_MAX:
                     result = Math.Floor((decimal)target * convert) / convert;
                     break;
 
                 //切り上げ
                 case CommonUtility.EFFECTIVE_TYPE.CEILING:
+                case CommonUtility.EFFECTIVE_TYPE.ROUND_UP:
                     result = Math.Ceiling((decimal)target * convert) / convert;
+                    break;
+
+                // 三捨四入
+                case CommonUtility.EFFECTIVE_TYPE.三捨四入:
+                    result = Math.Floor(((decimal)target * convert) + 0.6m) / convert;
                     break;
 
                 default:
@@ -739,6 +747,31 @@ namespace ZENRARIA.Utility
             /// 切り上げ
             /// </summary>
             CEILING = 2,
+
+            /// <summary>
+            /// 切り上げ
+            /// </summary>
+            ROUND_UP = 3,
+
+            /// <summary>
+            /// 切り捨て
+            /// </summary>
+            ROUND_DOWN = 4,
+
+            /// <summary>
+            /// 四捨五入
+            /// </summary>
+            F_4SHA5NYU = 5,
+
+            /// <summary>
+            /// 指定桁以下の最大値（指定桁より下を切り捨て）
+            /// </summary>
+            UNDER_MAX = 6,
+
+            /// <summary>
+            /// 三捨四入
+            /// </summary>
+            三捨四入 = 7,
         }
     }
 }
