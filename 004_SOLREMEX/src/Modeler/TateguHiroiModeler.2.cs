@@ -177,7 +177,7 @@ namespace SOLREMEX.Modeler
             UdtTateguHontaiKeyInf key,
             IEnumerable<UdtTateguMawariInf> mawari,
             IEnumerable<UdtTateguMawariKikakuInf> kikaku,
-            int blanks)
+            int blanks = 0)
         {
             TateguHiroiModeler modeler = new TateguHiroiModeler();
             modeler.TateguMawariInf = mawari;

@@ -12,9 +12,9 @@ namespace SOLREMEX.DataObject.DObject
     public class DObjTateguMawariDataSet : KDataObjectBase
     {
         [DataMember]
-        public IList<UdtTateguMawariInf> MawariData { get; set; }
+        public IEnumerable<UdtTateguMawariInf> MawariData { get; set; }
 
         [DataMember]
-        public IList<UdtTateguMawariKikakuInf> KikakuData { get; set; }
+        public IEnumerable<UdtTateguMawariKikakuInf> KikakuData { get; set; }
     }
 }
