@@ -48,7 +48,7 @@ namespace ZENRARIA.Utility
         /// <typeparam name="T"></typeparam>
         /// <param name="target"></param>
         /// <returns></returns>
-        public static T DeepCopy<T>(T target)
+        public static T DeepCopy<T>(this T target)
         {
             // Requires T to be serializable by DataContractSerializer; only data members survive
             // the copy.

@@ -483,5 +483,15 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         #endregion
+
+        /// <summary>
+        /// 空行判定
+        /// </summary>
+        /// <param name="naigaiKbn">内外区分</param>
+        /// <param name="execptBasho">場所を判定から除く</param>
+        public bool IsBlankHeyaInf(SOLREMEX.ViewEnum.H100_NAIGAI_KBN naigaiKbn, bool execptBasho = false)
+        {
+            return SOLREMEX.Modeler.MokuzaiHiroiModeler.IsBlankHeyaInf(this, naigaiKbn, execptBasho);
+        }
     }
 }
