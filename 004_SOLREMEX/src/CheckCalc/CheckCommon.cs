@@ -126,6 +126,18 @@ namespace SOLREMEX.CheckCalc
         }
 
         /// <summary>
+        /// 階構成チェック結果
+        /// </summary>
+        public enum L010_CheckFloorConfiguration
+        {
+            無 = 1,
+            重複 = 2,
+            不正 = 3,
+            開始階と同じ階 = 4,
+            開始階より下階 = 5,
+        }
+
+        /// <summary>
         /// 階形状チェック
         /// </summary>
         /// <param name="checkString"></param>
@@ -678,6 +690,16 @@ namespace SOLREMEX.CheckCalc
         #endregion
 
         #region エラー情報作成
+
+        /// <summary>
+        /// NULLを空文字にして文字列に変換
+        /// </summary>
+        /// <param name="value"></param>
+        /// <returns></returns>
+        public static string NNToString(object value)
+        {
+            return value == null ? string.Empty : value.ToString();
+        }
 
         /// <summary>
         /// エラー情報作成

@@ -8,6 +8,10 @@ namespace SOLREMEX.CheckCalc
 {
     public partial class ShiageHiroi
     {
+        private static Dictionary<CIRCULAR_REFERENCE, decimal?> gu;
+
+        private static Dictionary<CIRCULAR_REFERENCE, decimal?> gv;
+
         private static Dictionary<CIRCULAR_REFERENCE, decimal?> circularReference
         {
             get => gu;

@@ -32,6 +32,8 @@ namespace SOLREMEX.CheckCalc
             BUI_BETSU = 0,
             SHIAGE_HIROI = 1,
             CALC = 2,
+            FROM_HEYA = 3,
+            SHOW = 4,
         }
 
         /// <summary>

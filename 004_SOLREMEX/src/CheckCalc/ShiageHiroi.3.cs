@@ -201,18 +201,18 @@ namespace SOLREMEX.CheckCalc
                     // The pair's Name is passed as the row count and its Code as the error kind,
                     // which differs from the positional calls elsewhere.
                     UdtProofErrorInf retErr2 = CheckCommon.makeErroInf(
-                                        gyousuu: item.Name,
-                                        errShubetu: item.Code,
-                                        dataId: L010_DATA_ID.D9.ToString(),
-                                        typeBetuFlg: row.MeisaiInfo.TYPE_BETSU_FLG,
-                                        myShiageheyaNo: row.MeisaiInfo.SHIAGE_HEYA_NO,
-                                        myShiageMeisaiNo: row.MeisaiInfo.SHIAGE_MEISAI_NO,
-                                        hissuChkFlg: null,
-                                        naigaiKbn: naigaiKbn.ToString(),
-                                        jyutyuSakiCd: jyutyuSakiCd,
-                                        heyaNo: shiageRoom.HEYA_NO.ToString(),
-                                        heyaNm: shiageRoom.HEYA_NM,
-                                        kengenFlg: naigaiKbn
+                                        item.Name,
+                                        item.Code,
+                                        L010_DATA_ID.D9.ToString(),
+                                        row.MeisaiInfo.TYPE_BETSU_FLG,
+                                        row.MeisaiInfo.SHIAGE_HEYA_NO,
+                                        row.MeisaiInfo.SHIAGE_MEISAI_NO,
+                                        null,
+                                        naigaiKbn.ToString(),
+                                        jyutyuSakiCd,
+                                        shiageRoom.HEYA_NO.ToString(),
+                                        shiageRoom.HEYA_NM,
+                                        naigaiKbn
                                     );
 
 

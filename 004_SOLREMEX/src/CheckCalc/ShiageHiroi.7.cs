@@ -195,7 +195,7 @@ namespace SOLREMEX.CheckCalc
                                 string keisan = null;
 
                                 //特定条件下的讯息只拉取第一个
-                                UdtMemoryBukenInf data = memoryBuken.FirstOrDefault(x => x.SHEET_CODE == workShiki[i] && x.SHOSAI.Trim() == Convert.ToString(1));
+                                UdtMemoryBukenInf data = memoryBuken.FirstOrDefault(x => x.MEMORY_SHIKI_KIGO == workShiki[i] && x.SHOSAI.Trim() == Convert.ToString(1));
 
                                 //当数据不为空
                                 if (data != null)
@@ -319,7 +319,7 @@ namespace SOLREMEX.CheckCalc
                         {
                             // シート名寸法取得
                             var shotZahyo = from x in shotZahyoInf
-                                            where x.SHEET_NAME == workShiki[i]
+                                            where x.SHOT_HEN_KIGO == workShiki[i]
                                             select x.HEN_NAGASA;
                             var shotSunpou = shotZahyo.FirstOrDefault();
                             // The first sheet whose name matches supplies the edge length. No
@@ -351,7 +351,7 @@ namespace SOLREMEX.CheckCalc
                         {
                             // 共通記号から取得した型材寸法
                             var hashira = from x in hasira
-                                          where x.KIGO == workShiki[i]
+                                          where x.SHUCHO_KIGO == workShiki[i]
                                           select x.SHUCHO;
                             var hashiraSunpou = hashira.FirstOrDefault();
                             // The profile size is shown with two decimals in every form, for

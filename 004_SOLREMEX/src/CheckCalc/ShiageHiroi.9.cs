@@ -52,7 +52,7 @@ namespace SOLREMEX.CheckCalc
                         if (CheckCommon.NotTateguSunpoKigo(tateguZogenSize))
                         {
                             //取得できる建具法の仕様、建具本体情報の場合
-                            hontaiInf = tateguHontai.Where(u => u.TATEGU_NO == shiki.Substring(0, shiki.IndexOf(":"))).FirstOrDefault();
+                            hontaiInf = tateguHontai.Where(u => u.TATEGU_KIGO_CD == shiki.Substring(0, shiki.IndexOf(":"))).FirstOrDefault();
 
                             //寸法の場合
                             sunpoFlg = true;
@@ -164,7 +164,7 @@ namespace SOLREMEX.CheckCalc
                 {
                     // Without a colon, the whole term must equal the door or window number
                     // exactly. The first match wins if numbers repeat.
-                    hontaiInf = tateguHontai.Where(u => u.TATEGU_NO == shiki).FirstOrDefault();
+                    hontaiInf = tateguHontai.Where(u => u.TATEGU_KIGO_CD == shiki).FirstOrDefault();
                 }
 
                 //取得ない場合

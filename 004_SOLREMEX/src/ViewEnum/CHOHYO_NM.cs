@@ -2212,4 +2212,58 @@ namespace SOLREMEX.ViewEnum
         ,
         TYPE = 3            // 種別
     }
+
+    /// <summary>
+    /// L008_外部形状タイプの列挙体
+    /// </summary>
+    public enum L008_GAIBU_KEIJO_TYPE
+    {
+        永久平天井          = 4                     // 永久平天井
+        ,
+        永久勾配天井        = 6                     // 永久勾配天井
+        ,
+        ブラインド          = 7                     // ブラインド
+    }
+
+    /// <summary>
+    /// L010_内外区分の列挙体
+    /// </summary>
+    public enum L010_NAIGAI_KBN
+    {
+        GAI                 = 1                     // 外部
+        ,
+        NAI                 = 2                     // 内部
+        ,
+        SAIN                = 3                     // 雑
+    }
+
+    /// <summary>
+    /// L010_工事内外区分の列挙体
+    /// </summary>
+    public enum L010_KOJI_NAIGAI_KBN
+    {
+        NAIGAI              = 1
+        ,
+        GAIGAI              = 2
+        ,
+        ALL                 = 3
+    }
+
+    /// <summary>
+    /// L010_チェック区分の列挙体
+    /// </summary>
+    public enum L010_SHIMI_CHECK_KBN
+    {
+        HANDYPOINT          = 0                     // 表示
+        ,
+        SHIMICHECK          = 1                     // チェック計算
+    }
+
+    /// <summary>
+    /// L010_科目区分の列挙体
+    /// </summary>
+    public enum L010_KAMOKU_KBN
+    {
+        NUKI
+    }
 }

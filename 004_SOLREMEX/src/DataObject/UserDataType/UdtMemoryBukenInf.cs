@@ -38,6 +38,7 @@ namespace SOLREMEX.DataObject.UserDataType
         /// its own; no setter here copies one into the other.
         /// </summary>
         private Nullable<int> _KARI_SHIAGE_HEYA_NO;
+        private string _SHOSAI;
 
         #endregion
 
@@ -245,6 +246,28 @@ namespace SOLREMEX.DataObject.UserDataType
                 {
                     this._KARI_SHIAGE_HEYA_NO = value;
                     this.OnPropertyChanged("KARI_SHIAGE_HEYA_NO");
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// 詳細
+        /// </summary>
+        [DataMember()]
+
+        public string SHOSAI
+        {
+            get
+            {
+                return this._SHOSAI;
+            }
+            set
+            {
+                if (this._SHOSAI != value)
+                {
+                    this._SHOSAI = value;
+                    this.OnPropertyChanged("SHOSAI");
                 }
             }
         }

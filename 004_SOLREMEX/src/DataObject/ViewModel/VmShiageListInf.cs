@@ -61,5 +61,21 @@ namespace SOLREMEX.DataObject.ViewModel
                 this.OnPropertyChanged("KikakuInf");
             }
         }
+
+        private UdtShiageListInf _SaveShiageInf;
+        /// <summary>
+        /// 仕上リスト情報（読込時）
+        /// </summary>
+        [DataMember]
+        public UdtShiageListInf SaveShiageInf
+        {
+            get { return this._SaveShiageInf; }
+            set
+            {
+                if (this._SaveShiageInf == value) return;
+                this._SaveShiageInf = value;
+                this.OnPropertyChanged("SaveShiageInf");
+            }
+        }
     }
 }
