@@ -443,7 +443,7 @@ namespace ZENSAVEL
                             this.setStatus(ServiceStatusConstant.M010_MOVE_SHUKEI_SURYO.CANT_UPDATE);
                             // A failed move returns null with CANT_UPDATE, which is distinct from
                             // the ABNORMAL status used for exceptions.
-                            return returnResponse(null);
+                            return returnResponse<WsQueryShiageHiroiInfoResult>(null);
                         }
                     }
                 }
@@ -494,7 +494,7 @@ namespace ZENSAVEL
                 if (response == null)
                 {
                     this.setStatus(ServiceStatusConstant.M010_MOVE_SHUKEI_SURYO.ABNORMAL);
-                    return returnResponse(null);
+                    return returnResponse<WsQueryShiageHiroiInfoResult>(null);
                 }
                 else
                 {
@@ -511,7 +511,7 @@ namespace ZENSAVEL
                 this.setStatus(ServiceStatusConstant.M010_MOVE_SHUKEI_SURYO.ABNORMAL);
                 // An exception anywhere, including a missing source or destination row, yields
                 // ABNORMAL and a null result.
-                return returnResponse(null);
+                return returnResponse<WsQueryShiageHiroiInfoResult>(null);
             }
 
         }

@@ -3,6 +3,7 @@ using System.Data;
 
 using ZENRARIA.Utility;
 using DRAROVO.Constant;
+using static DRAROVO.Constant.SqlServerConstant;
 
 using ZENSAVEL_LIB.Constant.Procedure;
 
@@ -101,7 +102,7 @@ namespace ZENSAVEL {
                 }
 
                 setStatus(ServiceStatusConstant.R100_GET_KAMOKU_KAI_SHUKEI.ERROR);
-                return returnResponse<UdtKamokuBetsuShukeiInf>(null);
+                return returnResponse<IEnumerable<UdtKamokuBetsuShukeiInf>>(null);
             }
         }
 
@@ -134,7 +135,7 @@ namespace ZENSAVEL {
                 }
 
                 setStatus(ServiceStatusConstant.R100_GET_KAMOKU_SHUKEI_DATA.ERROR);
-                return returnResponse<UdtKamokuBetsuShukeiInf>(null);
+                return returnResponse<IEnumerable<UdtKamokuBetsuShukeiInf>>(null);
             }
         }
 

@@ -3,6 +3,7 @@ using System.Data;
 
 using ZENRARIA.Utility;
 using DRAROVO.Constant;
+using static DRAROVO.Constant.SqlServerConstant;
 
 using ZENSAVEL_LIB.Constant.Procedure;
 
