@@ -13,6 +13,7 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using ZENSAVEL.Properties;
+using ZENSAVEL_LIB.Constant.Procedure;
 
 namespace ZENSAVEL.Utility
 {
@@ -382,10 +383,12 @@ namespace ZENSAVEL.Utility
                     dest.Open();
                     foreach (string tableName in ws.SelectTableName)
                     {
-                        using (SqlCommand command = new SqlCommand("SELECT * FROM " + quoteTableName(tableName), source))
+                        using (SqlCommand command = new SqlCommand(typeof(ProcedureConstant.ReadExportTableAllColumns).Name, source))
                         using (SqlBulkCopy bulkCopy = createBulkCopy(dest, tableName))
                         {
+                            command.CommandType = CommandType.StoredProcedure;
                             command.CommandTimeout = 9000;
+                            command.Parameters.Add("TABLE_NAME", SqlDbType.NVarChar).Value = tableName;
                             using (SqlDataReader reader = command.ExecuteReader())
                             {
                                 bulkCopy.WriteToServer(reader);
@@ -480,19 +483,12 @@ namespace ZENSAVEL.Utility
         private static SqlBulkCopy createBulkCopy(SqlConnection connection, string tableName)
         {
             SqlBulkCopy bulkCopy = new SqlBulkCopy(connection, SqlBulkCopyOptions.KeepNulls, null);
-            bulkCopy.DestinationTableName = quoteTableName(tableName);
+            bulkCopy.DestinationTableName = "[dbo].[" + tableName.Replace("]", "]]") + "]";
             bulkCopy.BulkCopyTimeout = 0;
             bulkCopy.BatchSize = 5000;
             return bulkCopy;
         }
 
-        /// <summary>
-        /// テーブル名を[dbo].[テーブル名]の形にします。
-        /// </summary>
-        private static string quoteTableName(string tableName)
-        {
-            return "[dbo].[" + tableName.Replace("]", "]]") + "]";
-        }
 
         #endregion
     }
