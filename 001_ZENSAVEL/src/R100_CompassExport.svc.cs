@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using ZENRARIA.Utility;
-using DRAROVO.Constant;
+using static DRAROVO.Constant.SqlServerConstant;
 
 using ZENSAVEL_LIB.Constant.Procedure;
 
@@ -101,7 +101,7 @@ namespace ZENSAVEL {
                 }
 
                 setStatus(ServiceStatusConstant.R100_GET_KAMOKU_KAI_SHUKEI.ERROR);
-                return returnResponse<UdtKamokuBetsuShukeiInf>(null);
+                return returnResponse<IEnumerable<UdtKamokuBetsuShukeiInf>>(null);
             }
         }
 
@@ -119,12 +119,12 @@ namespace ZENSAVEL {
                 // SHORI_KBN is fixed at 1 and the six SHUKEI_CD_KBN parameters are added without
                 // values.
                 da.SetParam("SHORI_KBN", SqlDbType.Int, 1);
-                da.SetParam("SHUKEI_CD_KBN_1", SqlDbType.Int);
-                da.SetParam("SHUKEI_CD_KBN_2", SqlDbType.Int);
-                da.SetParam("SHUKEI_CD_KBN_3", SqlDbType.Int);
-                da.SetParam("SHUKEI_CD_KBN_4", SqlDbType.Int);
-                da.SetParam("SHUKEI_CD_KBN_5", SqlDbType.Int);
-                da.SetParam("SHUKEI_CD_KBN_6", SqlDbType.Int);
+                da.SetParam("SHUKEI_CD_KBN_1", SqlDbType.Int, null);
+                da.SetParam("SHUKEI_CD_KBN_2", SqlDbType.Int, null);
+                da.SetParam("SHUKEI_CD_KBN_3", SqlDbType.Int, null);
+                da.SetParam("SHUKEI_CD_KBN_4", SqlDbType.Int, null);
+                da.SetParam("SHUKEI_CD_KBN_5", SqlDbType.Int, null);
+                da.SetParam("SHUKEI_CD_KBN_6", SqlDbType.Int, null);
 
                 var res = da.ExecProcedure<UdtKamokuBetsuShukeiInf>();
 
@@ -134,7 +134,7 @@ namespace ZENSAVEL {
                 }
 
                 setStatus(ServiceStatusConstant.R100_GET_KAMOKU_SHUKEI_DATA.ERROR);
-                return returnResponse<UdtKamokuBetsuShukeiInf>(null);
+                return returnResponse<IEnumerable<UdtKamokuBetsuShukeiInf>>(null);
             }
         }
 

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Data;
 
 using ZENRARIA.Utility;
-using DRAROVO.Constant;
+using static DRAROVO.Constant.SqlServerConstant;
 
 using ZENSAVEL_LIB.Constant.Procedure;
 

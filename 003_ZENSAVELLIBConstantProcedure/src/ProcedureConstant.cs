@@ -5792,6 +5792,15 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         {
             public const string PRM_SHORI_KBN_INT = "SHORI_KBN";
 
+            /// <summary>
+            /// 処理区分
+            /// </summary>
+            public enum SHORI_KBN
+            {
+                /// <summary>1：V8マスタDBからの移行</summary>
+                EXECUTE = 1,
+            }
+
             public const string PRM_MEISHO_MST_DBV8_VARCHAR = "MEISHO_MST_DBV8";
 
             public const string PRM_MEISHO_MST_DBV9_VARCHAR = "MEISHO_MST_DBV9";
@@ -5803,6 +5812,15 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         public static class WriteV8To9ShiageList
         {
             public const string PRM_SHORI_KBN_INT = "SHORI_KBN";
+
+            /// <summary>
+            /// 処理区分
+            /// </summary>
+            public enum SHORI_KBN
+            {
+                /// <summary>1：V8マスタDBからの移行</summary>
+                EXECUTE = 1,
+            }
 
             public const string PRM_SHIAGE_LIST_DBV8_VARCHAR = "SHIAGE_LIST_DBV8";
 
