@@ -123,10 +123,16 @@ namespace SqlServerStandIn
             List<Column> list;
             if (!columns.TryGetValue(type, out list))
             {
-                list = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                // テーブル型の列順（List2DataTable と同じ）：基底クラスの列が先、各クラスは宣言順、隠した列は元の位置
+                list = type.BaseType == null ? new List<Column>() : new List<Column>(ColumnsOf(type.BaseType));
+                foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                     .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsScalar(p.PropertyType))
-                    .Select(p => new Column(p.Name, p.PropertyType))
-                    .ToList();
+                    .OrderBy(p => p.MetadataToken))
+                {
+                    int index = list.FindIndex(c => c.Name == p.Name);
+                    if (index < 0) list.Add(new Column(p.Name, p.PropertyType));
+                    else list[index] = new Column(p.Name, p.PropertyType);
+                }
                 columns[type] = list;
             }
             return list;
