@@ -2,6 +2,7 @@ namespace SOLREMEX.DataObject.WebService
 {
     using SOLREMEX.DataObject.DObject;
     using SOLREMEX.DataObject.UserDataType;
+    using ZENRARIA.DataObject.UserDataType;
     using ZENRARIA.DataObject.Base;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
