@@ -52,5 +52,21 @@ namespace SOLREMEX.DataObject.WebService
             set { m_strUri = value; }
             get { return m_strUri; }
         }
+
+        /// <summary>開始時</summary>
+        [DataMember]
+        public bool Kaishiji { get; set; }
+
+        /// <summary>仕上部屋全選択</summary>
+        [DataMember]
+        public bool Shuzen { get; set; }
+
+        /// <summary>ショット</summary>
+        [DataMember]
+        public bool Shot { get; set; }
+
+        /// <summary>RSS</summary>
+        [DataMember]
+        public bool RssFlg { get; set; }
     }
 }

@@ -21,5 +21,17 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         [DataMember()]
         public string InstanceName{ get; set; }
+
+        /// <summary>
+        /// RSSフォルダ
+        /// </summary>
+        [DataMember()]
+        public bool RssFlg { get; set; }
+
+        /// <summary>
+        /// NRSフォルダ
+        /// </summary>
+        [DataMember()]
+        public bool NrsFlg { get; set; }
     }
 }

@@ -59,5 +59,23 @@ namespace SOLREMEX.DataObject.WebService
             get { return this.folderType; }
             set { this.folderType = value; }
         }
+
+        /// <summary>
+        /// ドッキング名称 プロパティ
+        /// </summary>
+        [DataMember]
+        public string DockingName { get; set; }
+
+        /// <summary>
+        /// ドッキング展開 プロパティ
+        /// </summary>
+        [DataMember]
+        public bool DockingCheck { get; set; }
+
+        /// <summary>
+        /// FNSS変換 プロパティ
+        /// </summary>
+        [DataMember]
+        public bool IsFNSSConvert { get; set; }
     }
 }

@@ -53,6 +53,12 @@ namespace SOLREMEX.DataObject.WebService
         [DataMember]
         public bool IsLearning { get; set; }
 
+        /// <summary>
+        /// ログ情報
+        /// </summary>
+        [DataMember]
+        public DObject.DObjLogInfo LogInfo { get; set; }
+
         #endregion
     }
 }

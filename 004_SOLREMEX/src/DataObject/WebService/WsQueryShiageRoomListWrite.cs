@@ -20,5 +20,8 @@ namespace SOLREMEX.DataObject.WebService
         /// <summary>部屋けいじょう情報の移送に必要なリストです。</summary>
         [DataMemberAttribute()]
         public IEnumerable<UdtHeyaKeijoInf> Figure {get; set;}
+        /// <summary>ログ情報です。</summary>
+        [DataMemberAttribute()]
+        public DObject.DObjLogInfo LogInfo {get; set;}
     }
 }

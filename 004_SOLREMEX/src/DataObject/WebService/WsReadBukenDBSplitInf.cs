@@ -78,5 +78,18 @@ namespace SOLREMEX.DataObject.WebService
             get { return splitFileField; }
             set { splitFileField = value; }
         }
+
+        /// <summary>エラーメッセージ</summary>
+        [DataMember()]
+        public string ErrorMessage { get; set; }
+
+        /// <summary>
+        /// エラー設定
+        /// </summary>
+        /// <param name="ex">例外</param>
+        public void setError(System.Exception ex)
+        {
+            ErrorMessage = ex.Message;
+        }
     }
 }

@@ -53,5 +53,10 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         [DataMember] 
         public IList<VmMasterMeishoList> MasterMeishoList { get => _masterMeishoList; set => _masterMeishoList = value; }
+        /// <summary>
+        /// FNSS変換
+        /// </summary>
+        [DataMember]
+        public bool IsFNSSConvert { get; set; }
     }
 }

@@ -141,6 +141,12 @@ namespace SOLREMEX.DataObject.WebService
             get { return this.compressionMode; }
             set { this.compressionMode = value; }
         }
+
+        /// <summary>
+        /// Ver9圧縮ファイル
+        /// </summary>
+        [DataMember]
+        public bool Ver9CompressionFile { get; set; }
         #endregion
     }
 }
