@@ -1,8 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
 
 namespace SOLREMEX.Utility
 {
@@ -153,30 +149,6 @@ namespace SOLREMEX.Utility
 
             return value;
 
-        }
-
-        /// <summary>
-        /// DataTableをクラスのリストに変換する
-        /// （列名と同じ名前のプロパティに、その型に合わせて値を設定する）
-        /// </summary>
-        public static List<T> DataTable2List<T>( DataTable inputTable ) where T : new()
-        {
-            List<T> ret = new List<T>();
-            PropertyInfo[] props = typeof( T ).GetProperties()
-                .Where( p => p.CanWrite && inputTable.Columns.Contains( p.Name ) ).ToArray();
-
-            foreach ( DataRow dr in inputTable.Rows )
-            {
-                T udt = new T();
-                foreach ( PropertyInfo p in props )
-                {
-                    object val = dr[ p.Name ];
-                    Type type = Nullable.GetUnderlyingType( p.PropertyType ) ?? p.PropertyType;
-                    p.SetValue( udt, val == DBNull.Value ? null : Convert.ChangeType( val, type ) );
-                }
-                ret.Add( udt );
-            }
-            return ret;
         }
     }
 }

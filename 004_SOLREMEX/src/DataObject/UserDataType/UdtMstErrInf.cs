@@ -1,7 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.Serialization;
-using SOLREMEX.Utility;
+using ZENRARIA.Utility;
 using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.UserDataType
@@ -17,7 +18,7 @@ namespace SOLREMEX.DataObject.UserDataType
         /// </summary>
         public static List<UdtMstErrInf> DataTable2List(DataTable inputTable)
         {
-            return UdtCommonUtility.DataTable2List<UdtMstErrInf>(inputTable);
+            return DataObjectUtility.DataTable2List<UdtMstErrInf>(inputTable).ToList();
         }
     }
 }

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.Serialization;
-using SOLREMEX.Utility;
+using ZENRARIA.Utility;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
@@ -16,7 +17,7 @@ namespace SOLREMEX.DataObject.UserDataType
         /// </summary>
         public static List<UdtMstHeyaNmInf> DataTable2List(DataTable inputTable)
         {
-            return UdtCommonUtility.DataTable2List<UdtMstHeyaNmInf>(inputTable);
+            return DataObjectUtility.DataTable2List<UdtMstHeyaNmInf>(inputTable).ToList();
         }
     }
 }

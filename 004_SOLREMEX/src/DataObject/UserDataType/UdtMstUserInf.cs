@@ -1,7 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.Serialization;
-using SOLREMEX.Utility;
+using ZENRARIA.Utility;
 using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.UserDataType
@@ -161,7 +162,7 @@ namespace SOLREMEX.DataObject.UserDataType
         /// </summary>
         public static List<UdtMstUserInf> DataTable2List(DataTable inputTable)
         {
-            return UdtCommonUtility.DataTable2List<UdtMstUserInf>(inputTable);
+            return DataObjectUtility.DataTable2List<UdtMstUserInf>(inputTable).ToList();
         }
     }
 }

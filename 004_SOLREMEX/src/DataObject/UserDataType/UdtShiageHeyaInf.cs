@@ -1,7 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Data;
 using System.Runtime.Serialization;
-using SOLREMEX.Utility;
+using ZENRARIA.Utility;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
@@ -64,7 +65,7 @@ namespace SOLREMEX.DataObject.UserDataType
         /// </summary>
         public static List<UdtShiageHeyaInf> DataTable2List(DataTable inputTable)
         {
-            return UdtCommonUtility.DataTable2List<UdtShiageHeyaInf>(inputTable);
+            return DataObjectUtility.DataTable2List<UdtShiageHeyaInf>(inputTable).ToList();
         }
     }
 }
