@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -66,6 +67,11 @@ namespace ZENSAVEL
         /// <returns>公開したサービス数</returns>
         public int Open(string appFolder, string host, int port)
         {
+            // サービスごとの受信待ちがスレッドプールのスレッドを占めるので、スレッドを先に用意する
+            int workerThreads, completionPortThreads;
+            ThreadPool.GetMaxThreads(out workerThreads, out completionPortThreads);
+            ThreadPool.SetMinThreads(workerThreads, completionPortThreads);
+
             IEnumerable<Type> serviceTypes = typeof(ServiceHosting).Assembly.GetTypes()
                 .Where(t => t.IsClass && !t.IsAbstract && getContracts(t).Any())
                 .OrderBy(t => t.Name);
@@ -103,7 +109,40 @@ namespace ZENSAVEL
                 hosts.Add(serviceHost);
             }
 
+            // 各サービスが要求を受け付けるまで待つ（受信待ちはサービスごとに順に始まる）
+            TextWriter output = Console.Out;
+            Console.SetOut(TextWriter.Null);
+            foreach (ServiceHost serviceHost in hosts)
+            {
+                waitUntilAnswered(serviceHost.BaseAddresses[0].ToString());
+            }
+            Console.SetOut(output);
+
             return hosts.Count;
+        }
+
+        /// <summary>
+        /// アドレスが応答する（状態は問わない）まで待つ
+        /// </summary>
+        private static void waitUntilAnswered(string address)
+        {
+            for (int i = 0; i < 600; i++)
+            {
+                try
+                {
+                    using (WebResponse response = WebRequest.Create(address).GetResponse()) { }
+                    return;
+                }
+                catch (WebException e) when (e.Response != null)
+                {
+                    e.Response.Close();
+                    return;
+                }
+                catch (WebException)
+                {
+                    Thread.Sleep(200);
+                }
+            }
         }
 
         /// <summary>
