@@ -38,7 +38,7 @@ namespace ZENSAVEL.Tests.Services
             List<UdtTateguKigoInfo> symbols = program.Call<List<UdtTateguKigoInfo>>("C100_TateguKigoBatchReplace.svc/ReadTateguKigoList",
                 new { DBConnection = connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
-            Assert.Equal(new[] { "AW1", "SD1" }, symbols.Select(s => s.MOJI).OrderBy(s => s));
+            Assert.Equal(new[] { "AW1", "SD1" }, symbols.Select(s => s.TATEGU_KIGO_CD).OrderBy(s => s));
 
             List<UdtTateguIkatsuShiageHiroiInf> rows = program.Call<List<UdtTateguIkatsuShiageHiroiInf>>("C100_TateguKigoBatchReplace.svc/ReadTateguKigoBatchReplaceList",
                 new { DBConnection = connection, BukenName = buken, TateguKigo = "AW1", ShiageKubun = 1 }, out status);
