@@ -40,11 +40,11 @@ namespace ZENSAVEL
                 // ------------------------------
 
                 // パラメータの設定
-                dbAccess.SetParam(ReadTateguKaibetsuSuryo.TYPE_BETSU_FLG, SqlDbType.Bit, request.TypeBetsuFlag);
-                dbAccess.SetParam(ReadTateguKaibetsuSuryo.NAIGAI_KBN, SqlDbType.Int, request.NaigaiKubun);
-                dbAccess.SetParam(ReadTateguKaibetsuSuryo.SHIAGE_KBN, SqlDbType.Int, request.ShiageKubun);
-                dbAccess.SetParam(ReadTateguKaibetsuSuryo.KAMOKU_CD_KBN, SqlDbType.Int, request.KamokuCode);
-                dbAccess.SetParam(ReadTateguKaibetsuSuryo.SHUKEI_CD_KBN, SqlDbType.Int, request.ShukeiCode);
+                dbAccess.SetParam(ReadTateguKaibetsuSuryo.PRM_TYPE_BETSU_FLG_BIT, SqlDbType.Bit, request.TypeBetsuFlag);
+                dbAccess.SetParam(ReadTateguKaibetsuSuryo.PRM_NAIGAI_KBN_INT, SqlDbType.Int, request.NaigaiKubun);
+                dbAccess.SetParam(ReadTateguKaibetsuSuryo.PRM_SHIAGE_KBN_INT, SqlDbType.Int, request.ShiageKubun);
+                dbAccess.SetParam(ReadTateguKaibetsuSuryo.PRM_KAMOKU_CD_KBN_INT, SqlDbType.Int, request.KamokuCode);
+                dbAccess.SetParam(ReadTateguKaibetsuSuryo.PRM_SHUKEI_CD_KBN_INT, SqlDbType.Int, request.ShukeiCode);
 
                 // プロシジャの実行
                 response = dbAccess.ExecProcedure<UdtTateguKaibetsuSuryoInf>();
@@ -164,7 +164,7 @@ namespace ZENSAVEL
                 {
 
                     // パラメータの設定
-                    dbAccess.SetParam(ReadTateguKaibetsuSuryoWriteListMawari.UdtTateguHontaiInf, SqlDbType.Structured, dataHontaiUpdate.List2DataTable());
+                    dbAccess.SetParam(ReadTateguKaibetsuSuryoWriteListMawari.PRM_TATEGU_HONTAI_INF_TYPE, SqlDbType.Structured, dataHontaiUpdate.List2DataTable());
 
                     // プロシジャの実行
                     resultMawari = dbAccess.ExecProcedure<UdtTateguMawariInf>();
@@ -206,12 +206,12 @@ namespace ZENSAVEL
                                                     request.BukenName))
                     {
                         // パラメータの設定
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.GARASU_FLG, SqlDbType.Bit, false);
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.NAIGAI_KBN, SqlDbType.Int, itemNew.NAIGAI_KBN);
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.HONTAI_KAMOKU_CD_KBN, SqlDbType.Int, itemNew.KAMOKU_CD_KBN);
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.HONTAI_SHUKEI_CD_KBN, SqlDbType.Int, itemNew.SHUKEI_CD_KBN);
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.TATEGU_KEIJO_TYPE_CD, SqlDbType.Int, itemNew.TATEGU_KEIJO_TYPE_CD);
-                        dbAccess.SetParam(ReadTateguKanrenMasterList.HABAKI_KETSUJO_FLG, SqlDbType.Bit, itemNew.HABAKI_KETSUJO_FLG);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_GARASU_FLG_BIT, SqlDbType.Bit, false);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_NAIGAI_KBN_INT, SqlDbType.Int, itemNew.NAIGAI_KBN);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_HONTAI_KAMOKU_CD_KBN_INT, SqlDbType.Int, itemNew.KAMOKU_CD_KBN);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_HONTAI_SHUKEI_CD_KBN_INT, SqlDbType.Int, itemNew.SHUKEI_CD_KBN);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_TATEGU_KEIJO_TYPE_CD_INT, SqlDbType.Int, itemNew.TATEGU_KEIJO_TYPE_CD);
+                        dbAccess.SetParam(ReadTateguKanrenMasterList.PRM_HABAKI_KETSUJO_FLG_BIT, SqlDbType.Bit, itemNew.HABAKI_KETSUJO_FLG);
 
                         // プロシジャの実行
                         dobj1 = dbAccess.ExecProcedure<UdtMstTateguKanrenInf>().ToList();
@@ -262,14 +262,14 @@ namespace ZENSAVEL
                 {
 
                     // パラメータの設定
-                    dbAccess.SetParam(WriteTateguHontaiMawari.UdtTateguHontaiInf, SqlDbType.Structured, dataHontaiUpdate.List2DataTable());
-                    dbAccess.SetParam(WriteTateguHontaiMawari.UdtTateguHontaiKikakuInf, SqlDbType.Structured, dataHontaiKikaku.List2DataTable());
-                    dbAccess.SetParam(WriteTateguHontaiMawari.UdtTateguMawariInf, SqlDbType.Structured, dataMawari.List2DataTable());
-                    dbAccess.SetParam(WriteTateguHontaiMawari.UdtTateguMawariKikakuInf, SqlDbType.Structured, dataMawariKikaku.List2DataTable());
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_TATEGU_HONTAI_INF_TYPE, SqlDbType.Structured, dataHontaiUpdate.List2DataTable());
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_TATEGU_HONTAI_KIKAKU_INF_TYPE, SqlDbType.Structured, dataHontaiKikaku.List2DataTable());
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_TATEGU_MAWARI_INF_TYPE, SqlDbType.Structured, dataMawari.List2DataTable());
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_TATEGU_MAWARI_KIKAKU_INF_TYPE, SqlDbType.Structured, dataMawariKikaku.List2DataTable());
                     // An empty display-order table is sent, so no ordering rows are written by
                     // this call.
-                    dbAccess.SetParam(WriteTateguHontaiMawari.UdtTateguHontaiNarabiJunInf, SqlDbType.Structured, new List<UdtTateguHontaiNarabiJunInf>().List2DataTable());
-                    dbAccess.SetParam(WriteTateguHontaiMawari.GAKUSHUMST_TOROKU, SqlDbType.Bit, false); // 学習マスタ更新なし
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_TATEGU_HONTAI_NARABI_JUN_INF_TYPE, SqlDbType.Structured, new List<UdtTateguHontaiNarabiJunInf>().List2DataTable());
+                    dbAccess.SetParam(WriteTateguHontaiMawari.PRM_GAKUSHUMST_TOROKU_BIT, SqlDbType.Bit, false); // 学習マスタ更新なし
 
                     // プロシジャの実行
                     dbAccess.ExecProcedure<UdtTateguHontaiInf>();//戻り値は使用しない
