@@ -95,6 +95,12 @@ namespace SqlServerStandIn
                 { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
                 { "WriteBukenHenshu", writeBukenHenshu },
                 // 建具一括仕上拾いの行が使う建具記号
+                // 建具本体・規格・廻り・廻り規格の書込み、本体キーでの廻りの読込み
+                { "WriteTateguHontaiMawari", writeTateguHontaiMawari },
+                { "ReadTateguMawariList", readByTateguHontaiKeys },
+                { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
                 { "ReadTateguIkatsuTageKigoList", c => result(catalogue.Record("UdtTateguKigoInfo"), store.Table(c.Database, "UdtTateguIkatsuShiageHiroiInf").Rows.GroupBy(row => row["TATEGU_KIGO_CD"]).Select(g => g.First())) },
             };
         }
@@ -263,6 +269,86 @@ namespace SqlServerStandIn
                 if (kbn != 3) table.Rows.Add(row);
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// 更新コード I の本体は本体番号（区分ごとの最大＋1）を、I の廻りは本体ごとの枝番を振って足し、
+        /// 仮番号で送られた規格・廻りも同じ番号にする。U は同じキーの行を置き換え、D は消す（本体は規格・廻りごと）、Z はそのまま。
+        /// 並び順は本体の NARABI_JUN に入れる。表の行は更新コードを持たない。戻りは書いた本体
+        /// </summary>
+        private CallResult writeTateguHontaiMawari(Call call)
+        {
+            Database database = call.Database;
+            var hontaiNo = new Dictionary<string, object>();
+            var edaNo = new Dictionary<string, object>();
+            var written = new List<Dictionary<string, object>>();
+            Func<Dictionary<string, object>, string, object> value = (row, column) => { object v; return row.TryGetValue(column, out v) ? v : null; };
+            Func<Dictionary<string, object>, string> kari = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "KARI_TATEGU_HONTAI_NO");
+            Func<Dictionary<string, object>, string> kariEda = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "TATEGU_HONTAI_NO") + "/" + value(row, "KARI_TATEGU_MAWARI_EDA_NO");
+            foreach (string name in new[] { "UdtTateguHontaiInf", "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+            {
+                Table table = store.Table(database, name);
+                TableValue sent;
+                if (!call.Tables.TryGetValue(name, out sent)) continue;
+                foreach (object[] values in sent.Rows)
+                {
+                    Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                    string code = Convert.ToString(value(row, "UPDATE_CD"));
+                    if (code == "Z") continue;
+                    var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", value(row, "TYPE_BETSU_FLG") } };
+                    if (value(row, "TATEGU_HONTAI_NO") == null && hontaiNo.ContainsKey(kari(row))) row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)];
+                    if (name == "UdtTateguHontaiInf" && code == "I")
+                    {
+                        row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_HONTAI_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    key["TATEGU_HONTAI_NO"] = row["TATEGU_HONTAI_NO"];
+                    if (name == "UdtTateguMawariInf" && code == "I")
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_MAWARI_EDA_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    if (name == "UdtTateguMawariKikakuInf" && value(row, "TATEGU_MAWARI_EDA_NO") == null && edaNo.ContainsKey(kariEda(row)))
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)];
+                    }
+                    foreach (string column in new[] { "TATEGU_MAWARI_EDA_NO", "EDA_NO" })
+                    {
+                        if (table.Find(column) != null) key[column] = value(row, column);
+                    }
+                    table.Rows.RemoveAll(r => table.Matches(r, key));
+                    if (name == "UdtTateguHontaiInf" && code != "D") written.Add(new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase));
+                    row["UPDATE_CD"] = null;
+                    if (code != "D") table.Rows.Add(row);
+                    else if (name == "UdtTateguHontaiInf")
+                    {
+                        foreach (string part in new[] { "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+                        {
+                            store.Table(database, part).Rows.RemoveAll(r => store.Table(database, part).Matches(r, key));
+                        }
+                    }
+                }
+            }
+            TableValue order;
+            if (call.Tables.TryGetValue("UdtTateguHontaiNarabiJunInf", out order))
+            {
+                Table hontai = store.Table(database, "UdtTateguHontaiInf"), narabi = store.Table(database, "UdtTateguHontaiNarabiJunInf");
+                foreach (object[] values in order.Rows)
+                {
+                    Dictionary<string, object> key = narabi.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(narabi.Columns[i].Name, v)));
+                    foreach (Dictionary<string, object> row in hontai.Rows.Where(r => hontai.Matches(r, key.Where(k => k.Key != "NARABI_JUN").ToDictionary(k => k.Key, k => k.Value)))) row["NARABI_JUN"] = key["NARABI_JUN"];
+                }
+            }
+            return result(call.Procedure.Output, written);
+        }
+
+        /// <summary>
+        /// 本体キー（テーブル値パラメータ UdtTateguHontaiKeyInf）のどれかと、スカラー値に合う行
+        /// </summary>
+        private CallResult readByTateguHontaiKeys(Call call)
+        {
+            Table output = store.Table(call.Database, call.Procedure.Output.Name), keys = store.Table(call.Database, "UdtTateguHontaiKeyInf");
+            List<Dictionary<string, object>> sent = call.Tables["UdtTateguHontaiKeyInf"].Rows
+                .Select(values => keys.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(keys.Columns[i].Name, v)))).ToList();
+            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && sent.Any(key => output.Matches(row, key))));
         }
 
         private CallResult readColumnNames(Call call)
