@@ -4,6 +4,7 @@ using System.ServiceModel.Web;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
+using ZENRARIA.DataObject.ViewModel;
 
 /// <summary>
 /// RC建具取込(10)向け

@@ -5863,5 +5863,36 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         {
         }
         #endregion
+        #region 階構成更新（計算）
+        public static class WriteKaiKosei
+        {
+            public const string PRM_KAI_KOSEI_INF_TYPE = nameof(UdtKaiKoseiInf);
+            public static readonly Type TYPE_KEY_KAI_KOSEI_INF = typeof(UdtKaiKoseiInf);
+        }
+        #endregion
+        #region 部位別集計（計算）
+        public static class BuiBetsuShukei
+        {
+        }
+        #endregion
+        #region 部位別資料作成（計算）
+        public static class BuiBetsuShiryo
+        {
+        }
+        #endregion
+        #region D9枝番修正（計算）
+        public static class WriteD9CorrectEdaNo
+        {
+        }
+        #endregion
+        #region エラーファイル一覧取得（照合）
+        public static class ReadErrorFileList
+        {
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtMstErrInf);
+        }
+        #endregion
     }
 }

@@ -91,6 +91,11 @@ namespace SqlServerStandIn
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
+                // 照合エラー（L010_CheckCalc）：書込みは同じキーの前回分を置き換え、ReadError はエラーの件数
+                { "WriteProofError", writeProofError },
+                { "ReadError", readError },
+                // 物件の排他（Z010_ExclusionUtility）
+                { "ProcHaitaSeigyo", procHaitaSeigyo },
             };
         }
 
@@ -240,6 +245,60 @@ namespace SqlServerStandIn
                 }
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// 照合エラーの行のキー
+        /// </summary>
+        private static readonly string[] PROOF_ERROR_KEYS = { "DATA_ID", "TYPE_BETSU_FLG", "ERROR_KEY_1", "ERROR_KEY_2", "ERROR_KEY_3" };
+
+        private CallResult writeProofError(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtProofErrorInf");
+            List<Dictionary<string, object>> rows = call.Tables.Values.SelectMany(t => t.Rows).Select(row => table.NewRow(row.Select((value, i) =>
+                new KeyValuePair<string, object>(table.Columns[i].Name, value)))).ToList();
+            // 送られた行と同じキーの行を消し、エラーコードのある行（キーだけの行でない）を足す
+            table.Rows.RemoveAll(old => rows.Any(row => PROOF_ERROR_KEYS.All(key => Equals(valueOf(old, key), valueOf(row, key)))));
+            table.Rows.AddRange(rows.Where(row => valueOf(row, "ERROR_CD") != null));
+            return new CallResult();
+        }
+
+        private CallResult readError(Call call)
+        {
+            int count = store.Table(call.Database, "UdtProofErrorInf").Rows.Count(row => valueOf(row, "ERROR_CD") != null);
+            return result(catalogue.Record("UdtNumericInf"), new[] { new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "SUCHI", count } } });
+        }
+
+        /// <summary>
+        /// 排他区分 1:排他取得、2:解放、その他:確認。同じ物件（名称テーブル・科目コード区分）をほかの利用者が排他していればその利用者名を返す
+        /// </summary>
+        private CallResult procHaitaSeigyo(Call call)
+        {
+            Table table = store.Table(call.Database, "HaitaSeigyo");
+            var target = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "DN_NM", call.Text("DN_NM") ?? "" }, { "MEISHO_TABLE_KBN", call.Text("MEISHO_TABLE_KBN") ?? "" }, { "KAMOKU_CD_KBN", call.Text("KAMOKU_CD_KBN") ?? "" },
+            };
+            string user = call.Text("USER_NM") ?? "";
+            Dictionary<string, object> holder = table.Rows.FirstOrDefault(row => table.Matches(row, target) && !Equals(valueOf(row, "USER_NM"), user));
+            string kbn = call.Text("HAITA_KBN");
+            if (kbn == "2")
+            {
+                table.Rows.RemoveAll(row => table.Matches(row, target) && Equals(valueOf(row, "USER_NM"), user));
+            }
+            else if (kbn == "1" && holder == null && !table.Rows.Any(row => table.Matches(row, target)))
+            {
+                table.Rows.Add(table.NewRow(target.Concat(new[] { new KeyValuePair<string, object>("USER_NM", user) })));
+            }
+            var rows = holder == null ? new Dictionary<string, object>[0]
+                : new[] { new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "UserName", holder["USER_NM"] } } };
+            return result(call.Procedure.Output, rows);
+        }
+
+        private static object valueOf(Dictionary<string, object> row, string column)
+        {
+            object value;
+            return row.TryGetValue(column, out value) ? value : null;
         }
 
         private CallResult readColumnNames(Call call)

@@ -2453,5 +2453,10 @@ namespace SOLREMEX.Constant
             NoErr = 4,
             Error = 5,
         }
+        public enum S800_WRITE_MEISHO_MASTER_RESTORE
+        {
+            OK = 0,
+            NG = 1,
+        }
     }
 }

@@ -1,0 +1,42 @@
+using System;
+using System.IO;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class R420_OutputMeishoListFileCSVFileTest
+    {
+        private readonly ProgramFixture program;
+
+        public R420_OutputMeishoListFileCSVFileTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// 名称マスターファイルCSV出力は名称11種と仕上リスト2種のTSVファイルを圧縮して返す
+        /// </summary>
+        [Fact]
+        public void OutputV9CSVFileReturnsTheNameAndListFilesArchived()
+        {
+            // インストールにあるテンポラリフォルダ（設定の ROOT_PATH・DB_PREFIX・DIR_TEMP）
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TEMP"));
+            string status;
+            byte[] archive = program.Call<byte[]>("R420_OutputMeishoListFileCSVFile.svc/OutputV9CSVFile", new
+            {
+                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                BukenName = "R420" + Guid.NewGuid().ToString("N"),
+                MeishoMasterDBName = "ZS_MEISHO",
+                ShiageListFileDBName = "ZS_LIST",
+            }, out status);
+            Assert.Equal("OK", status);
+
+            string[] files = R410_OutputBukenCSVFileTest.Unzip(archive);
+            Assert.Equal(13, files.Length);
+            Assert.Contains("ShumokuMeisho.txt", files);
+            Assert.Contains("ShiageB2.txt", files);
+        }
+    }
+}
