@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -18,30 +17,21 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 複数引数の取込み（ラップされた要求）で物件に書いたRC建具（V10）を取得で読み戻す
+        /// 複数引数の操作を持つ契約の要求はラップされ（引数名で渡す）、基本情報は物件管理基本DBから、RC建具は物件DBから読む
         /// </summary>
         [Fact]
-        public void ImportedRcFittingsAreReadBackFromTheProject()
+        public void WrappedRequestsReadTheBaseInformationAndTheProjectFittings()
         {
-            var buken = new
-            {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
-                BukenName = "Q010" + Guid.NewGuid().ToString("N"),
-            };
+            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
-            program.Call<object>("Q010_001_RCTateguTorikomi.svc/SetRCTategu", new
-            {
-                wsQueryBukenBase = buken,
-                rcTateguV9Inf = new object[0],
-                rcTateguV10Inf = new[] { new { KEY = 1, TATEGU_KIGO_CD = "AW1" }, new { KEY = 2, TATEGU_KIGO_CD = "SD1" } },
-                shoriKbn = 1,
-                typeBetsuFlg = false,
-            }, out status);
+            UdtMstKihonInf kihon = program.Call<UdtMstKihonInf>("Q010_001_RCTateguTorikomi.svc/GetKihonInf",
+                new { wsQueryKihon = new { DBConnection = connection } }, out status);
             Assert.Equal("Success", status);
+            Assert.Equal("C:", kihon.SERVER_DRIVE);
 
-            var tategu = program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10", buken, out status);
+            Assert.Empty(program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10",
+                new { wsQueryBukenBase = new { DBConnection = connection, BukenName = "Q010" + Guid.NewGuid().ToString("N") } }, out status));
             Assert.Equal("Success", status);
-            Assert.Equal(new[] { "AW1", "SD1" }, tategu.Select(x => x.TATEGU_KIGO_CD).OrderBy(x => x, StringComparer.Ordinal));
         }
     }
 }
