@@ -7,7 +7,6 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.DataObject.ViewModel;
 using ZENRARIA.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL.Properties;
