@@ -4,6 +4,8 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
+using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -12,6 +14,7 @@ using System.ServiceModel.Web;
 using System.Threading;
 using System.Web;
 using System.Web.Hosting;
+using System.Xml;
 
 namespace ZENSAVEL
 {
@@ -94,9 +97,8 @@ namespace ZENSAVEL
                     {
                         DefaultOutgoingResponseFormat = WebMessageFormat.Json,
                         DefaultOutgoingRequestFormat = WebMessageFormat.Json,
-                        // 複数引数の操作はラップされた要求で受ける
-                        DefaultBodyStyle = contract.GetMethods().Any(m => m.GetParameters().Length > 1)
-                            ? WebMessageBodyStyle.WrappedRequest : WebMessageBodyStyle.Bare,
+                        // 複数引数の操作を持つコントラクトはラップされた要求（要求の読込みは WrappedRequestFormatter）
+                        DefaultBodyStyle = hasMultipleParameters(contract) ? WebMessageBodyStyle.WrappedRequest : WebMessageBodyStyle.Bare,
                     });
                     endpoint.Behaviors.Add(new CallContextBehavior(appFolder));
                 }
@@ -146,6 +148,14 @@ namespace ZENSAVEL
         }
 
         /// <summary>
+        /// 複数引数の操作を持つか
+        /// </summary>
+        public static bool hasMultipleParameters(Type contract)
+        {
+            return contract.GetMethods().Any(m => m.GetParameters().Length > 1);
+        }
+
+        /// <summary>
         /// クラスが実装するサービスコントラクト
         /// </summary>
         private static IEnumerable<Type> getContracts(Type type)
@@ -178,6 +188,13 @@ namespace ZENSAVEL
             foreach (DispatchOperation operation in endpointDispatcher.DispatchRuntime.Operations)
             {
                 operation.CallContextInitializers.Add(this);
+
+                // 複数引数の操作を持つコントラクトの要求は WrappedRequestFormatter で読む
+                OperationDescription description = endpoint.Contract.Operations.Find(operation.Name);
+                if (ServiceHosting.hasMultipleParameters(endpoint.Contract.ContractType) && description.SyncMethod != null)
+                {
+                    operation.Formatter = new WrappedRequestFormatter(operation.Formatter, description.SyncMethod.GetParameters());
+                }
             }
         }
 
@@ -215,6 +232,55 @@ namespace ZENSAVEL
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// 複数引数の操作を持つコントラクトの要求を読む。応答は元の書式
+    /// 複数引数：本文のJSONオブジェクトのメンバーを同じ名前の引数に入れる。1引数：本文がその引数（ほかのコントラクトと同じ）
+    /// </summary>
+    public class WrappedRequestFormatter : IDispatchMessageFormatter
+    {
+        private readonly IDispatchMessageFormatter replyFormatter;
+
+        private readonly ParameterInfo[] parameters;
+
+        public WrappedRequestFormatter(IDispatchMessageFormatter replyFormatter, ParameterInfo[] parameters)
+        {
+            this.replyFormatter = replyFormatter;
+            this.parameters = parameters;
+        }
+
+        public void DeserializeRequest(Message message, object[] parameters)
+        {
+            if (message.IsEmpty)
+                return;
+
+            using (XmlDictionaryReader reader = message.GetReaderAtBodyContents())
+            {
+                if (this.parameters.Length == 1)
+                {
+                    parameters[0] = new DataContractJsonSerializer(this.parameters[0].ParameterType).ReadObject(reader, false);
+                    return;
+                }
+
+                reader.ReadStartElement();
+                while (reader.IsStartElement())
+                {
+                    int index = Array.FindIndex(this.parameters, p => p.Name == reader.LocalName);
+                    if (index < 0)
+                    {
+                        reader.Skip();
+                        continue;
+                    }
+                    parameters[index] = new DataContractJsonSerializer(this.parameters[index].ParameterType, reader.LocalName).ReadObject(reader, false);
+                }
+            }
+        }
+
+        public Message SerializeReply(MessageVersion messageVersion, object[] parameters, object result)
+        {
+            return replyFormatter.SerializeReply(messageVersion, parameters, result);
+        }
     }
 
     /// <summary>
