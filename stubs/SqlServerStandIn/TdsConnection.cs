@@ -38,6 +38,14 @@ namespace SqlServerStandIn
         {
             get { return UShortLength && Length == 0xFFFF; }
         }
+
+        /// <summary>
+        /// 長さ4バイトの型（text、ntext、image）
+        /// </summary>
+        public bool LongLength
+        {
+            get { return Code == 0x23 || Code == 0x63 || Code == 0x22; }
+        }
     }
 
     /// <summary>
@@ -621,6 +629,13 @@ namespace SqlServerStandIn
                     type.Length = ReadUInt16();
                     type.Encoding = collationEncoding(ReadBytes(5));
                     break;
+                case 0x23: case 0x63:
+                    type.Length = (int)ReadUInt32();
+                    type.Encoding = collationEncoding(ReadBytes(5));
+                    break;
+                case 0x22:
+                    type.Length = (int)ReadUInt32();
+                    break;
                 case 0xF3:
                     break;
                 default:
@@ -679,6 +694,12 @@ namespace SqlServerStandIn
                 for (uint length; (length = ReadUInt32()) != 0;) chunks.Write(ReadBytes((int)length), 0, (int)length);
                 data = chunks.ToArray();
             }
+            else if (type.LongLength)
+            {
+                uint length = ReadUInt32();
+                if (length == uint.MaxValue) return null;
+                data = ReadBytes((int)length);
+            }
             else if (type.UShortLength)
             {
                 int length = ReadUInt16();
@@ -734,9 +755,9 @@ namespace SqlServerStandIn
                     return new DateTimeOffset(utc + offset, offset);
                 case 0x24:
                     return new Guid(b);
-                case 0xE7: case 0xEF:
+                case 0xE7: case 0xEF: case 0x63:
                     return Encoding.Unicode.GetString(b);
-                case 0xA7: case 0xAF:
+                case 0xA7: case 0xAF: case 0x23:
                     return type.Encoding.GetString(b);
                 default:
                     return b;
