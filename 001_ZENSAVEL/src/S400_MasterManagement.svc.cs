@@ -149,10 +149,10 @@ namespace ZENSAVEL
                 string wkStr;
                 try
                 {
-                    realDBPath = this.sysFileFolder + @"\" + this.dbNamePrefix + this.meisho;
+                    realDBPath = this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.meisho;
                     targetDb = System.IO.Path.ChangeExtension(realDBPath, "mdf");
                     targetLDF = System.IO.Path.ChangeExtension(realDBPath, "ldf");
-                    realDBPath = this.sysFileFolder + @"\" + this.dbNamePrefix + this.newMeisho;
+                    realDBPath = this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.newMeisho;
                     moveDb = System.IO.Path.ChangeExtension(realDBPath, "mdf");
                     moveLDF = System.IO.Path.ChangeExtension(realDBPath, "ldf");
 
@@ -193,8 +193,8 @@ namespace ZENSAVEL
                 string targetLdf;
                 try
                 {
-                    targetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName, "mdf");
-                    targetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName, "ldf");
+                    targetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName, "mdf");
+                    targetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName, "ldf");
                     File.Delete(targetDb);
                     File.Delete(targetLdf);
                 }
@@ -215,10 +215,10 @@ namespace ZENSAVEL
                 string moveTargetLdf;
                 try
                 {
-                    targetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName, "mdf");
-                    targetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName, "ldf");
-                    moveTargetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.newMeisho, "mdf");
-                    moveTargetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + @"\" + this.dbNamePrefix + this.newMeisho, "ldf");
+                    targetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName, "mdf");
+                    targetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName, "ldf");
+                    moveTargetDb = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.newMeisho, "mdf");
+                    moveTargetLdf = System.IO.Path.ChangeExtension(this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.newMeisho, "ldf");
 
                     File.Move(targetDb, moveTargetDb);
                     File.Move(targetLdf, moveTargetLdf);
@@ -245,7 +245,7 @@ namespace ZENSAVEL
                     decExtension = ".201";
                 }
 
-                var target = this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName;
+                var target = this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName;
                 string dbPrefix = this.dbNamePrefix;
                 // MASTER更新前処理
                 if (this.funcType == -1)
@@ -253,7 +253,7 @@ namespace ZENSAVEL
 
                     // 更新(89->90)
                     dbPrefix = "F90_";
-                    var moveTarget = this.temFileFolder + @"\" + dbPrefix + this.masterName;
+                    var moveTarget = this.temFileFolder + Path.DirectorySeparatorChar + dbPrefix + this.masterName;
 
                     // temporaryフォルダにコピー
                     File.Copy(target + ".mdf", moveTarget + ".mdf", true);
@@ -262,12 +262,12 @@ namespace ZENSAVEL
                 }
 
                 // システムフォルダからtempフォルダにデータを圧縮
-                compressResult = DBOperationUtility.Compression(target, null, this.temFileFolder + @"\" + dbPrefix + this.masterName + decExtension, 0);
+                compressResult = DBOperationUtility.Compression(target, null, this.temFileFolder + Path.DirectorySeparatorChar + dbPrefix + this.masterName + decExtension, 0);
 
                 if (this.funcType == -1)
                 {
                     // ファイル削除処理
-                    string tempMaster = this.temFileFolder + @"\" + dbPrefix + this.masterName;
+                    string tempMaster = this.temFileFolder + Path.DirectorySeparatorChar + dbPrefix + this.masterName;
                     File.Delete(tempMaster + ".mdf");
                     File.Delete(tempMaster + ".ldf");
                     this.funcType = 4;
@@ -301,7 +301,7 @@ namespace ZENSAVEL
 
                 // 圧縮ファイル内のマスタ名を取得
                 string[] zipList;
-                using (ZipArchive archive = ZipFile.OpenRead(this.temFileFolder + @"\" + dbNamePrefix + meisho + decExtension))
+                using (ZipArchive archive = ZipFile.OpenRead(this.temFileFolder + Path.DirectorySeparatorChar + dbNamePrefix + meisho + decExtension))
                 {
                     IList<string> nameList = new List<string>();
                     foreach (ZipArchiveEntry entry in archive.Entries)
@@ -345,7 +345,7 @@ namespace ZENSAVEL
                 }
 
                 //解凍
-                string[] decompRes = DBOperationUtility.Decompression(this.temFileFolder + @"\" + dbNamePrefix + meisho + decExtension, this.sysFileFolder, 0, true);
+                string[] decompRes = DBOperationUtility.Decompression(this.temFileFolder + Path.DirectorySeparatorChar + dbNamePrefix + meisho + decExtension, this.sysFileFolder, 0, true);
                 if (decompRes == null)
                 {
                     setStatus(ServiceStatusConstant.S400_MASTER_MANAGEMENT.ERROR_DB_CONNECTION);
@@ -356,7 +356,7 @@ namespace ZENSAVEL
             // 名称変更・圧縮・解凍
             if (this.funcType == 1 || this.funcType == 4 || this.funcType == 5)
             {
-                var attachResult = DBOperationUtility.ProcAttach(masterManagementInf.DBConnection, this.sysFileFolder + @"\" + this.dbNamePrefix + this.masterName);
+                var attachResult = DBOperationUtility.ProcAttach(masterManagementInf.DBConnection, this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.masterName);
                 if (attachResult.Equals(false))
                 {
                     setStatus(ServiceStatusConstant.S400_MASTER_MANAGEMENT.ERROR_DB_CONNECTION);
@@ -367,7 +367,7 @@ namespace ZENSAVEL
             // 名称変更・移動
             if ((this.funcType == 1) || (this.funcType == 3))
             {
-                var attachResult = DBOperationUtility.ProcAttach(masterManagementInf.DBConnection, this.sysFileFolder + @"\" + this.dbNamePrefix + this.newMeisho);
+                var attachResult = DBOperationUtility.ProcAttach(masterManagementInf.DBConnection, this.sysFileFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + this.newMeisho);
                 if (attachResult.Equals(false))
                 {
                     setStatus(ServiceStatusConstant.S400_MASTER_MANAGEMENT.ERROR_DB_CONNECTION);
@@ -490,7 +490,7 @@ namespace ZENSAVEL
                 #endregion
 
                 
-                string masterFilePath = GetPathInFolder(masterFolder, masterFolder + @"\" + this.dbNamePrefix + newMasterManagementInf.MasterName);
+                string masterFilePath = GetPathInFolder(masterFolder, masterFolder + Path.DirectorySeparatorChar + this.dbNamePrefix + newMasterManagementInf.MasterName);
                 if (masterFilePath == null)
                 {
                     setStatus(ServiceStatusConstant.S400_MASTER_MANAGEMENT.ERROR_DB_CONNECTION);
@@ -573,7 +573,7 @@ namespace ZENSAVEL
                         targetFolder.Delete(true);
                     }
 
-                    var outStream = new FileStream(_temporaryFolder + @"\" + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
+                    var outStream = new FileStream(_temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
                         , FileMode.Create, FileAccess.Write);
                     outStream.Write(newMasterFileImportInf.FileInfo, 0, newMasterFileImportInf.FileInfo.Length);
                     outStream.Close();
@@ -581,7 +581,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    var outStream = new FileStream(_temporaryFolder + @"\" + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
+                    var outStream = new FileStream(_temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
                         , FileMode.Append, FileAccess.Write);
                     outStream.Write(newMasterFileImportInf.FileInfo, 0, newMasterFileImportInf.FileInfo.Length);
                     outStream.Close();
@@ -613,7 +613,7 @@ namespace ZENSAVEL
                 return returnResponse(false);
             }
 
-            bool existFile = File.Exists(_masterFolder + @"\" + masterFileImportInf.MasterName + masterFileImportInf.FileType);
+            bool existFile = File.Exists(_masterFolder + Path.DirectorySeparatorChar + masterFileImportInf.MasterName + masterFileImportInf.FileType);
 
             if (existFile == true)
             {
@@ -641,7 +641,7 @@ namespace ZENSAVEL
             }
             try
             {
-                File.Delete(path + @"\" + this.dbNamePrefix + masterName);
+                File.Delete(path + Path.DirectorySeparatorChar + this.dbNamePrefix + masterName);
                 return true;
             }
             catch

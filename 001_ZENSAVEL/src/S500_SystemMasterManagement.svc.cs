@@ -673,17 +673,17 @@ namespace ZENSAVEL
                 #region 姿図マスタ
                 var fileNames = new string[]
                 {
-                    folder + "\\" + "姿図マスター本体.xml", 
-                    folder + "\\" + "姿図マスター廻り.xml", 
-                    folder + "\\" + "姿図マスター本体規格.xml", 
-                    folder + "\\" + "姿図マスター廻り規格.xml"
+                    folder + Path.DirectorySeparatorChar + "姿図マスター本体.xml", 
+                    folder + Path.DirectorySeparatorChar + "姿図マスター廻り.xml", 
+                    folder + Path.DirectorySeparatorChar + "姿図マスター本体規格.xml", 
+                    folder + Path.DirectorySeparatorChar + "姿図マスター廻り規格.xml"
                 };
 
                 // Mode 2 packs the list of files into one archive named after the master name.
                 // Mode 1, used below, packs a single file. The meaning of the mode values belongs
                 // to DBOperationUtility.
                 var ret = DBOperationUtility.Compression(
-                    null, fileNames, folder + "\\" + wsMasterManagementInf.MasterName, 2);
+                    null, fileNames, folder + Path.DirectorySeparatorChar + wsMasterManagementInf.MasterName, 2);
                 if (ret == false)
                 {
                     this.setStatus(ServiceStatusConstant.S500_FILE_COMPRESS.ERROR);
@@ -693,7 +693,7 @@ namespace ZENSAVEL
                 // The whole archive is read into memory to be returned. A single Read call is
                 // relied on to fill the buffer, and the stream is not closed if reading throws.
                 var fs = new FileStream(
-                        folder + "\\" + wsMasterManagementInf.MasterName, FileMode.Open, FileAccess.Read);
+                        folder + Path.DirectorySeparatorChar + wsMasterManagementInf.MasterName, FileMode.Open, FileAccess.Read);
                 returnObject = new byte[fs.Length];
                 fs.Read(returnObject, 0, returnObject.Length);
                 fs.Close();
@@ -702,11 +702,11 @@ namespace ZENSAVEL
             else
             {
                 var ret = DBOperationUtility.Compression(folder +
-                        "\\" +
+                        Path.DirectorySeparatorChar +
                         wsMasterManagementInf.MasterName.Substring(
                         0,
                         wsMasterManagementInf.MasterName.Length - 4) +
-                        ".xml", null, folder + "\\" + wsMasterManagementInf.MasterName, 1);
+                        ".xml", null, folder + Path.DirectorySeparatorChar + wsMasterManagementInf.MasterName, 1);
                 if (ret == false)
                 {
                     this.setStatus(ServiceStatusConstant.S500_FILE_COMPRESS.ERROR);
@@ -714,7 +714,7 @@ namespace ZENSAVEL
                 }
 
                 var fh =
-                 new FileStream(folder + "\\" + wsMasterManagementInf.MasterName, FileMode.Open, FileAccess.Read);
+                 new FileStream(folder + Path.DirectorySeparatorChar + wsMasterManagementInf.MasterName, FileMode.Open, FileAccess.Read);
 
                 returnObject = new byte[fh.Length];
                 fh.Read(returnObject, 0, returnObject.Length);
@@ -722,7 +722,7 @@ namespace ZENSAVEL
             }
             // The archive and the XML files written for this call are deleted only on the success
             // path. Earlier returns after SaveXmlFile leave them in the folder.
-            File.Delete(folder + "\\" + wsMasterManagementInf.MasterName);
+            File.Delete(folder + Path.DirectorySeparatorChar + wsMasterManagementInf.MasterName);
             if (wsMasterManagementInf.FuncType == 4)
             {
                 #region 姿図マスタ
@@ -736,7 +736,7 @@ namespace ZENSAVEL
             {
 
                 #region 姿図マスタ以外
-                File.Delete(folder + "\\" +
+                File.Delete(folder + Path.DirectorySeparatorChar +
                         wsMasterManagementInf.MasterName.Substring(
                         0,
                         wsMasterManagementInf.MasterName.Length - 4) +
@@ -826,7 +826,7 @@ namespace ZENSAVEL
                 // Decompression returns null on failure. In that case the master name is appended
                 // to returnObject after a newline, and that master keeps its empty default list,
                 // which is later sent to the database as an empty table.
-                string[] fileName = Utility.DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = Utility.DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                     unCompDataFileName + ".101", folder, 0, false);
 
                 if (fileName == null)
@@ -838,7 +838,7 @@ namespace ZENSAVEL
                 {
                     // Only the first extracted file is read. It is opened by the name
                     // Decompression returned, which does not pass through getFolderFilePath.
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstTaniInf>));
                         udtMstTaniInf = (IEnumerable<UdtMstTaniInf>)ser.Deserialize(fileStream);
@@ -865,7 +865,7 @@ namespace ZENSAVEL
                 fs.Close();
 
                 #region 解凍用XML書込み【用途】
-                string[] fileName = Utility.DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = Utility.DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
                 if (fileName == null)
                 {//解凍出来ませんでした
@@ -873,7 +873,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstYotoInf>));
                         udtMstYotoInf = (IEnumerable<UdtMstYotoInf>)ser.Deserialize(fileStream);
@@ -900,7 +900,7 @@ namespace ZENSAVEL
                 fs.Close();
 
                 #region 解凍用XML書込み【構造】
-                string[] fileName = Utility.DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = Utility.DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
                 if (fileName == null)
                 {//解凍出来ませんでした
@@ -908,7 +908,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstKozoInf>));
                         udtMstKozoInf = (IEnumerable<UdtMstKozoInf>)ser.Deserialize(fileStream);
@@ -934,7 +934,7 @@ namespace ZENSAVEL
                 FileStream fs = new System.IO.FileStream(getFolderFilePath(folder, unCompDataFileName + ".101"), System.IO.FileMode.Create);
                 fs.Write(wsSystemMasterFile.MstSugatazuInf, 0, wsSystemMasterFile.MstSugatazuInf.Length);
                 fs.Close();
-                string[] fileNames = Utility.DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileNames = Utility.DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
                 if (fileNames == null)
                 {
@@ -955,7 +955,7 @@ namespace ZENSAVEL
                                 if (masterMeishoList[k].ObjectName.Equals(Path.GetFileNameWithoutExtension(fileNames[j])))
                                 {
                                     using (
-                                        FileStream fileStream = new FileStream(folder + "\\" + fileNames[j],
+                                        FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileNames[j],
                                                                                FileMode.Open))
                                     {
                                         XmlSerializer ser =
@@ -976,7 +976,7 @@ namespace ZENSAVEL
                                 if (masterMeishoList[k].ObjectName.Equals(Path.GetFileNameWithoutExtension(fileNames[j])))
                                 {
                                     using (
-                                        FileStream fileStream = new FileStream(folder + "\\" + fileNames[j],
+                                        FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileNames[j],
                                                                                FileMode.Open))
                                     {
                                         XmlSerializer ser =
@@ -997,7 +997,7 @@ namespace ZENSAVEL
                                 if (masterMeishoList[k].ObjectName.Equals(Path.GetFileNameWithoutExtension(fileNames[j])))
                                 {
                                     using (
-                                        FileStream fileStream = new FileStream(folder + "\\" + fileNames[j],
+                                        FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileNames[j],
                                                                                FileMode.Open))
                                     {
                                         XmlSerializer ser =
@@ -1018,7 +1018,7 @@ namespace ZENSAVEL
                                 if (masterMeishoList[k].ObjectName.Equals(Path.GetFileNameWithoutExtension(fileNames[j])))
                                 {
                                     using (
-                                        FileStream fileStream = new FileStream(folder + "\\" + fileNames[j],
+                                        FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileNames[j],
                                                                                FileMode.Open))
                                     {
                                         XmlSerializer ser =
@@ -1051,7 +1051,7 @@ namespace ZENSAVEL
                 fs.Write(wsSystemMasterFile.MstTateguKanrenInf, 0, wsSystemMasterFile.MstTateguKanrenInf.Length);
                 fs.Close();
                 #region 解凍用XML書込み【建具関連】
-                string[] fileName = Utility.DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = Utility.DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
                 if (fileName == null)
                 {
@@ -1060,7 +1060,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstTateguKanrenInf>));
                         udtMstTateguKanrenInf = (IEnumerable<UdtMstTateguKanrenInf>)ser.Deserialize(fileStream);
@@ -1086,7 +1086,7 @@ namespace ZENSAVEL
                 fs.Write(wsSystemMasterFile.MstGakushuInf, 0, wsSystemMasterFile.MstGakushuInf.Length);
                 fs.Close();
                 #region 解凍用XML書込み【学習】
-                string[] fileName = DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
 
                 if (fileName == null)
@@ -1096,7 +1096,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstGakushuInf>));
                         udtMstGakushuInf = (IEnumerable<UdtMstGakushuInf>)ser.Deserialize(fileStream);
@@ -1120,7 +1120,7 @@ namespace ZENSAVEL
                 fs.Write(wsSystemMasterFile.MstComOptionInf, 0, wsSystemMasterFile.MstComOptionInf.Length);
                 fs.Close();
                 #region 解凍用XML書込み【共通オプション】
-                string[] fileName = DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
 
                 if (fileName == null)
@@ -1130,7 +1130,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstComOptionInf>));
                         udtMstComOptionInf = (IEnumerable<UdtMstComOptionInf>)ser.Deserialize(fileStream);
@@ -1169,7 +1169,7 @@ namespace ZENSAVEL
                 fs.Write(wsSystemMasterFile.MstCalcOptionInf, 0, wsSystemMasterFile.MstCalcOptionInf.Length);
                 fs.Close();
                 #region 解凍用XML書込み【計算オプション】
-                string[] fileName = DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
 
                 if (fileName == null)
@@ -1179,7 +1179,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstCalcOptionInf>));
                         udtMstCalcOptionInf = (IEnumerable<UdtMstCalcOptionInf>)ser.Deserialize(fileStream);
@@ -1203,7 +1203,7 @@ namespace ZENSAVEL
                 fs.Write(wsSystemMasterFile.MstCompassOptionInf, 0, wsSystemMasterFile.MstCompassOptionInf.Length);
                 fs.Close();
                 #region 解凍用XML書込み【コンパスオプション】
-                string[] fileName = DBOperationUtility.Decompression(folder + "\\" +
+                string[] fileName = DBOperationUtility.Decompression(folder + Path.DirectorySeparatorChar +
                         unCompDataFileName + ".101", folder, 0, false);
                 if (fileName == null)
                 {
@@ -1212,7 +1212,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    using (FileStream fileStream = new FileStream(folder + "\\" + fileName[0], FileMode.Open))
+                    using (FileStream fileStream = new FileStream(folder + Path.DirectorySeparatorChar + fileName[0], FileMode.Open))
                     {
                         XmlSerializer ser = new XmlSerializer(typeof(List<UdtMstCompassOptionInf>));
                         udtMstCompassOptionInf = (IEnumerable<UdtMstCompassOptionInf>)ser.Deserialize(fileStream);
@@ -1335,19 +1335,19 @@ namespace ZENSAVEL
             // as "..\x.xml" resolves outside the folder and throws ArgumentException carrying the
             // name. The trailing separator is forced so that a sibling folder whose name merely
             // starts with the same text does not pass the prefix test.
-            var basePath = Path.GetFullPath(folder + "\\");
-            if (!basePath.EndsWith("\\"))
+            var basePath = Path.GetFullPath(folder + Path.DirectorySeparatorChar);
+            if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                basePath += "\\";
+                basePath += Path.DirectorySeparatorChar;
             }
-            var filePath = Path.GetFullPath(folder + "\\" + fileName);
+            var filePath = Path.GetFullPath(folder + Path.DirectorySeparatorChar + fileName);
             if (!filePath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase))
             {
                 throw new ArgumentException(fileName);
             }
             // The unresolved joined path is returned, not the full path, so callers get the same
             // string they would have built by hand once the check has passed.
-            return folder + "\\" + fileName;
+            return folder + Path.DirectorySeparatorChar + fileName;
         }
     }
 }

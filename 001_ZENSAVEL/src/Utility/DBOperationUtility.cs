@@ -35,6 +35,11 @@ namespace ZENSAVEL.Utility
         #region アタッチ・デタッチ
 
         /// <summary>
+        /// SQL Serverのエラー番号：データベースが存在しない
+        /// </summary>
+        private const int DB_NOT_EXISTS = 15010;
+
+        /// <summary>
         /// DBファイル（.mdf、.ldf）をアタッチします。DB名はファイル名です。
         /// </summary>
         /// <param name="con">DB接続情報</param>
@@ -132,6 +137,11 @@ namespace ZENSAVEL.Utility
                     connection.Open();
                     command.ExecuteNonQuery();
                 }
+            }
+            catch (SqlException e) when (e.Number == DB_NOT_EXISTS)
+            {
+                // アタッチされていないDBはデタッチ済みとする
+                return true;
             }
             catch (SqlException)
             {

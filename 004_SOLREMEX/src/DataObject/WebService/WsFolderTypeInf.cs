@@ -21,5 +21,17 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         [DataMember()]
         public string InstanceName{ get; set; }
+
+        /// <summary>
+        /// RSSフォルダを対象とする
+        /// </summary>
+        [DataMember()]
+        public bool RssFlg { get; set; }
+
+        /// <summary>
+        /// NRSフォルダを対象とする
+        /// </summary>
+        [DataMember()]
+        public bool NrsFlg { get; set; }
     }
 }

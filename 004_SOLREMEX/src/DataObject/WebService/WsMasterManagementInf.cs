@@ -59,5 +59,23 @@ namespace SOLREMEX.DataObject.WebService
             get { return this.folderType; }
             set { this.folderType = value; }
         }
+
+        /// <summary>
+        /// ドッキングへ展開する（図データ展開）
+        /// </summary>
+        [DataMember]
+        public bool DockingCheck { get; set; }
+
+        /// <summary>
+        /// ドッキング名（図データ展開先）
+        /// </summary>
+        [DataMember]
+        public string DockingName { get; set; }
+
+        /// <summary>
+        /// FNSS変換する（DB名のプレフィックスを置き換える）
+        /// </summary>
+        [DataMember]
+        public bool IsFNSSConvert { get; set; }
     }
 }

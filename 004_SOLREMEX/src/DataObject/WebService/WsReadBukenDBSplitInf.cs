@@ -78,5 +78,19 @@ namespace SOLREMEX.DataObject.WebService
             get { return splitFileField; }
             set { splitFileField = value; }
         }
+
+        /// <summary>
+        /// エラーメッセージ
+        /// </summary>
+        [DataMember()]
+        public string ErrorMessage { get; set; }
+
+        /// <summary>
+        /// エラーを設定する
+        /// </summary>
+        public void setError(System.Exception exception)
+        {
+            ErrorMessage = exception.Message;
+        }
     }
 }

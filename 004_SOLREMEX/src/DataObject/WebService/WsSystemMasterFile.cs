@@ -53,5 +53,10 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         [DataMember] 
         public IList<VmMasterMeishoList> MasterMeishoList { get => _masterMeishoList; set => _masterMeishoList = value; }
+        /// <summary>
+        /// FNSS変換する（DB名のプレフィックスを置き換える）
+        /// </summary>
+        [DataMember]
+        public bool IsFNSSConvert { get; set; }
     }
 }

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+using ZENSAVEL.Utility;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class S400_MasterManagementTest
+    {
+        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+
+        /// <summary>
+        /// フォルダ種別：マスタ管理の正規マスタ
+        /// </summary>
+        private const int MASTER_SEIKI = 13;
+
+        private readonly ProgramFixture program;
+
+        public S400_MasterManagementTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// 送ったマスタを解凍（アタッチ）し、名称変更すると一覧に新しい名前が並び、圧縮して取得したデータは新しい名前のDBファイルに解凍できる
+        /// </summary>
+        [Fact]
+        public void RenamedMasterIsListedAndDownloadedCompressed()
+        {
+            string root = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_");
+            Directory.CreateDirectory(Path.Combine(root, "MST"));
+            Directory.CreateDirectory(Path.Combine(root, "TEMP"));
+            string name = "M" + Guid.NewGuid().ToString("N").Substring(0, 8), newName = name + "B";
+            string source = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(source);
+            File.WriteAllText(Path.Combine(source, "ZS_" + name + ".mdf"), "{}");
+            File.WriteAllText(Path.Combine(source, "ZS_" + name + ".ldf"), "");
+            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "ZS_" + name), null, Path.Combine(source, "upload"), 0));
+
+            string status;
+            // 送信は DataContractJsonSerializer と同じくバイト列を数値の配列で
+            int[] upload = File.ReadAllBytes(Path.Combine(source, "upload")).Select(b => (int)b).ToArray();
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/CopyMasterFile",
+                new { DBConnection = connection, MasterName = "ZS_" + name, FileType = ".301", SplitCount = 0, FileInfo = upload }, out status));
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
+                new { DBConnection = connection, FuncType = 5, MasterName = name, FolderType = MASTER_SEIKI }, out status));
+
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
+                new { DBConnection = connection, FuncType = 1, MasterName = name, NewMasterName = newName, FolderType = MASTER_SEIKI }, out status));
+            Assert.Equal("NORMAL_RESULT", status);
+
+            List<Dictionary<string, string>> list = program.Call<List<Dictionary<string, string>>>("S400_MasterManagement.svc/GetMasterFileList",
+                new { Type = MASTER_SEIKI, InstanceName = "LOCAL" }, out status);
+            Assert.Contains("ZS_" + newName, list.Select(pair => pair["Code"]));
+
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
+                new { DBConnection = connection, FuncType = 4, MasterName = newName, FolderType = MASTER_SEIKI }, out status));
+            byte[] download = program.Call<byte[]>("S400_MasterManagement.svc/GetMasterFile",
+                new { DBConnection = connection, FuncType = 4, MasterName = newName + ".301" }, out status);
+            Assert.Equal("NORMAL_RESULT", status);
+            File.WriteAllBytes(Path.Combine(source, "download"), download);
+            Assert.Equal(new[] { "ZS_" + newName + ".mdf", "ZS_" + newName + ".ldf" }, DBOperationUtility.Decompression(Path.Combine(source, "download"), source, 0, true));
+        }
+    }
+}
