@@ -4,11 +4,13 @@ using System.Runtime.Serialization;
 
 namespace SOLREMEX.DataObject.ViewModel
 {
-    #region マスターファイル一覧情報
+    /// <summary>
+    /// マスタファイル一覧情報
+    /// </summary>
     [DataContract]
     public class VmMasterListInf : KViewModelBase
     {
-        #region 名称
+        #region マスタ名称
         [DataMember]
         public string Meisho
         {
@@ -18,7 +20,7 @@ namespace SOLREMEX.DataObject.ViewModel
         private string _Meisho;
         #endregion
 
-        #region 更新日付
+        #region 更新日時
         [DataMember]
         public DateTime? UpdateDate
         {
@@ -28,5 +30,4 @@ namespace SOLREMEX.DataObject.ViewModel
         private DateTime? _UpdateDate;
         #endregion
     }
-    #endregion
 }

@@ -3,14 +3,13 @@ using System.Runtime.Serialization;
 
 namespace SOLREMEX.DataObject.ViewModel
 {
-    #region マスター名称
     /// <summary>
-    /// システムマスターのID（1:単位～12:コンパスオプション、41～44:姿図の各表）とファイル名
+    /// システムマスタ名称一覧
     /// </summary>
     [DataContract]
     public class VmMasterMeishoList : KViewModelBase
     {
-        #region ID
+        #region マスタID
         [DataMember]
         public int ID
         {
@@ -30,7 +29,7 @@ namespace SOLREMEX.DataObject.ViewModel
         private string _ObjectName;
         #endregion
 
-        #region 値（1:取込後にファイルを削除する）
+        #region 値
         [DataMember]
         public int Value
         {
@@ -40,5 +39,4 @@ namespace SOLREMEX.DataObject.ViewModel
         private int _Value;
         #endregion
     }
-    #endregion
 }

@@ -23,13 +23,13 @@ namespace SOLREMEX.DataObject.WebService
         public string InstanceName{ get; set; }
 
         /// <summary>
-        /// RSSフォルダを対象とする
+        /// RSSフォルダ
         /// </summary>
         [DataMember()]
         public bool RssFlg { get; set; }
 
         /// <summary>
-        /// NRSフォルダを対象とする
+        /// NRSフォルダ
         /// </summary>
         [DataMember()]
         public bool NrsFlg { get; set; }

@@ -61,19 +61,19 @@ namespace SOLREMEX.DataObject.WebService
         }
 
         /// <summary>
-        /// ドッキングへ展開する（図データ展開）
-        /// </summary>
-        [DataMember]
-        public bool DockingCheck { get; set; }
-
-        /// <summary>
-        /// ドッキング名（図データ展開先）
+        /// ドッキング名称 プロパティ
         /// </summary>
         [DataMember]
         public string DockingName { get; set; }
 
         /// <summary>
-        /// FNSS変換する（DB名のプレフィックスを置き換える）
+        /// ドッキング展開 プロパティ
+        /// </summary>
+        [DataMember]
+        public bool DockingCheck { get; set; }
+
+        /// <summary>
+        /// FNSS変換 プロパティ
         /// </summary>
         [DataMember]
         public bool IsFNSSConvert { get; set; }

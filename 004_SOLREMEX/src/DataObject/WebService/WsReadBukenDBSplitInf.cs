@@ -79,18 +79,17 @@ namespace SOLREMEX.DataObject.WebService
             set { splitFileField = value; }
         }
 
-        /// <summary>
-        /// エラーメッセージ
-        /// </summary>
+        /// <summary>エラーメッセージ</summary>
         [DataMember()]
         public string ErrorMessage { get; set; }
 
         /// <summary>
-        /// エラーを設定する
+        /// エラー設定
         /// </summary>
-        public void setError(System.Exception exception)
+        /// <param name="ex">例外</param>
+        public void setError(System.Exception ex)
         {
-            ErrorMessage = exception.Message;
+            ErrorMessage = ex.Message;
         }
     }
 }

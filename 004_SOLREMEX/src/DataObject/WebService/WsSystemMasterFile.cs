@@ -54,7 +54,7 @@ namespace SOLREMEX.DataObject.WebService
         [DataMember] 
         public IList<VmMasterMeishoList> MasterMeishoList { get => _masterMeishoList; set => _masterMeishoList = value; }
         /// <summary>
-        /// FNSS変換する（DB名のプレフィックスを置き換える）
+        /// FNSS変換
         /// </summary>
         [DataMember]
         public bool IsFNSSConvert { get; set; }
