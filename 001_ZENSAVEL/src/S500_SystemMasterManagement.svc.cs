@@ -726,10 +726,10 @@ namespace ZENSAVEL
             if (wsMasterManagementInf.FuncType == 4)
             {
                 #region 姿図マスタ
-                File.Delete(folder + "\\姿図マスター本体.xml");
-                File.Delete(folder + "\\姿図マスター廻り.xml");
-                File.Delete(folder + "\\姿図マスター本体規格.xml");
-                File.Delete(folder + "\\姿図マスター廻り規格.xml");
+                File.Delete(folder + Path.DirectorySeparatorChar + "姿図マスター本体.xml");
+                File.Delete(folder + Path.DirectorySeparatorChar + "姿図マスター廻り.xml");
+                File.Delete(folder + Path.DirectorySeparatorChar + "姿図マスター本体規格.xml");
+                File.Delete(folder + Path.DirectorySeparatorChar + "姿図マスター廻り規格.xml");
                 #endregion
             }
             else
@@ -1296,7 +1296,7 @@ namespace ZENSAVEL
             //正常時、ファイル削除
             try
             {
-                // Cleanup deletes the ".101" and ".XML" files only for list entries whose Value is
+                // Cleanup deletes the ".101" and ".xml" files only for list entries whose Value is
                 // 1. Deletion errors are swallowed, and the first failure stops any further
                 // deletes.
                 foreach (var item in masterMeishoList)
@@ -1307,7 +1307,7 @@ namespace ZENSAVEL
                         //解凍用圧縮済みファイル削除
                         File.Delete(getFolderFilePath(folder, unCompClientFileName + ".101"));
                         //解凍済みXMLファイル削除
-                        File.Delete(getFolderFilePath(folder, unCompClientFileName + ".XML"));
+                        File.Delete(getFolderFilePath(folder, unCompClientFileName + ".xml"));
                     }
                 }
             }

@@ -97,7 +97,7 @@ namespace ZENRARIA.Utility
         public static void SaveXmlFile<T>(string folder, string name, IEnumerable<T> list)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(List<T>));
-            using (StreamWriter writer = new StreamWriter(folder + "\\" + name + ".xml"))
+            using (StreamWriter writer = new StreamWriter(Path.Combine(folder, name + ".xml")))
             {
                 serializer.Serialize(writer, list.ToList());
             }
