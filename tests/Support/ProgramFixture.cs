@@ -86,6 +86,8 @@ namespace ZENSAVEL.Tests.Support
                 RedirectStandardInput = true,
                 WorkingDirectory = Path.GetDirectoryName(exe),
             };
+            // Windows形式のパス（\ 区切り）をそのまま使えるようにする（README の起動と同じ）
+            info.EnvironmentVariables["MONO_IOMAP"] = "all";
             var process = Process.Start(info);
             var ready = new ManualResetEventSlim();
             var output = new StringBuilder();

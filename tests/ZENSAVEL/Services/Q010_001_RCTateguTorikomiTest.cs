@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -17,7 +19,8 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 複数引数の操作を持つ契約の要求はラップされ（引数名で渡す）、基本情報は物件管理基本DBから、RC建具は物件DBから読む
+        /// 1引数の操作の要求はほかの契約と同じく本文がその引数、複数引数の操作は引数名で渡す。
+        /// 基本情報は物件管理基本DBから、RC建具は物件DBから読む
         /// </summary>
         [Fact]
         public void WrappedRequestsReadTheBaseInformationAndTheProjectFittings()
@@ -25,13 +28,19 @@ namespace ZENSAVEL.Tests.Services
             var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
             UdtMstKihonInf kihon = program.Call<UdtMstKihonInf>("Q010_001_RCTateguTorikomi.svc/GetKihonInf",
-                new { wsQueryKihon = new { DBConnection = connection } }, out status);
+                new { DBConnection = connection }, out status);
             Assert.Equal("Success", status);
             Assert.Equal("C:", kihon.SERVER_DRIVE);
 
             Assert.Empty(program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10",
-                new { wsQueryBukenBase = new { DBConnection = connection, BukenName = "Q010" + Guid.NewGuid().ToString("N") } }, out status));
+                new { DBConnection = connection, BukenName = "Q010" + Guid.NewGuid().ToString("N") }, out status));
             Assert.Equal("Success", status);
+
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(folder, "SUB"));
+            var tree = program.Call<List<VmTree<VmTreeData>>>("Q010_001_RCTateguTorikomi.svc/CreateDataTree",
+                new { uri = folder, bukenFolder = "DATA", instanceName = "LOCAL" }, out status);
+            Assert.Equal("SUB", tree[0].Children[0].Children[0].Tree.Name);
         }
     }
 }
