@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -17,19 +18,23 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 誰も編集していない物件の編集者一覧は空
+        /// 物件を排他中の利用者が編集者として並び、解放すると消える
         /// </summary>
         [Fact]
-        public void ProjectNobodyEditsHasNoEditors()
+        public void UserHoldingTheProjectIsListedUntilReleased()
         {
-            string status;
-            List<UdtBukenHenshushaRet> list = program.Call<List<UdtBukenHenshushaRet>>("B110_BukenEditState.svc/GetBukenEditStateList", new
-            {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
-                BukenName = "T" + Guid.NewGuid().ToString("N").Substring(0, 8),
-            }, out status);
+            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status = null;
+            Func<List<UdtBukenHenshushaRet>> editors = () => program.Call<List<UdtBukenHenshushaRet>>("B110_BukenEditState.svc/GetBukenEditStateList",
+                new { DBConnection = connection, BukenName = buken }, out status);
+            Action<int> control = haitaKbn => program.Call<UdtHaitaStatus>("Z010_ExclusionUtility.svc/ExclusionControl",
+                new { DBConnection = connection, HaitaKbn = haitaKbn, UserNm = "U1", BukenNm = buken, CheckKaihoKbn = 0 }, out status);
+
+            control(1);
+            Assert.Equal(new[] { "U1:" + buken }, editors().Select(e => e.USER_NM + ":" + e.DB_NM));
             Assert.Equal("OK", status);
-            Assert.Empty(list);
+            control(2);
+            Assert.Empty(editors());
         }
     }
 }
