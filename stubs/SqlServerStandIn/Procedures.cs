@@ -100,6 +100,8 @@ namespace SqlServerStandIn
                 { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
                 { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
                 { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
+                // 仕上リストの行数
+                { "ReadRecordCount", c => result(c.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", store.Table(c.Database, "UdtShiageListInf").Rows.Count } } }) },
                 // 建具一括仕上拾いの行が使う建具記号
                 { "ReadTateguIkatsuTageKigoList", c => result(catalogue.Record("UdtTateguKigoInfo"), store.Table(c.Database, "UdtTateguIkatsuShiageHiroiInf").Rows.GroupBy(row => row["TATEGU_KIGO_CD"]).Select(g => g.First())) },
                 // 照合エラー（L010_CheckCalc）：書込みは同じキーの前回分を置き換え、ReadError はエラーの件数
