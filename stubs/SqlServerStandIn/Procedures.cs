@@ -92,6 +92,11 @@ namespace SqlServerStandIn
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
             };
+            // V9マスタのV8形式での読出し（R440）
+            foreach (string name in new[] { "ReadCSVV9TaniMasterList", "ReadCSVV9YotoMasterList", "ReadCSVV9KozoMasterList", "ReadCSVV9SugatazuMasterList", "ReadCSVV9TateguKnrenMasterList" })
+            {
+                own.Add(name, readV8Form);
+            }
         }
 
         /// <summary>
@@ -240,6 +245,23 @@ namespace SqlServerStandIn
                 }
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// V8形式の型（UdtMstV8XInf）の列で、V9マスタの表（UdtMstXInf）の行を返す。
+        /// 同名の列の値、V8のコード（…_CD）は同名がなければV9の番号（…_NO）
+        /// </summary>
+        private CallResult readV8Form(Call call)
+        {
+            Type output = call.Procedure.Output;
+            Table source = store.Table(call.Database, output.Name.Replace("V8", ""));
+            var rows = source.Rows.Select(row => catalogue.ColumnsOf(output).ToDictionary(column => column.Name, column =>
+            {
+                object value;
+                if (!row.TryGetValue(column.Name, out value) && column.Name.EndsWith("_CD")) row.TryGetValue(column.Name.Substring(0, column.Name.Length - 3) + "_NO", out value);
+                return value;
+            }, StringComparer.OrdinalIgnoreCase));
+            return result(output, rows);
         }
 
         private CallResult readColumnNames(Call call)
