@@ -69,7 +69,7 @@ namespace ZENSAVEL.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("ZS8_")]
+        [global::System.Configuration.DefaultSettingValueAttribute("F80_")]
         public string DB_PREFIX_V8 {
             get {
                 return ((string)(this["DB_PREFIX_V8"]));

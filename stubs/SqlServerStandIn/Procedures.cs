@@ -92,6 +92,13 @@ namespace SqlServerStandIn
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
             };
+            // V8→V9移行：V8のデータベースの表を移行先（…_DBV9、なければ接続先）へ写す
+            own.Add("WriteV8To9Buken", c => copyTables(c, c.Text("BUKEN_DB_V8"), null, null));
+            own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
+            own.Add("WriteV8To9ShiageList", c => copyTables(c, c.Text("SHIAGE_LIST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("SHIAGE_LIST_DBV9"), null));
+            own.Add("WriteV8To9SystemMaster", writeV8To9SystemMaster);
+            // V8物件の取込チェック：V8物件DBのチェック結果の行（なければ何もない1行）
+            own.Add("WriteV8To9BukenCheck", writeV8To9BukenCheck);
             // V9マスタのV8形式での読出し（R440）
             foreach (string name in new[] { "ReadCSVV9TaniMasterList", "ReadCSVV9YotoMasterList", "ReadCSVV9KozoMasterList", "ReadCSVV9SugatazuMasterList", "ReadCSVV9TateguKnrenMasterList" })
             {
@@ -245,6 +252,56 @@ namespace SqlServerStandIn
                 }
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// V8のシステムマスタの移行フラグ → 写す表（名前の前方一致）
+        /// </summary>
+        private static readonly Dictionary<string, string> SYSTEM_MASTER_TABLES = new Dictionary<string, string>
+        {
+            { "TANI_MST_FLG", "UdtMstTani" }, { "YOTO_MST_FLG", "UdtMstYoto" }, { "KOZO_MST_FLG", "UdtMstKozo" },
+            { "SUGATAZU_MST_FLG", "UdtMstSugatazu" }, { "TATEGU_KANREN_MST_FLG", "UdtMstTateguKanren" }, { "GAKUSHU_MST_FLG", "UdtMstGakushu" },
+            { "COM_OPT_FLG", "UdtMstComOption" }, { "CALC_OPT_FLG", "UdtMstCalcOption" }, { "COMPASS_FLG", "UdtMstCompassOption" },
+        };
+
+        /// <summary>
+        /// V8のデータベース名の接頭語（V8物件・マスタのDB）
+        /// </summary>
+        private const string V8_PREFIX = "F80_";
+
+        /// <summary>
+        /// データベース source の表（names の前方一致、null は全部）を target（null は接続先）へ写す（同名の表は置き換える）
+        /// </summary>
+        private CallResult copyTables(Call call, string source, string target, IList<string> names)
+        {
+            if (source == null || !store.Exists(source)) throw new StandInError(911, "Database '" + source + "' does not exist.");
+            Database to = target != null ? store.Open(target) : call.Database;
+            foreach (Table table in store.Open(source).Tables.Values.Where(t => names == null || names.Any(n => t.Name.StartsWith(n, StringComparison.OrdinalIgnoreCase))).ToList())
+            {
+                Table copy = store.Table(to, table.Name);
+                copy.Rows = table.Rows.Select(row => copy.NewRow(row)).ToList();
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// フラグの立ったマスタの表を、V8物件DB（BUKEN_DB_V8）またはアタッチ中のV8のDBから接続先へ写す
+        /// </summary>
+        private CallResult writeV8To9SystemMaster(Call call)
+        {
+            var names = SYSTEM_MASTER_TABLES.Where(f => call.Scalars.ContainsKey(f.Key) && Convert.ToBoolean(call.Scalars[f.Key] ?? false)).Select(f => f.Value).ToList();
+            string buken = call.Text("BUKEN_DB_V8");
+            foreach (string source in buken != null ? new[] { buken } : store.Names.Where(n => n.StartsWith(V8_PREFIX, StringComparison.OrdinalIgnoreCase)).ToArray())
+            {
+                copyTables(call, source, null, names);
+            }
+            return new CallResult();
+        }
+
+        private CallResult writeV8To9BukenCheck(Call call)
+        {
+            Table table = store.Table(store.Open(call.Text("BUKEN_DB_V8")), call.Procedure.Output.Name);
+            return result(call.Procedure.Output, table.Rows.Count > 0 ? table.Rows : new List<Dictionary<string, object>> { new Dictionary<string, object>() });
         }
 
         /// <summary>

@@ -118,6 +118,14 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// データベース名の一覧
+        /// </summary>
+        public IEnumerable<string> Names
+        {
+            get { return databases.Keys.ToList(); }
+        }
+
+        /// <summary>
         /// 表（なければ作る。名前がレコード型ならその列で）
         /// </summary>
         public Table Table(Database database, string name)

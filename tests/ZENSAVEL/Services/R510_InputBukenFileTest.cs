@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using SOLREMEX.DataObject.UserDataType;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class R510_InputBukenFileTest
+    {
+        private readonly ProgramFixture program;
+
+        public R510_InputBukenFileTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// 新しい名前は重複なし。V8物件ファイルを取り込むとV9物件DBができ、V8のデータが入り、V8のファイルは消える
+        /// </summary>
+        [Fact]
+        public void V8BukenFileBecomesV9Buken()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string root = V8Files.Folder("");
+            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_NEW_BUKEN");
+            string bukenFolder = V8Files.Folder("BUKEN");
+            File.WriteAllBytes(Path.Combine(root, name + ".tmp"),
+                V8Files.Archive("F80_" + name, "{ \"UdtMstCompassOptionInf\": [ { \"OPTION_NO\": 1, \"CMPS_DATA_TYPE_KBN\": 7 } ] }"));
+
+            string status;
+            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", new { DBConnection = V8Files.Connection, BukenName = name }, out status);
+            Assert.Equal("Complete", status);
+
+            program.Call<object>("R510_InputBukenFile.svc/ImportV8Buken", new
+            {
+                DBConnection = V8Files.Connection,
+                BukenName = name,
+                BukenFolder = bukenFolder,
+                V8FileName = "F80_" + name + ".lzh",
+                V8TempFileName = name + ".tmp",
+                MajorVersion = 9,
+            }, out status);
+            Assert.Equal("Complete", status);
+            Assert.True(File.Exists(Path.Combine(bukenFolder, "ZS_" + name + ".mdf")));
+            Assert.False(File.Exists(Path.Combine(root, name + ".tmp")));
+            Assert.False(File.Exists(Path.Combine(root, "F80_" + name + ".mdf")));
+
+            UdtMstCompassOptionInf option = program.Call<UdtMstCompassOptionInf>("R100_CompassStandardTextFile.svc/GetCompassOptionInf",
+                new { DBConnection = V8Files.Connection, BukenName = name }, out status);
+            Assert.Equal(7, option.CMPS_DATA_TYPE_KBN);
+        }
+    }
+}
