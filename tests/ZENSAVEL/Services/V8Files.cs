@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using ZENSAVEL.Tests.Support;
 using ZENSAVEL.Utility;
@@ -39,6 +40,14 @@ namespace ZENSAVEL.Tests.Services
             File.WriteAllText(Path.Combine(folder, dbName + ".mdf"), json);
             DBOperationUtility.Compression(Path.Combine(folder, dbName + ".mdf"), null, Path.Combine(folder, "archive"), 1);
             return File.ReadAllBytes(Path.Combine(folder, "archive"));
+        }
+
+        /// <summary>
+        /// 要求の byte[] の値（クライアントの DataContractJsonSerializer と同じく数値の配列）
+        /// </summary>
+        public static int[] Bytes(byte[] data)
+        {
+            return Array.ConvertAll(data, b => (int)b);
         }
     }
 }
