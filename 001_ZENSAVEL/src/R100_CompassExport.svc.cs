@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using ZENRARIA.Utility;
+using DRAROVO.Constant;
 using static DRAROVO.Constant.SqlServerConstant;
 
 using ZENSAVEL_LIB.Constant.Procedure;
