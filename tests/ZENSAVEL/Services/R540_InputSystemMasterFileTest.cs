@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class R540_InputSystemMasterFileTest
+    {
+        private readonly ProgramFixture program;
+
+        public R540_InputSystemMasterFileTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// V8システムマスタを置いて単位マスタを取り込むと、V9の単位マスタがV8の単位になり、V8のファイルは消える。
+        /// 置いただけのファイルは削除で消える
+        /// </summary>
+        [Fact]
+        public void V8UnitsReplaceSystemMasterUnits()
+        {
+            string name = "F80_T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string systemFolder = V8Files.Folder("MST");
+            var upload = new
+            {
+                DBConnection = V8Files.Connection,
+                FileName = name + ".101",
+                FileInfo = V8Files.Bytes(V8Files.Archive(name, "{ \"UdtMstTaniInf\": [ { \"TANI_CD\": \"81\", \"TANI_NM\": \"ｍ\" } ] }")),
+            };
+            var uploaded = new { DBConnection = V8Files.Connection, Uploaded = new[] { upload.FileName }, IsImportTani = true };
+
+            string status;
+            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.True(File.Exists(Path.Combine(systemFolder, name + ".mdf")));
+
+            program.Call<object>("R540_InputSystemMasterFile.svc/WriteV8ToV9SystemMaster", uploaded, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Empty(Directory.GetFiles(systemFolder, name + ".*"));
+            List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = V8Files.Connection }, out status);
+            Assert.Equal(new[] { "81" }, units.Select(x => x.TANI_CD));
+
+            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);
+            program.Call<object>("R540_InputSystemMasterFile.svc/DeleteFileV8ToV9SystemMaster", uploaded, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Empty(Directory.GetFiles(systemFolder, name + ".*"));
+        }
+    }
+}
