@@ -114,8 +114,8 @@ namespace ZENSAVEL
                 string v8EmptyDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA_V8, ws.V9DBConnectionInfo.InstanceName);
                 string v9BukenDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA, ws.V9DBConnectionInfo.InstanceName);
 
-                string v8EmptyDbPath = v8EmptyDbFolder + "\\" + v8EmptyDbName;
-                string tmpV9BukenDB = v9BukenDbFolder + "\\" + buken_V8;
+                string v8EmptyDbPath = Path.Combine(v8EmptyDbFolder, v8EmptyDbName);
+                string tmpV9BukenDB = Path.Combine(v9BukenDbFolder, buken_V8);
                 EnsureInFolder(v9BukenDbFolder, tmpV9BukenDB);
 
                 // すでに、テンポラリ物件DBが存在したら、デタッチして削除しておく
@@ -162,8 +162,8 @@ namespace ZENSAVEL
 
                 if (ret == 0)
                 {
-                    tmpV9BukenDB = v8EmptyDbFolder + "\\" + buken_V9;
-                    string buken_Folder_V9 = ws.BukenFolder + "\\" + buken_V9_2;
+                    tmpV9BukenDB = Path.Combine(v8EmptyDbFolder, buken_V9);
+                    string buken_Folder_V9 = Path.Combine(ws.BukenFolder, buken_V9_2);
 
                     tmpLog.WriteLine("■DBOperationUtility.ProcAttach 実行({0}, {1}, {2})...", ws.V9DBConnectionInfo.InstanceName, tmpV9BukenDB, buken_Folder_V9);
                     ret = 1;
@@ -379,10 +379,10 @@ namespace ZENSAVEL
                 }
                 tmpLog.WriteLine("■DBOperationUtility.ProcDetach 正常終了");
 
-                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", v9BukenDbFolder + "\\" + buken_V8 + ".ldf");
-                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", v9BukenDbFolder + "\\" + buken_V8 + ".mdf");
-                System.IO.File.Delete(v9BukenDbFolder + "\\" + buken_V8 + ".ldf");
-                System.IO.File.Delete(v9BukenDbFolder + "\\" + buken_V8 + ".mdf");
+                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", Path.Combine(v9BukenDbFolder, buken_V8) + ".ldf");
+                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", Path.Combine(v9BukenDbFolder, buken_V8) + ".mdf");
+                System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".ldf");
+                System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".mdf");
 
                 this.setStatus(ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE);
             }
@@ -432,8 +432,8 @@ namespace ZENSAVEL
                 string v8EmptyDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA_V8, ws.V9DBConnectionInfo.InstanceName);
                 string v9BukenDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA, ws.V9DBConnectionInfo.InstanceName);
 
-                string v8EmptyDbPath = v8EmptyDbFolder + "\\" + v8EmptyDbName;
-                string tmpV9BukenDB = v9BukenDbFolder + "\\" + buken_V8;
+                string v8EmptyDbPath = Path.Combine(v8EmptyDbFolder, v8EmptyDbName);
+                string tmpV9BukenDB = Path.Combine(v9BukenDbFolder, buken_V8);
                 EnsureInFolder(v9BukenDbFolder, tmpV9BukenDB);
 
                 // すでに、テンポラリ物件DBが存在したら、デタッチして削除しておく
@@ -588,8 +588,8 @@ namespace ZENSAVEL
                 string v8EmptyDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA_V8, ws.V9DBConnectionInfo.InstanceName);
                 string v9BukenDbFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA, ws.V9DBConnectionInfo.InstanceName);
 
-                string v8EmptyDbPath = v8EmptyDbFolder + "\\" + v8EmptyDbName;
-                string tmpV9BukenDB = v9BukenDbFolder + "\\" + buken_V8;
+                string v8EmptyDbPath = Path.Combine(v8EmptyDbFolder, v8EmptyDbName);
+                string tmpV9BukenDB = Path.Combine(v9BukenDbFolder, buken_V8);
                 EnsureInFolder(v9BukenDbFolder, tmpV9BukenDB);
 
                 string dataFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.DATA, ws.V9DBConnectionInfo.InstanceName);
@@ -616,8 +616,8 @@ namespace ZENSAVEL
 
                 if (ret == 0)
                 {
-                    tmpV9BukenDB = v8EmptyDbFolder + "\\" + buken_V9;
-                    string buken_Folder_V9 = ws.BukenFolder + "\\" + buken_V9_2;
+                    tmpV9BukenDB = Path.Combine(v8EmptyDbFolder, buken_V9);
+                    string buken_Folder_V9 = Path.Combine(ws.BukenFolder, buken_V9_2);
 
                     tmpLog.WriteLine("■DBOperationUtility.ProcAttach 実行({0}, {1}, {2})...", ws.V9DBConnectionInfo.InstanceName, tmpV9BukenDB, buken_Folder_V9);
                     ret = 1;
@@ -837,10 +837,10 @@ namespace ZENSAVEL
 
                 tmpLog.WriteLine("■DBOperationUtility.ProcDetach 正常終了");
 
-                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", v9BukenDbFolder + "\\" + buken_V8 + ".ldf");
-                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", v9BukenDbFolder + "\\" + buken_V8 + ".mdf");
-                System.IO.File.Delete(v9BukenDbFolder + "\\" + buken_V8 + ".ldf");
-                System.IO.File.Delete(v9BukenDbFolder + "\\" + buken_V8 + ".mdf");
+                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", Path.Combine(v9BukenDbFolder, buken_V8) + ".ldf");
+                tmpLog.WriteLine("■TEMPファイル {0} の削除 実行...", Path.Combine(v9BukenDbFolder, buken_V8) + ".mdf");
+                System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".ldf");
+                System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".mdf");
 
 
                 // 正常終了時は、ステータスを正常終了、それ以外は異常終了でセットする

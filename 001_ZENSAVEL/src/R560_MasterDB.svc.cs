@@ -103,9 +103,9 @@ namespace ZENSAVEL
 
 
                 // V8:取込先（一時フォルダ上）
-                string strV8TempDB = strTempFolder + @"\" + strV8DbName;
+                string strV8TempDB = Path.Combine(strTempFolder, strV8DbName);
                 // V8:取込元（システムフォルダ上）
-                string strV8OrgDB = strV9SvrInstanceFolder + @"\" + strV8DbName;
+                string strV8OrgDB = Path.Combine(strV9SvrInstanceFolder, strV8DbName);
 
                 //V8:空DBが前回の処理で残っているならDetach・ファイル削除しておく。
                 if ( File.Exists( strV8OrgDB + ".mdf" ) )
@@ -140,8 +140,8 @@ namespace ZENSAVEL
                 {
                     // The paths are reused for the second attach: the empty target template in the
                     // temp folder, placed under strV8Path with the requested name.
-                    strV8TempDB = strTempFolder + @"\" + strV8DbNameNoPrefix;
-                    strV8OrgDB = strV8Path + @"\" + strV9DbName;
+                    strV8TempDB = Path.Combine(strTempFolder, strV8DbNameNoPrefix);
+                    strV8OrgDB = Path.Combine(strV8Path, strV9DbName);
 
                     // V9側システムフォルダ上に、同名のDBが存在していたら削除する
                     string strV9OrgPath = DBOperationUtility.getRealDbPath( strV8Path, strV9DbName );
@@ -229,8 +229,8 @@ namespace ZENSAVEL
                 }
                 // Deleting the source files is possible only after a successful detach, which
                 // releases the file locks.
-                System.IO.File.Delete( strV9SvrInstanceFolder + @"\" + strV8DbName + ".ldf" );
-                System.IO.File.Delete( strV9SvrInstanceFolder + @"\" + strV8DbName + ".mdf" );
+                System.IO.File.Delete( Path.Combine(strV9SvrInstanceFolder, strV8DbName) + ".ldf" );
+                System.IO.File.Delete( Path.Combine(strV9SvrInstanceFolder, strV8DbName) + ".mdf" );
 
                 // In this method COMPLETION is set even when iReturn is non-zero from the copy or
                 // conversion. The caller has to read the returned code as well.
@@ -299,9 +299,9 @@ namespace ZENSAVEL
                 }
 
                 // V8:取込先（一時フォルダ上）
-                string strV8TempDB = strTempFolder + @"\" + strV8DbName;
+                string strV8TempDB = Path.Combine(strTempFolder, strV8DbName);
                 // V8:取込元（システムフォルダ上）
-                string strV8OrgDB = strV9SvrInstanceFolder + @"\" + strV8DbName;
+                string strV8OrgDB = Path.Combine(strV9SvrInstanceFolder, strV8DbName);
 
                 //V8:空DBが前回の処理で残っているならDetach・ファイル削除しておく。
                 if (File.Exists(strV8OrgDB + ".mdf"))
@@ -407,9 +407,9 @@ namespace ZENSAVEL
                 strV9DbName = Properties.Settings.Default.DB_PREFIX + ws.DbName;
 
                 // V8:取込先（一時フォルダ上）
-                string strV8TempDB = strTempFolder + @"\" + strV8DbName;
+                string strV8TempDB = Path.Combine(strTempFolder, strV8DbName);
                 // V8:取込元（システムフォルダ上）
-                string strV8OrgDB = strV9SvrInstanceFolder + @"\" + strV8DbName;
+                string strV8OrgDB = Path.Combine(strV9SvrInstanceFolder, strV8DbName);
 
                 string strZipFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.SV9, ws.V9DBConnectionInfo.InstanceName);
                 // Both the archive name and the resulting database name come from the caller, so
@@ -447,8 +447,8 @@ namespace ZENSAVEL
                 // 処理がOKならV9側システムフォルダにDBを作る
                 if (iReturn == 0)
                 {
-                    strV8TempDB = strTempFolder + @"\" + strV8DbNameNoPrefix;
-                    strV8OrgDB = strV8Path + @"\" + strV9DbName;
+                    strV8TempDB = Path.Combine(strTempFolder, strV8DbNameNoPrefix);
+                    strV8OrgDB = Path.Combine(strV8Path, strV9DbName);
 
                     // V9側システムフォルダ上に、同名のDBが存在していたら削除する
                     string strV9OrgPath = DBOperationUtility.getRealDbPath(strV8Path, strV9DbName);
@@ -528,8 +528,8 @@ namespace ZENSAVEL
                     setStatus(ServiceStatusConstant.R560_MASTER_TAKING.ERROR);
                     return returnResponse(iReturn);
                 }
-                System.IO.File.Delete(strV9SvrInstanceFolder + @"\" + strV8DbName + ".ldf");
-                System.IO.File.Delete(strV9SvrInstanceFolder + @"\" + strV8DbName + ".mdf");
+                System.IO.File.Delete(Path.Combine(strV9SvrInstanceFolder, strV8DbName) + ".ldf");
+                System.IO.File.Delete(Path.Combine(strV9SvrInstanceFolder, strV8DbName) + ".mdf");
 
                 // The final status follows the code, so a failed copy or conversion is reported as
                 // ERROR.

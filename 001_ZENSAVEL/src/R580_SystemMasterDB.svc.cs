@@ -37,8 +37,8 @@ namespace ZENSAVEL
                 // paths inside the two system folders. The catch below turns the exception into
                 // int.MaxValue.
                 var dbName = ValidateDbName(ws.DbName);
-                var attachSource = detinationFolder + "\\" + dbName;
-                var attachDestination = sourceFolder + "\\" + dbName;
+                var attachSource = Path.Combine(detinationFolder, dbName);
+                var attachDestination = Path.Combine(sourceFolder, dbName);
 
                 //既にアタッチされていたらデタッチして、残ったファイルを削除
                 if (File.Exists(attachDestination + ".mdf"))
@@ -99,8 +99,8 @@ namespace ZENSAVEL
                 var sourceFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.SMBK, ws.V9DBConnectionInfo.InstanceName);
                 var detinationFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.MDF, ws.V9DBConnectionInfo.InstanceName);
                 var dbName = ValidateDbName(ws.DbName);
-                var attachSource = sourceFolder + "\\" + dbName;
-                var attachDestination = detinationFolder + "\\" + dbName;
+                var attachSource = Path.Combine(sourceFolder, dbName);
+                var attachDestination = Path.Combine(detinationFolder, dbName);
 
                 //既にアタッチされていたらデタッチして、残ったファイルを削除
                 if (File.Exists(attachDestination + ".mdf"))
@@ -250,8 +250,8 @@ namespace ZENSAVEL
                     }
                     // Validation runs only after the detach has used the name.
                     var dbFileName = ValidateDbName(info.DBName);
-                    File.Delete(mdfFolder + "\\" + dbFileName + ".ldf");
-                    File.Delete(mdfFolder + "\\" + dbFileName + ".mdf");
+                    File.Delete(Path.Combine(mdfFolder, dbFileName) + ".ldf");
+                    File.Delete(Path.Combine(mdfFolder, dbFileName) + ".mdf");
                 }
             }
 
@@ -281,8 +281,8 @@ namespace ZENSAVEL
                         break;
                     }
                     var dbFileName = ValidateDbName(info.DBName);
-                    File.Delete(mdfFolder + "\\" + dbFileName + ".ldf");
-                    File.Delete(mdfFolder + "\\" + dbFileName + ".mdf");
+                    File.Delete(Path.Combine(mdfFolder, dbFileName) + ".ldf");
+                    File.Delete(Path.Combine(mdfFolder, dbFileName) + ".mdf");
                 }
 
                 // This start status overwrites the failure status set when a detach fails, because
