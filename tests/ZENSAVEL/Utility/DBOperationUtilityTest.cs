@@ -1,11 +1,20 @@
 using System.IO;
 using Xunit;
+using ZENSAVEL.Tests.Support;
 using ZENSAVEL.Utility;
 
 namespace ZENSAVEL.Tests.Utility
 {
+    [Collection(ProgramCollection.Name)]
     public class DBOperationUtilityTest
     {
+        private readonly ProgramFixture program;
+
+        public DBOperationUtilityTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
         private static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -68,6 +77,28 @@ namespace ZENSAVEL.Tests.Utility
 
             Assert.Equal(Path.Combine(folder, "ZS_Master"), DBOperationUtility.getRealDbPath(folder, "zs_master"));
             Assert.Equal(Path.Combine(folder, "ZS_Other"), DBOperationUtility.getRealDbPath(folder, "ZS_Other"));
+        }
+        /// <summary>
+        /// DBファイルの存在確認は、フォルダ種別のフォルダ配下で DB_PREFIX＋名前.mdf を大文字・小文字を区別せず探す（R520 CheckMasterFile）
+        /// </summary>
+        [Fact]
+        public void ExistsDbFileLooksForThePrefixedFileUnderTheTypeFolder()
+        {
+            string meisho = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MEI");
+            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string status;
+
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M1" }, out status);
+            Assert.Equal("NG", status);
+
+            Directory.CreateDirectory(Path.Combine(meisho, "SUB"));
+            File.WriteAllText(Path.Combine(meisho, "SUB", "zs_m1.mdf"), "");
+            File.WriteAllText(Path.Combine(meisho, "M2.mdf"), "");
+
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M1" }, out status);
+            Assert.Equal("OK", status);
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M2" }, out status);
+            Assert.Equal("NG", status);
         }
     }
 }
