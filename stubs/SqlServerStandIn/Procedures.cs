@@ -102,6 +102,9 @@ namespace SqlServerStandIn
             own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
             own.Add("WriteV8To9ShiageList", c => copyTables(c, c.Text("SHIAGE_LIST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("SHIAGE_LIST_DBV9"), null));
             own.Add("WriteV8To9SystemMaster", writeV8To9SystemMaster);
+            // 物件名チェック：物件管理情報にある名前なら戻り値 1
+            own.Add("CheckBukenName", c => new CallResult { Status = store.Table(c.Database, "UdtMstBukenKanriInf").Rows.Any(row =>
+                Store.SameValue(valueOf(row, "BUKEN_NM"), c.Text("BUKEN_NM"), typeof(string))) ? 1 : 0 });
             // V8物件の取込チェック：V8物件DBのチェック結果の行（なければ何もない1行）
             own.Add("WriteV8To9BukenCheck", writeV8To9BukenCheck);
             // V9マスタのV8形式での読出し（R440）

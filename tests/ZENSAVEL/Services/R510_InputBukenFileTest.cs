@@ -51,5 +51,29 @@ namespace ZENSAVEL.Tests.Services
                 new { DBConnection = V8Files.Connection, BukenName = name }, out status);
             Assert.Equal(7, option.CMPS_DATA_TYPE_KBN);
         }
+
+        /// <summary>
+        /// 物件管理にある名前は、物件DBフォルダ・物件フォルダのDBファイルと重複を確かめる
+        /// </summary>
+        [Fact]
+        public void RegisteredNameIsCheckedAgainstDbFiles()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var check = new { DBConnection = V8Files.Connection, BukenName = name };
+            string status;
+            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf",
+                new { DBConnection = V8Files.Connection, ShoriKubun = 1, UdtMstBukenKanriInf = new { BUKEN_NO = 1, BUKEN_NM = name } }, out status);
+
+            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
+            Assert.Equal("Non", status);
+
+            V8Files.EmptyDb(V8Files.Folder("DATA"), "ZS_" + name);
+            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
+            Assert.Equal("CompleteBuken", status);
+
+            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_" + name);
+            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
+            Assert.Equal("CompleteMenseki", status);
+        }
     }
 }
