@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -48,9 +49,29 @@ namespace ZENSAVEL.Tests.Support
         }
 
         /// <summary>
-        /// 日付はクライアント（DataContractJsonSerializer）と同じ形式
+        /// 日付とバイト配列はクライアント（DataContractJsonSerializer）と同じ形式
         /// </summary>
-        public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings { DateFormatHandling = DateFormatHandling.MicrosoftDateFormat };
+        public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings
+        {
+            DateFormatHandling = DateFormatHandling.MicrosoftDateFormat,
+            Converters = { new ByteArrayConverter() },
+        };
+
+        /// <summary>
+        /// バイト配列を数値の配列で書く
+        /// </summary>
+        private class ByteArrayConverter : JsonConverter<byte[]>
+        {
+            public override void WriteJson(JsonWriter writer, byte[] value, JsonSerializer serializer)
+            {
+                serializer.Serialize(writer, value.Select(b => (int)b));
+            }
+
+            public override byte[] ReadJson(JsonReader reader, Type objectType, byte[] existingValue, bool hasExistingValue, JsonSerializer serializer)
+            {
+                return reader.TokenType == JsonToken.String ? Convert.FromBase64String((string)reader.Value) : serializer.Deserialize<int[]>(reader)?.Select(i => (byte)i).ToArray();
+            }
+        }
 
         /// <summary>
         /// 操作を呼び出す（JSON本文）
