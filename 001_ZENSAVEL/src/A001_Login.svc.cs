@@ -432,7 +432,7 @@ namespace ZENSAVEL
 				string scriptName = arrayConnectAndScript[1];
 
 				// DLLのあるパスに実行スクリプトの相対パスを付加
-				string bibPath = System.Web.HttpContext.Current.Server.MapPath("./") + "bin" + System.IO.Path.DirectorySeparatorChar;
+				string bibPath = System.Web.HttpContext.Current.Server.MapPath("./") + @"bin\";
 				string exefile = System.IO.Path.Combine(
 					System.IO.Path.GetDirectoryName(bibPath),
 					ZENSAVEL.Properties.Settings.Default.TALRARIO);
