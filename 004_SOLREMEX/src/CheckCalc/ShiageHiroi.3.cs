@@ -633,5 +633,17 @@ namespace SOLREMEX.CheckCalc
             // failed.
             return distinctList;
         }
+
+        /// <summary>前後の空白を削除した上で先頭のゼロを削除した品番を取得する。</summary>
+        /// <param name="shiageCd">品コード</param>
+        /// <returns>前後の空白と先頭のゼロを削除した品コード</returns>
+        private static string trimAndZeroSuppress(string shiageCd)
+        {
+            // Null passes through unchanged so callers can tell an absent code from an empty one.
+            if (shiageCd == null)
+                return null;
+            else
+                return shiageCd.Trim().TrimStart("0".ToCharArray());
+        }
     }
 }
