@@ -1,78 +1,13 @@
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
     /// <summary>
-    /// 汎用名称マスタ情報
+    /// 汎用名称マスタ情報（汎用名戻り値に削除フラグ・選択かなを加えたもの）
     /// </summary>
     [DataContract]
-    public class UdtMstHanyoNmInf : KUserDataTypeBase
+    public class UdtMstHanyoNmInf : ZENRARIA.DataObject.UserDataType.UdtHanyoNameRet
     {
-        /// <summary>
-        /// 区分NO
-        /// </summary>
-        private int? _CATEGORY_NO;
-        [DataMember]
-        public int? CATEGORY_NO
-        {
-            get { return this._CATEGORY_NO; }
-            set
-            {
-                if (this._CATEGORY_NO == value) return;
-                this._CATEGORY_NO = value;
-                this.OnPropertyChanged("CATEGORY_NO");
-            }
-        }
-
-        /// <summary>
-        /// 汎用名称区分
-        /// </summary>
-        private int? _HANYO_MEISHO_KBN;
-        [DataMember]
-        public int? HANYO_MEISHO_KBN
-        {
-            get { return this._HANYO_MEISHO_KBN; }
-            set
-            {
-                if (this._HANYO_MEISHO_KBN == value) return;
-                this._HANYO_MEISHO_KBN = value;
-                this.OnPropertyChanged("HANYO_MEISHO_KBN");
-            }
-        }
-
-        /// <summary>
-        /// 汎用名
-        /// </summary>
-        private string _HANYO_NM;
-        [DataMember]
-        public string HANYO_NM
-        {
-            get { return this._HANYO_NM; }
-            set
-            {
-                if (this._HANYO_NM == value) return;
-                this._HANYO_NM = value;
-                this.OnPropertyChanged("HANYO_NM");
-            }
-        }
-
-        /// <summary>
-        /// 表示順
-        /// </summary>
-        private int? _DISP_NO;
-        [DataMember]
-        public int? DISP_NO
-        {
-            get { return this._DISP_NO; }
-            set
-            {
-                if (this._DISP_NO == value) return;
-                this._DISP_NO = value;
-                this.OnPropertyChanged("DISP_NO");
-            }
-        }
-
         /// <summary>
         /// 削除フラグ
         /// </summary>
@@ -86,22 +21,6 @@ namespace SOLREMEX.DataObject.UserDataType
                 if (this._DELETE_FLG == value) return;
                 this._DELETE_FLG = value;
                 this.OnPropertyChanged("DELETE_FLG");
-            }
-        }
-
-        /// <summary>
-        /// ヘッダーフラグ
-        /// </summary>
-        private bool? _HEADER_FLG;
-        [DataMember]
-        public bool? HEADER_FLG
-        {
-            get { return this._HEADER_FLG; }
-            set
-            {
-                if (this._HEADER_FLG == value) return;
-                this._HEADER_FLG = value;
-                this.OnPropertyChanged("HEADER_FLG");
             }
         }
 
