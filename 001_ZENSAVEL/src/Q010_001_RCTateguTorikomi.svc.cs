@@ -7,7 +7,6 @@ using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
-using ZENRARIA.Utility;
 using ZENSAVEL.Base;
 using ZENSAVEL.Properties;
 using ZENSAVEL_LIB.Constant.Procedure;
@@ -140,6 +139,7 @@ namespace ZENSAVEL
 
         /// <summary>
         /// RC建具改訂 データ追加・置き換える(計画建具モード)
+        /// 引数を建具取込情報にまとめ、RC建具取込の保存で書き込みます（ステータスと応答もそちらが設定する）。
         /// </summary>
         /// <param name="wsQueryBukenBase">取込先の物件</param>
         /// <param name="rcTateguV9Inf">V9形式の建具</param>
@@ -149,45 +149,16 @@ namespace ZENSAVEL
         public void SetRCTategu(WsQueryBukenBase wsQueryBukenBase, IEnumerable<UdtRcTateguKaikoV9Inf> rcTateguV9Inf,
             IEnumerable<UdtRcTateguKaikoV10Inf> rcTateguV10Inf, int shoriKbn, bool typeBetsuFlg)
         {
-            // 参照モードの場合はなにもしない
-            if (wsQueryBukenBase.DBConnection.IsReferenceModeServer)
+            new Q010_RCTateguTorikomi().SetRCTategu(new WsRcTateguImportEdit()
             {
-                this.setStatus(ServiceStatusConstant.Q010_SET_RC_TATEGU.Success);
-                this.returnResponse();
-                return;
-            }
-
-            try
-            {
-                using (var dba = this.getDataBaseAccess(
-                    typeof(ProcedureConstant.WriteRCTategu).Name,
-                    wsQueryBukenBase.DBConnection.InstanceName,
-                    wsQueryBukenBase.DBConnection.UserName,
-                    wsQueryBukenBase.DBConnection.Password,
-                    wsQueryBukenBase.BukenName))
-                {
-                    dba.SetParam(ProcedureConstant.WriteRCTategu.PRM_SHORI_KBN_INT, SqlDbType.Int, shoriKbn);
-                    dba.SetParam(ProcedureConstant.WriteRCTategu.PRM_TYPE_BETSU_FLG_BIT, SqlDbType.Bit, typeBetsuFlg);
-                    dba.SetParam(nameof(UdtRcTateguKaikoV9Inf), SqlDbType.Structured, DataObjectUtility.List2DataTable(rcTateguV9Inf));
-                    dba.SetParam(nameof(UdtRcTateguKaikoV10Inf), SqlDbType.Structured, DataObjectUtility.List2DataTable(rcTateguV10Inf));
-                    dba.ExecProcedure();
-
-                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
-                    {
-                        this.setStatus(ServiceStatusConstant.Q010_SET_RC_TATEGU.Success);
-                    }
-                    else
-                    {
-                        this.setStatus(ServiceStatusConstant.Q010_SET_RC_TATEGU.Failure);
-                    }
-                }
-            }
-            catch (SqlException)
-            {
-                this.setStatus(ServiceStatusConstant.Q010_SET_RC_TATEGU.NETWORK_ERROR);
-            }
-
-            this.returnResponse();
+                DBConnection = wsQueryBukenBase.DBConnection,
+                SystemUserName = wsQueryBukenBase.SystemUserName,
+                BukenName = wsQueryBukenBase.BukenName,
+                RcTateguV9KaikoList = rcTateguV9Inf,
+                RcTateguV10KaikoList = rcTateguV10Inf,
+                ShoriKbn = shoriKbn,
+                TypeBetsuFlg = typeBetsuFlg,
+            });
         }
 
         /// <summary>
