@@ -10,7 +10,7 @@ namespace SOLREMEX.DataObject.UserDataType
     public class UdtHaitaStatus : KUserDataTypeBase
     {
         /// <summary>
-        /// UserName
+        /// 排他中のユーザー名
         /// </summary>
         private string _UserName;
         [DataMember]

@@ -26,7 +26,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// TATEGU_MAWAR_NO
+        /// 建具廻りNo
         /// </summary>
         private int? _TATEGU_MAWAR_NO;
         [DataMember]
@@ -42,7 +42,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// TATEGU_ZAIRYO_NM_1
+        /// 建具材料名1
         /// </summary>
         private string _TATEGU_ZAIRYO_NM_1;
         [DataMember]
@@ -58,7 +58,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// TATEGU_ZAIRYO_NM_2
+        /// 建具材料名2
         /// </summary>
         private string _TATEGU_ZAIRYO_NM_2;
         [DataMember]
@@ -74,7 +74,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// TATEGU_ZAIRYO_NM_3
+        /// 建具材料名3
         /// </summary>
         private string _TATEGU_ZAIRYO_NM_3;
         [DataMember]
@@ -186,7 +186,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// ZAIRYO_KBNKEIJO
+        /// 材料区分形状
         /// </summary>
         private string _ZAIRYO_KBNKEIJO;
         [DataMember]

@@ -26,7 +26,7 @@ namespace SOLREMEX.DataObject.UserDataType
         }
 
         /// <summary>
-        /// DB_NM
+        /// DB名
         /// </summary>
         private string _DB_NM;
         [DataMember]
