@@ -198,8 +198,7 @@ namespace SOLREMEX.CheckCalc
                 {
 
 
-                    // The pair's Name is passed as the row count and its Code as the error kind,
-                    // which differs from the positional calls elsewhere.
+                    // The pair's Name is passed as the row count and its Code as the error kind.
                     UdtProofErrorInf retErr2 = CheckCommon.makeErroInf(
                                         item.Name,
                                         item.Code,
