@@ -428,20 +428,17 @@ namespace ZENRARIA.Utility
             {
                 // 四捨五入
                 case CommonUtility.EFFECTIVE_TYPE.ROUND:
-                case CommonUtility.EFFECTIVE_TYPE.F_4SHA5NYU:
+                    
                     result = Math.Floor(((decimal)target * convert) + 0.5m) / convert;
                     break;
 
                 //切り捨て
                 case CommonUtility.EFFECTIVE_TYPE.FLOOR:
-                case CommonUtility.EFFECTIVE_TYPE.ROUND_DOWN:
-                case CommonUtility.EFFECTIVE_TYPE.UNDER_MAX:
                     result = Math.Floor((decimal)target * convert) / convert;
                     break;
 
                 //切り上げ
                 case CommonUtility.EFFECTIVE_TYPE.CEILING:
-                case CommonUtility.EFFECTIVE_TYPE.ROUND_UP:
                     result = Math.Ceiling((decimal)target * convert) / convert;
                     break;
 
@@ -749,29 +746,29 @@ namespace ZENRARIA.Utility
             CEILING = 2,
 
             /// <summary>
+            /// 三捨四入
+            /// </summary>
+            三捨四入 = 3,
+
+            /// <summary>
             /// 切り上げ
             /// </summary>
-            ROUND_UP = 3,
+            ROUND_UP = CEILING,
 
             /// <summary>
             /// 切り捨て
             /// </summary>
-            ROUND_DOWN = 4,
+            ROUND_DOWN = FLOOR,
 
             /// <summary>
             /// 四捨五入
             /// </summary>
-            F_4SHA5NYU = 5,
+            F_4SHA5NYU = ROUND,
 
             /// <summary>
             /// 指定桁以下の最大値（指定桁より下を切り捨て）
             /// </summary>
-            UNDER_MAX = 6,
-
-            /// <summary>
-            /// 三捨四入
-            /// </summary>
-            三捨四入 = 7,
+            UNDER_MAX = FLOOR,
         }
     }
 }
