@@ -116,17 +116,23 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// レコード型の列：値を持つ公開プロパティ（読み書きでき、型がスカラー）を宣言の順に
+        /// レコード型の列：値を持つ公開プロパティ（読み書きでき、型がスカラー）を、基底クラスのものから宣言の順に
+        /// （クライアントがテーブル値パラメータを作る順。派生クラスで置き換えたものは基底の位置）
         /// </summary>
         public List<Column> ColumnsOf(Type type)
         {
             List<Column> list;
             if (!columns.TryGetValue(type, out list))
             {
-                list = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                list = type.BaseType == null ? new List<Column>() : ColumnsOf(type.BaseType).ToList();
+                foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                     .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsScalar(p.PropertyType))
-                    .Select(p => new Column(p.Name, p.PropertyType))
-                    .ToList();
+                    .OrderBy(p => p.MetadataToken))
+                {
+                    int index = list.FindIndex(c => c.Name == p.Name);
+                    if (index < 0) list.Add(new Column(p.Name, p.PropertyType));
+                    else list[index] = new Column(p.Name, p.PropertyType);
+                }
                 columns[type] = list;
             }
             return list;
