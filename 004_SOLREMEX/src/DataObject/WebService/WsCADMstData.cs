@@ -18,6 +18,14 @@ namespace SOLREMEX.DataObject.WebService
         private IEnumerable<UdtMstUserInf> m_udtUser;
         /// <summary>共通のリソース</summary>
         private string m_strUri;
+        /// <summary>開始時か</summary>
+        private bool m_blnKaishiji;
+        /// <summary>全選択か</summary>
+        private bool m_blnShuzen;
+        /// <summary>ショットか</summary>
+        private bool m_blnShot;
+        /// <summary>RSS連携か</summary>
+        private bool m_blnRssFlg;
 
         /// <summary>
         /// 共通の参照先パスを渡す
@@ -51,6 +59,46 @@ namespace SOLREMEX.DataObject.WebService
             // value passes through unchanged.
             set { m_strUri = value; }
             get { return m_strUri; }
+        }
+
+        /// <summary>
+        /// 開始時（.datに開始時の行を書く）かを渡す
+        /// </summary>
+        [DataMember]
+        public bool Kaishiji
+        {
+            set { m_blnKaishiji = value; }
+            get { return m_blnKaishiji; }
+        }
+
+        /// <summary>
+        /// 仕上部屋を全選択で出力するかを渡す
+        /// </summary>
+        [DataMember]
+        public bool Shuzen
+        {
+            set { m_blnShuzen = value; }
+            get { return m_blnShuzen; }
+        }
+
+        /// <summary>
+        /// ショット用の出力かを渡す
+        /// </summary>
+        [DataMember]
+        public bool Shot
+        {
+            set { m_blnShot = value; }
+            get { return m_blnShot; }
+        }
+
+        /// <summary>
+        /// RSS連携の出力かを渡す
+        /// </summary>
+        [DataMember]
+        public bool RssFlg
+        {
+            set { m_blnRssFlg = value; }
+            get { return m_blnRssFlg; }
         }
     }
 }

@@ -49,6 +49,7 @@ namespace SOLREMEX.DataObject.WebService
         /// explicit 0.
         /// </summary>
         private int compressionMode;
+        private bool ver9CompressionFile;
         #endregion
         #region プロパティ
 
@@ -140,6 +141,16 @@ namespace SOLREMEX.DataObject.WebService
         {
             get { return this.compressionMode; }
             set { this.compressionMode = value; }
+        }
+
+        /// <summary>
+        /// Ver9形式（テンプレートDBへ変換）で圧縮するか
+        /// </summary>
+        [DataMember]
+        public bool Ver9CompressionFile
+        {
+            get { return this.ver9CompressionFile; }
+            set { this.ver9CompressionFile = value; }
         }
         #endregion
     }

@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+
+namespace SOLREMEX.DataObject.UserDataType
+{
+    /// <summary>
+    /// 建具リスト情報
+    /// </summary>
+    [DataContract]
+    public class UdtTateguList : JALNOLIO.DataObject.UserDataType.RC.UdtTateguList
+    {
+    }
+}
