@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class W020_SettingOptionTest
+    {
+        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+
+        private readonly ProgramFixture program;
+
+        public W020_SettingOptionTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// 共通オプションを書き込むと、物件の共通オプションとして読める
+        /// </summary>
+        [Fact]
+        public void WrittenComOptionIsRead()
+        {
+            string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            program.Call<object>("W020_SettingOption.svc/WriteMstComOptionInf", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 0,
+                MstComOptionInf = new UdtMstComOptionInf { COM_HEYANO_INIT = 7, COM_GAIYO_TITLE_1 = "タイトル" } }, out status);
+            Assert.Equal("OK", status);
+
+            UdtMstComOptionInf option = program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = connection, BukenName = buken }, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal(7, option.COM_HEYANO_INIT);
+            Assert.Equal("タイトル", option.COM_GAIYO_TITLE_1);
+        }
+
+        /// <summary>
+        /// フォルダの F100_*.mdf の名前を一覧にする
+        /// </summary>
+        [Fact]
+        public void DatabaseNamesOfFolder()
+        {
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "F100_A.mdf"), "{}");
+            File.WriteAllText(Path.Combine(folder, "F100_B.mdf"), "{}");
+
+            string status;
+            List<VmCodeNamePair<string, string>> names = program.Call<List<VmCodeNamePair<string, string>>>("W020_SettingOption.svc/ReadDBName",
+                new { Type = 4, InstanceName = "LOCAL" }, out status);
+            Assert.Equal("OK", status);
+            Assert.Equal(new[] { "A", "B" }, names.Select(n => n.Name).OrderBy(n => n));
+            Assert.Contains(names, n => n.Code == "F100_A");
+        }
+    }
+}
