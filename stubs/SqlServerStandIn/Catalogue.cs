@@ -116,15 +116,15 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// レコード型の列：値を持つ公開プロパティ（読み書きでき、型がスカラー）を、基底クラスのものから宣言の順に
-        /// （クライアントがテーブル値パラメータを作る順。派生クラスで置き換えたものは基底の位置）
+        /// レコード型の列：値を持つ公開プロパティ（読み書きでき、型がスカラー）を宣言の順に
         /// </summary>
         public List<Column> ColumnsOf(Type type)
         {
             List<Column> list;
             if (!columns.TryGetValue(type, out list))
             {
-                list = type.BaseType == null ? new List<Column>() : ColumnsOf(type.BaseType).ToList();
+                // テーブル型の列順（List2DataTable と同じ）：基底クラスの列が先、各クラスは宣言順、隠した列は元の位置
+                list = type.BaseType == null ? new List<Column>() : new List<Column>(ColumnsOf(type.BaseType));
                 foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
                     .Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsScalar(p.PropertyType))
                     .OrderBy(p => p.MetadataToken))
