@@ -38,6 +38,14 @@ namespace SqlServerStandIn
         {
             get { return UShortLength && Length == 0xFFFF; }
         }
+
+        /// <summary>
+        /// 長さ4バイトの型（text、ntext、image）
+        /// </summary>
+        public bool LongLength
+        {
+            get { return Code == 0x22 || Code == 0x23 || Code == 0x63; }
+        }
     }
 
     /// <summary>
@@ -623,6 +631,13 @@ namespace SqlServerStandIn
                     break;
                 case 0xF3:
                     break;
+                case 0x22:
+                    type.Length = (int)ReadUInt32();
+                    break;
+                case 0x23: case 0x63:
+                    type.Length = (int)ReadUInt32();
+                    type.Encoding = collationEncoding(ReadBytes(5));
+                    break;
                 default:
                     throw new StandInError(8009, string.Format("The stand-in does not take TDS type 0x{0:X2}.", type.Code));
             }
@@ -685,6 +700,12 @@ namespace SqlServerStandIn
                 if (length == 0xFFFF) return null;
                 data = ReadBytes(length);
             }
+            else if (type.LongLength)
+            {
+                uint length = ReadUInt32();
+                if (length == uint.MaxValue) return null;
+                data = ReadBytes((int)length);
+            }
             else
             {
                 int length = ReadByte();
@@ -734,9 +755,9 @@ namespace SqlServerStandIn
                     return new DateTimeOffset(utc + offset, offset);
                 case 0x24:
                     return new Guid(b);
-                case 0xE7: case 0xEF:
+                case 0xE7: case 0xEF: case 0x63:
                     return Encoding.Unicode.GetString(b);
-                case 0xA7: case 0xAF:
+                case 0xA7: case 0xAF: case 0x23:
                     return type.Encoding.GetString(b);
                 default:
                     return b;
