@@ -1,18 +1,18 @@
-using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
+using System.Runtime.Serialization;
 
 namespace SOLREMEX.DataObject.UserDataType
 {
     /// <summary>
-    /// CAD連携部位情報
+    /// CAD連携部位
     /// </summary>
     [DataContract]
     public class UdtCadLinkBui : KUserDataTypeBase
     {
+        private int? _BUI_CD_KBN;
         /// <summary>
         /// 部位コード区分
         /// </summary>
-        private int? _BUI_CD_KBN;
         [DataMember]
         public int? BUI_CD_KBN
         {
@@ -25,10 +25,10 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
-        /// <summary>
-        /// 部位名
-        /// </summary>
         private string _BUI_CD_NM;
+        /// <summary>
+        /// 部位名称
+        /// </summary>
         [DataMember]
         public string BUI_CD_NM
         {
@@ -41,10 +41,10 @@ namespace SOLREMEX.DataObject.UserDataType
             }
         }
 
-        /// <summary>
-        /// マスタコード（構成部位範囲のパターン A～E）
-        /// </summary>
         private string _MST_CD;
+        /// <summary>
+        /// 連携パターン（A～E）
+        /// </summary>
         [DataMember]
         public string MST_CD
         {

@@ -1,76 +1,53 @@
+using ZENRARIA.DataObject.Base;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ZENRARIA.DataObject.Base;
 
 namespace SOLREMEX.DataObject.ViewModel
 {
     /// <summary>
-    /// ツリーの節（データと子の節、展開・選択状態）
+    /// ツリー要素
     /// </summary>
-    /// <typeparam name="T">節のデータ</typeparam>
     [DataContract]
     public class VmTree<T> : KViewModelBase
     {
-        private T _Tree;
-        /// <summary>
-        /// 節のデータ
-        /// </summary>
+        #region 要素データ
         [DataMember]
         public T Tree
         {
-            get { return this._Tree; }
-            set
-            {
-                this._Tree = value;
-                this.OnPropertyChanged("Tree");
-            }
+            get { return _Tree; }
+            set { _Tree = value; OnPropertyChanged("Tree"); }
         }
+        private T _Tree;
+        #endregion
 
-        private IList<VmTree<T>> _Children;
-        /// <summary>
-        /// 子の節
-        /// </summary>
-        [DataMember]
-        public IList<VmTree<T>> Children
-        {
-            get { return this._Children; }
-            set
-            {
-                this._Children = value;
-                this.OnPropertyChanged("Children");
-            }
-        }
-
-        private bool _IsExpanded;
-        /// <summary>
-        /// 展開しているか
-        /// </summary>
+        #region 展開
         [DataMember]
         public bool IsExpanded
         {
-            get { return this._IsExpanded; }
-            set
-            {
-                if (this._IsExpanded == value) return;
-                this._IsExpanded = value;
-                this.OnPropertyChanged("IsExpanded");
-            }
+            get { return _IsExpanded; }
+            set { if (_IsExpanded != value) { _IsExpanded = value; OnPropertyChanged("IsExpanded"); } }
         }
+        private bool _IsExpanded;
+        #endregion
 
-        private bool _IsSelected;
-        /// <summary>
-        /// 選択しているか
-        /// </summary>
+        #region 選択
         [DataMember]
         public bool IsSelected
         {
-            get { return this._IsSelected; }
-            set
-            {
-                if (this._IsSelected == value) return;
-                this._IsSelected = value;
-                this.OnPropertyChanged("IsSelected");
-            }
+            get { return _IsSelected; }
+            set { if (_IsSelected != value) { _IsSelected = value; OnPropertyChanged("IsSelected"); } }
         }
+        private bool _IsSelected;
+        #endregion
+
+        #region 子要素
+        [DataMember]
+        public IList<VmTree<T>> Children
+        {
+            get { return _Children; }
+            set { if (_Children != value) { _Children = value; OnPropertyChanged("Children"); } }
+        }
+        private IList<VmTree<T>> _Children;
+        #endregion
     }
 }

@@ -1,44 +1,32 @@
-using System.Runtime.Serialization;
 using ZENRARIA.DataObject.Base;
+using System.Runtime.Serialization;
 
 namespace SOLREMEX.DataObject.ViewModel
 {
     /// <summary>
-    /// ツリーのフォルダ情報
+    /// フォルダツリー要素データ
     /// </summary>
     [DataContract]
     public class VmTreeData : KViewModelBase
     {
-        private string _Name;
-        /// <summary>
-        /// 名称
-        /// </summary>
+        #region フォルダ名
         [DataMember]
         public string Name
         {
-            get { return this._Name; }
-            set
-            {
-                if (this._Name == value) return;
-                this._Name = value;
-                this.OnPropertyChanged("Name");
-            }
+            get { return _Name; }
+            set { if (_Name != value) { _Name = value; OnPropertyChanged("Name"); } }
         }
+        private string _Name;
+        #endregion
 
-        private string _FolderPath;
-        /// <summary>
-        /// フォルダのパス
-        /// </summary>
+        #region フォルダパス
         [DataMember]
         public string FolderPath
         {
-            get { return this._FolderPath; }
-            set
-            {
-                if (this._FolderPath == value) return;
-                this._FolderPath = value;
-                this.OnPropertyChanged("FolderPath");
-            }
+            get { return _FolderPath; }
+            set { if (_FolderPath != value) { _FolderPath = value; OnPropertyChanged("FolderPath"); } }
         }
+        private string _FolderPath;
+        #endregion
     }
 }

@@ -18,14 +18,6 @@ namespace SOLREMEX.DataObject.WebService
         private IEnumerable<UdtMstUserInf> m_udtUser;
         /// <summary>共通のリソース</summary>
         private string m_strUri;
-        /// <summary>開始時か</summary>
-        private bool m_blnKaishiji;
-        /// <summary>全選択か</summary>
-        private bool m_blnShuzen;
-        /// <summary>ショットか</summary>
-        private bool m_blnShot;
-        /// <summary>RSS連携か</summary>
-        private bool m_blnRssFlg;
 
         /// <summary>
         /// 共通の参照先パスを渡す
@@ -61,44 +53,20 @@ namespace SOLREMEX.DataObject.WebService
             get { return m_strUri; }
         }
 
-        /// <summary>
-        /// 開始時（.datに開始時の行を書く）かを渡す
-        /// </summary>
+        /// <summary>開始時</summary>
         [DataMember]
-        public bool Kaishiji
-        {
-            set { m_blnKaishiji = value; }
-            get { return m_blnKaishiji; }
-        }
+        public bool Kaishiji { get; set; }
 
-        /// <summary>
-        /// 仕上部屋を全選択で出力するかを渡す
-        /// </summary>
+        /// <summary>仕上部屋全選択</summary>
         [DataMember]
-        public bool Shuzen
-        {
-            set { m_blnShuzen = value; }
-            get { return m_blnShuzen; }
-        }
+        public bool Shuzen { get; set; }
 
-        /// <summary>
-        /// ショット用の出力かを渡す
-        /// </summary>
+        /// <summary>ショット</summary>
         [DataMember]
-        public bool Shot
-        {
-            set { m_blnShot = value; }
-            get { return m_blnShot; }
-        }
+        public bool Shot { get; set; }
 
-        /// <summary>
-        /// RSS連携の出力かを渡す
-        /// </summary>
+        /// <summary>RSS</summary>
         [DataMember]
-        public bool RssFlg
-        {
-            set { m_blnRssFlg = value; }
-            get { return m_blnRssFlg; }
-        }
+        public bool RssFlg { get; set; }
     }
 }

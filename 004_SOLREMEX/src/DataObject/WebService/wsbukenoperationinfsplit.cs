@@ -49,7 +49,6 @@ namespace SOLREMEX.DataObject.WebService
         /// explicit 0.
         /// </summary>
         private int compressionMode;
-        private bool ver9CompressionFile;
         #endregion
         #region プロパティ
 
@@ -144,14 +143,10 @@ namespace SOLREMEX.DataObject.WebService
         }
 
         /// <summary>
-        /// Ver9形式（テンプレートDBへ変換）で圧縮するか
+        /// Ver9圧縮ファイル
         /// </summary>
         [DataMember]
-        public bool Ver9CompressionFile
-        {
-            get { return this.ver9CompressionFile; }
-            set { this.ver9CompressionFile = value; }
-        }
+        public bool Ver9CompressionFile { get; set; }
         #endregion
     }
 }
