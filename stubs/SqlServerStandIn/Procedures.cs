@@ -85,6 +85,8 @@ namespace SqlServerStandIn
                 { "ReadUser", readUser },
                 // 基本情報の行の、パラメータと同名の列を書き換える
                 { "WriteKihonInf", writeKihonInf },
+                // 利用者マスタの1人を追加・更新・削除する
+                { "WriteLoginUser", writeLoginUser },
                 { "GetSqlServerVersion", c => strings(c, new[] { VERSION }) },
                 // 表の書出し・取込み（Z010_BukenUtility）
                 { "ReadTableNames", c => strings(c, c.Database.Tables.Keys.ToList()) },
@@ -238,6 +240,29 @@ namespace SqlServerStandIn
                     Column column = table.Find(parameter.Key);
                     if (column != null) row[column.Name] = Store.ToType(parameter.Value, column.Type);
                 }
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 処理区分 1:追加、2:更新 は送られた行と同じログインID（なければユーザー名）の行を置き換え、3:削除 は消す。
+        /// 追加でログインIDがなければ次の番号
+        /// </summary>
+        private CallResult writeLoginUser(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtMstUserInf");
+            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            {
+                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                string key = row["LOGIN_ID"] != null ? "LOGIN_ID" : "USER_NM";
+                table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
+                if (Convert.ToInt32(call.Scalars["SHORI_KBN"]) == 3) continue;
+                if (row["LOGIN_ID"] == null)
+                {
+                    int number;
+                    row["LOGIN_ID"] = (table.Rows.Select(r => int.TryParse(Convert.ToString(r["LOGIN_ID"]), out number) ? number : 0).DefaultIfEmpty().Max() + 1).ToString();
+                }
+                table.Rows.Add(row);
             }
             return new CallResult();
         }
