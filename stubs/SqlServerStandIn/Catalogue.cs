@@ -98,6 +98,14 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// プロシージャの結果行とテーブル値パラメータのレコード型（データベースの表の名前）
+        /// </summary>
+        public IEnumerable<string> TableNames
+        {
+            get { return procedures.Values.SelectMany(p => p.Tables.Values.Concat(new[] { p.Output })).Where(t => t != null && ColumnsOf(t).Count > 0).Select(t => t.Name).Distinct(); }
+        }
+
+        /// <summary>
         /// プロシージャ（なければ null）
         /// </summary>
         public Procedure Find(string name)

@@ -87,9 +87,11 @@ namespace SqlServerStandIn
                 { "WriteKihonInf", writeKihonInf },
                 // 利用者マスタの1人を追加・更新・削除する
                 { "WriteLoginUser", writeLoginUser },
+                // 物件DB（BUKEN_DB）のバージョン情報を作成時の版にする
+                { "WriteBukenDBInit", writeBukenDBInit },
                 { "GetSqlServerVersion", c => strings(c, new[] { VERSION }) },
                 // 表の書出し・取込み（Z010_BukenUtility）
-                { "ReadTableNames", c => strings(c, c.Database.Tables.Keys.ToList()) },
+                { "ReadTableNames", c => strings(c, catalogue.TableNames.Union(c.Database.Tables.Keys, StringComparer.OrdinalIgnoreCase).ToList()) },
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
@@ -267,6 +269,14 @@ namespace SqlServerStandIn
             return new CallResult();
         }
 
+        private CallResult writeBukenDBInit(Call call)
+        {
+            Table table = store.Table(store.Open(call.Text("BUKEN_DB")), "UdtVersionInf");
+            table.Rows.Clear();
+            table.Rows.Add(table.NewRow(call.Scalars.Where(p => p.Key != "BUKEN_DB")));
+            return new CallResult();
+        }
+
         private CallResult readColumnNames(Call call)
         {
             var set = new ResultSet { Columns = new List<Column> { new Column("COLUMN_NAME", typeof(string)) } };
@@ -301,14 +311,13 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// TABLE_NAME の表（なければエラー）
+        /// TABLE_NAME の表（レコード型の表でなく、まだないものはエラー）
         /// </summary>
         private Table namedTable(Call call)
         {
-            Table table;
             string name = call.Text("TABLE_NAME") ?? "";
-            if (!call.Database.Tables.TryGetValue(name, out table)) throw new StandInError(208, "Invalid object name '" + name + "'.");
-            return table;
+            if (!call.Database.Tables.ContainsKey(name) && catalogue.Record(name) == null) throw new StandInError(208, "Invalid object name '" + name + "'.");
+            return store.Table(call.Database, name);
         }
 
         #endregion

@@ -62,6 +62,8 @@ namespace SqlServerStandIn
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
+                // 応答はヘッダーと本体を分けて書くので、小さな書込みを待たせない
+                client.NoDelay = true;
                 new Thread(() => new TdsConnection(client, procedures).Run()) { IsBackground = true }.Start();
             }
         }
