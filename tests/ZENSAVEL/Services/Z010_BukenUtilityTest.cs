@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class Z010_BukenUtilityTest
+    {
+        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+
+        private readonly ProgramFixture program;
+
+        public Z010_BukenUtilityTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        /// <summary>
+        /// 新規物件DB（テンプレート：App_Data/ZS_/DB/ZS_NEW_BUKEN.mdf）を作る。作業フォルダ（TEMP）も用意する
+        /// </summary>
+        public static string CreateBuken(ProgramFixture program, string buken)
+        {
+            string data = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_");
+            string folder = Path.Combine(data, "DATA", buken);
+            Directory.CreateDirectory(Path.Combine(data, "DB"));
+            Directory.CreateDirectory(Path.Combine(data, "TEMP"));
+            Directory.CreateDirectory(folder);
+            if (!File.Exists(Path.Combine(data, "DB", "ZS_NEW_BUKEN.mdf"))) File.WriteAllText(Path.Combine(data, "DB", "ZS_NEW_BUKEN.mdf"), "{}");
+
+            string status;
+            program.Call<object>("Z010_BukenUtility.svc/CreateBukenDB", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = buken, BUKEN_FOLDER = folder } }, out status);
+            Assert.Equal("OK", status);
+            Assert.True(File.Exists(Path.Combine(folder, "ZS_" + buken + ".mdf")));
+            return folder;
+        }
+
+        /// <summary>
+        /// 作った物件DBをコピーし、書き出して削除した物件を取り込むと、同じ行に戻る
+        /// </summary>
+        [Fact]
+        public void CreateCopyExportDeleteImport()
+        {
+            string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), copy = buken + "C";
+            string folder = CreateBuken(program, buken);
+            program.Call<object>("W060_MemoryFormulaSetting.svc/WriteMemoryShikiInf", new { DBConnection = connection, BukenName = buken,
+                MemoryShikiInf = new[] { new UdtMstMemoryShikiInf { MEMORY_SHIKI_NO = 1, MEMORY_SHIKI_KIGO = "A", KEISAN_SHIKI = "1+2" } } }, out status);
+            Func<string, List<UdtMstMemoryShikiInf>> formulas = name =>
+                program.Call<List<UdtMstMemoryShikiInf>>("W060_MemoryFormulaSetting.svc/ReadMemoryShikiList", new { DBConnection = connection, BukenName = name }, out status);
+
+            var taisho = new { BUKEN_NM = buken, BUKEN_FOLDER = folder };
+            program.Call<object>("Z010_BukenUtility.svc/CopyBukenDB", new { DBConnection = connection, TaishoBukenInf = taisho, BukenFolderpath = copy }, out status);
+            Assert.Equal("OK", status);
+            Assert.Equal("1+2", Assert.Single(formulas(copy)).KEISAN_SHIKI);
+
+            byte[] exported = program.Call<byte[]>("Z010_BukenUtility.svc/RunBcpOutPutCommand", new { DBConnection = connection, TaishoBukenInf = taisho, FunctionFlg = true }, out status);
+            Assert.Equal("OK", status);
+
+            program.Call<object>("Z010_BukenUtility.svc/DeleteBukenDB", new { DBConnection = connection, TaishoBukenInf = taisho }, out status);
+            Assert.Equal("OK", status);
+            Assert.False(File.Exists(Path.Combine(folder, "ZS_" + buken + ".mdf")));
+
+            // クライアント（DataContractJsonSerializer）はバイト列を数の配列で送る
+            string file = "ZS_" + buken + ".f20exp";
+            program.Call<object>("Z010_BukenUtility.svc/SendBukenBinaryData", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = file },
+                CompressionFile = exported.Select(b => (int)b) }, out status);
+            program.Call<object>("Z010_BukenUtility.svc/RunBcpInPutCommand", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = file, BUKEN_FOLDER = folder }, BukenFolderpath = folder }, out status);
+            Assert.Equal("OK", status);
+            Assert.Equal("1+2", Assert.Single(formulas(buken)).KEISAN_SHIKI);
+        }
+
+        /// <summary>
+        /// 物件DBのないフォルダからは作れない（テンプレートはあるがアタッチ先のフォルダがない）
+        /// </summary>
+        [Fact]
+        public void CreateInMissingFolderFails()
+        {
+            CreateBuken(program, "T" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            string status;
+            program.Call<object>("Z010_BukenUtility.svc/CreateBukenDB", new { DBConnection = connection,
+                TaishoBukenInf = new { BUKEN_NM = "X", BUKEN_FOLDER = Path.Combine(ProgramFixture.AppFolder, "missing") } }, out status);
+            Assert.Equal("ERROR", status);
+        }
+    }
+}
