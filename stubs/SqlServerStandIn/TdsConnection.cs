@@ -44,7 +44,7 @@ namespace SqlServerStandIn
         /// </summary>
         public bool LongLength
         {
-            get { return Code == 0x22 || Code == 0x23 || Code == 0x63; }
+            get { return Code == 0x23 || Code == 0x63 || Code == 0x22; }
         }
     }
 
@@ -629,14 +629,14 @@ namespace SqlServerStandIn
                     type.Length = ReadUInt16();
                     type.Encoding = collationEncoding(ReadBytes(5));
                     break;
-                case 0xF3:
+                case 0x23: case 0x63:
+                    type.Length = (int)ReadUInt32();
+                    type.Encoding = collationEncoding(ReadBytes(5));
                     break;
                 case 0x22:
                     type.Length = (int)ReadUInt32();
                     break;
-                case 0x23: case 0x63:
-                    type.Length = (int)ReadUInt32();
-                    type.Encoding = collationEncoding(ReadBytes(5));
+                case 0xF3:
                     break;
                 default:
                     throw new StandInError(8009, string.Format("The stand-in does not take TDS type 0x{0:X2}.", type.Code));
@@ -694,17 +694,17 @@ namespace SqlServerStandIn
                 for (uint length; (length = ReadUInt32()) != 0;) chunks.Write(ReadBytes((int)length), 0, (int)length);
                 data = chunks.ToArray();
             }
-            else if (type.UShortLength)
-            {
-                int length = ReadUInt16();
-                if (length == 0xFFFF) return null;
-                data = ReadBytes(length);
-            }
             else if (type.LongLength)
             {
                 uint length = ReadUInt32();
                 if (length == uint.MaxValue) return null;
                 data = ReadBytes((int)length);
+            }
+            else if (type.UShortLength)
+            {
+                int length = ReadUInt16();
+                if (length == 0xFFFF) return null;
+                data = ReadBytes(length);
             }
             else
             {
