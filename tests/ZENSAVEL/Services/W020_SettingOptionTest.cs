@@ -44,17 +44,17 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void DatabaseNamesOfFolder()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST");
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST"), name = Guid.NewGuid().ToString("N").Substring(0, 8);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "F100_A.mdf"), "{}");
-            File.WriteAllText(Path.Combine(folder, "F100_B.mdf"), "{}");
+            File.WriteAllText(Path.Combine(folder, "F100_" + name + "A.mdf"), "{}");
+            File.WriteAllText(Path.Combine(folder, "F100_" + name + "B.mdf"), "{}");
 
             string status;
             List<VmCodeNamePair<string, string>> names = program.Call<List<VmCodeNamePair<string, string>>>("W020_SettingOption.svc/ReadDBName",
                 new { Type = 4, InstanceName = "LOCAL" }, out status);
             Assert.Equal("OK", status);
-            Assert.Equal(new[] { "A", "B" }, names.Select(n => n.Name).OrderBy(n => n));
-            Assert.Contains(names, n => n.Code == "F100_A");
+            Assert.Equal(new[] { name + "A", name + "B" }, names.Select(n => n.Name).Where(n => n.StartsWith(name)).OrderBy(n => n));
+            Assert.Contains(names, n => n.Code == "F100_" + name + "A");
         }
     }
 }
