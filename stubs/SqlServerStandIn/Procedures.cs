@@ -100,6 +100,8 @@ namespace SqlServerStandIn
                 { "ReadError", readError },
                 // 物件の排他（Z010_ExclusionUtility）
                 { "ProcHaitaSeigyo", procHaitaSeigyo },
+                // 排他の解除（Z010_GyomuCommon）：処理区分 2 は全部、ほかは利用者名・物件名（空でないもの）の合う排他
+                { "WriteHaitaClear", writeHaitaClear },
             };
         }
 
@@ -328,6 +330,14 @@ namespace SqlServerStandIn
             var rows = holder == null ? new Dictionary<string, object>[0]
                 : new[] { new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "UserName", holder["USER_NM"] } } };
             return result(call.Procedure.Output, rows);
+        }
+
+        private CallResult writeHaitaClear(Call call)
+        {
+            Table table = store.Table(call.Database, "HaitaSeigyo");
+            var target = new Dictionary<string, object> { { "USER_NM", call.Text("USER_NM") }, { "DN_NM", call.Text("BUKEN_NM") } };
+            table.Rows.RemoveAll(row => call.Text("SHORI_KBN") == "2" || table.Matches(row, target.Where(t => t.Value as string != "").ToDictionary(t => t.Key, t => t.Value)));
+            return new CallResult();
         }
 
         private static object valueOf(Dictionary<string, object> row, string column)
