@@ -99,7 +99,9 @@ namespace SqlServerStandIn
                 { "WriteProofError", writeProofError },
                 { "ReadError", readError },
                 // 物件の排他（Z010_ExclusionUtility）
-                { "ProcHaitaSeigyo", procHaitaSeigyo },
+                { "ProcHaitaSeigyo", c => procHaitaSeigyo(c, "HaitaSeigyo", "DN_NM", "MEISHO_TABLE_KBN", "KAMOKU_CD_KBN") },
+                // 図面の排他（Z999_OutputCADData）
+                { "ProcZumenHaitaSeigyo", c => procHaitaSeigyo(c, "ZumenHaitaSeigyo", "BUKEN_NM", "FILE_NM") },
                 // 排他の解除（Z010_GyomuCommon）：処理区分 2 は全部、ほかは利用者名・物件名（空でないもの）の合う排他
                 { "WriteHaitaClear", writeHaitaClear },
             };
@@ -307,15 +309,13 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// 排他区分 1:排他取得、2:解放、その他:確認。同じ物件（名称テーブル・科目コード区分）をほかの利用者が排他していればその利用者名を返す
+        /// 排他区分 1:排他取得、2:解放、その他:確認。同じ対象（物件・名称テーブル・科目コード区分、または物件・図面）を
+        /// ほかの利用者が排他していればその利用者名を返す
         /// </summary>
-        private CallResult procHaitaSeigyo(Call call)
+        private CallResult procHaitaSeigyo(Call call, string tableName, params string[] keys)
         {
-            Table table = store.Table(call.Database, "HaitaSeigyo");
-            var target = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
-            {
-                { "DN_NM", call.Text("DN_NM") ?? "" }, { "MEISHO_TABLE_KBN", call.Text("MEISHO_TABLE_KBN") ?? "" }, { "KAMOKU_CD_KBN", call.Text("KAMOKU_CD_KBN") ?? "" },
-            };
+            Table table = store.Table(call.Database, tableName);
+            Dictionary<string, object> target = keys.ToDictionary(key => key, key => (object)(call.Text(key) ?? ""), StringComparer.OrdinalIgnoreCase);
             string user = call.Text("USER_NM") ?? "";
             Dictionary<string, object> holder = table.Rows.FirstOrDefault(row => table.Matches(row, target) && !Equals(valueOf(row, "USER_NM"), user));
             string kbn = call.Text("HAITA_KBN");
