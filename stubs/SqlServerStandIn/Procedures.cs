@@ -95,6 +95,19 @@ namespace SqlServerStandIn
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
+                // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
+                { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
+                { "WriteBukenHenshu", writeBukenHenshu },
+                // 建具本体・規格・廻り・廻り規格の書込み、本体キーでの廻りの読込み
+                { "WriteTateguHontaiMawari", writeTateguHontaiMawari },
+                { "ReadTateguMawariList", readByTateguHontaiKeys },
+                { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
+                // 仕上リストの行数
+                { "ReadRecordCount", c => result(c.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", store.Table(c.Database, "UdtShiageListInf").Rows.Count } } }) },
+                // 建具一括仕上拾いの行が使う建具記号
+                { "ReadTateguIkatsuTageKigoList", c => result(catalogue.Record("UdtTateguKigoInfo"), store.Table(c.Database, "UdtTateguIkatsuShiageHiroiInf").Rows.GroupBy(row => row["TATEGU_KIGO_CD"]).Select(g => g.First())) },
                 // 照合エラー（L010_CheckCalc）：書込みは同じキーの前回分を置き換え、ReadError はエラーの件数
                 { "WriteProofError", writeProofError },
                 { "ReadError", readError },
@@ -104,7 +117,25 @@ namespace SqlServerStandIn
                 { "ProcZumenHaitaSeigyo", c => procHaitaSeigyo(c, "ZumenHaitaSeigyo", "BUKEN_NM", "FILE_NM") },
                 // 排他の解除（Z010_GyomuCommon）：処理区分 2 は全部、ほかは利用者名・物件名（空でないもの）の合う排他
                 { "WriteHaitaClear", writeHaitaClear },
+                // 物件（BUKEN_DB）を排他中の利用者
+                { "ReadBukenEditList", c => { Table haita = store.Table(c.Database, "HaitaSeigyo"); return result(c.Procedure.Output, haita.Rows.Where(row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB")))
+                    .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } })); } },
             };
+            // V8→V9移行：V8のデータベースの表を移行先（…_DBV9、なければ接続先）へ写す
+            own.Add("WriteV8To9Buken", c => copyTables(c, c.Text("BUKEN_DB_V8"), null, null));
+            own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
+            own.Add("WriteV8To9ShiageList", c => copyTables(c, c.Text("SHIAGE_LIST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("SHIAGE_LIST_DBV9"), null));
+            own.Add("WriteV8To9SystemMaster", writeV8To9SystemMaster);
+            // 物件名チェック：物件管理情報にある名前なら戻り値 1
+            own.Add("CheckBukenName", c => new CallResult { Status = store.Table(c.Database, "UdtMstBukenKanriInf").Rows.Any(row =>
+                Store.SameValue(valueOf(row, "BUKEN_NM"), c.Text("BUKEN_NM"), typeof(string))) ? 1 : 0 });
+            // V8物件の取込チェック：V8物件DBのチェック結果の行（なければ何もない1行）
+            own.Add("WriteV8To9BukenCheck", writeV8To9BukenCheck);
+            // V9マスタのV8形式での読出し（R440）
+            foreach (string name in new[] { "ReadCSVV9TaniMasterList", "ReadCSVV9YotoMasterList", "ReadCSVV9KozoMasterList", "ReadCSVV9SugatazuMasterList", "ReadCSVV9TateguKnrenMasterList" })
+            {
+                own.Add(name, readV8Form);
+            }
         }
 
         /// <summary>
@@ -253,6 +284,171 @@ namespace SqlServerStandIn
                 }
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// V8のシステムマスタの移行フラグ → 写す表（名前の前方一致）
+        /// </summary>
+        private static readonly Dictionary<string, string> SYSTEM_MASTER_TABLES = new Dictionary<string, string>
+        {
+            { "TANI_MST_FLG", "UdtMstTani" }, { "YOTO_MST_FLG", "UdtMstYoto" }, { "KOZO_MST_FLG", "UdtMstKozo" },
+            { "SUGATAZU_MST_FLG", "UdtMstSugatazu" }, { "TATEGU_KANREN_MST_FLG", "UdtMstTateguKanren" }, { "GAKUSHU_MST_FLG", "UdtMstGakushu" },
+            { "COM_OPT_FLG", "UdtMstComOption" }, { "CALC_OPT_FLG", "UdtMstCalcOption" }, { "COMPASS_FLG", "UdtMstCompassOption" },
+        };
+
+        /// <summary>
+        /// V8のデータベース名の接頭語（V8物件・マスタのDB）
+        /// </summary>
+        private const string V8_PREFIX = "F80_";
+
+        /// <summary>
+        /// データベース source の表（names の前方一致、null は全部）を target（null は接続先）へ写す（同名の表は置き換える）
+        /// </summary>
+        private CallResult copyTables(Call call, string source, string target, IList<string> names)
+        {
+            if (source == null || !store.Exists(source)) throw new StandInError(911, "Database '" + source + "' does not exist.");
+            Database to = target != null ? store.Open(target) : call.Database;
+            foreach (Table table in store.Open(source).Tables.Values.Where(t => names == null || names.Any(n => t.Name.StartsWith(n, StringComparison.OrdinalIgnoreCase))).ToList())
+            {
+                Table copy = store.Table(to, table.Name);
+                copy.Rows = table.Rows.Select(row => copy.NewRow(row)).ToList();
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 一括更新（9）は表を置き換え、ほかは送られた行と同じ物件番号（なければ物件名）の行を置き換える。削除（3）は消すだけ
+        /// </summary>
+        private CallResult writeBukenHenshu(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtMstBukenKanriInf");
+            int kbn = Convert.ToInt32(call.Scalars["SHORI_KBN"]);
+            if (kbn == 9) table.Rows.Clear();
+            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            {
+                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                string key = row["BUKEN_NO"] != null ? "BUKEN_NO" : "BUKEN_NM";
+                table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
+                if (kbn != 3) table.Rows.Add(row);
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// フラグの立ったマスタの表を、V8物件DB（BUKEN_DB_V8）またはアタッチ中のV8のDBから接続先へ写す
+        /// </summary>
+        private CallResult writeV8To9SystemMaster(Call call)
+        {
+            var names = SYSTEM_MASTER_TABLES.Where(f => call.Scalars.ContainsKey(f.Key) && Convert.ToBoolean(call.Scalars[f.Key] ?? false)).Select(f => f.Value).ToList();
+            string buken = call.Text("BUKEN_DB_V8");
+            foreach (string source in buken != null ? new[] { buken } : store.Names.Where(n => n.StartsWith(V8_PREFIX, StringComparison.OrdinalIgnoreCase)).ToArray())
+            {
+                copyTables(call, source, null, names);
+            }
+            return new CallResult();
+        }
+
+        private CallResult writeV8To9BukenCheck(Call call)
+        {
+            Table table = store.Table(store.Open(call.Text("BUKEN_DB_V8")), call.Procedure.Output.Name);
+            return result(call.Procedure.Output, table.Rows.Count > 0 ? table.Rows : new List<Dictionary<string, object>> { new Dictionary<string, object>() });
+        }
+
+        /// <summary>
+        /// V8形式の型（UdtMstV8XInf）の列で、V9マスタの表（UdtMstXInf）の行を返す。
+        /// 同名の列の値、V8のコード（…_CD）は同名がなければV9の番号（…_NO）
+        /// </summary>
+        private CallResult readV8Form(Call call)
+        {
+            Type output = call.Procedure.Output;
+            Table source = store.Table(call.Database, output.Name.Replace("V8", ""));
+            var rows = source.Rows.Select(row => catalogue.ColumnsOf(output).ToDictionary(column => column.Name, column =>
+            {
+                object value;
+                if (!row.TryGetValue(column.Name, out value) && column.Name.EndsWith("_CD")) row.TryGetValue(column.Name.Substring(0, column.Name.Length - 3) + "_NO", out value);
+                return value;
+            }, StringComparer.OrdinalIgnoreCase));
+            return result(output, rows);
+        }
+
+        /// <summary>
+        /// 更新コード I の本体は本体番号（区分ごとの最大＋1）を、I の廻りは本体ごとの枝番を振って足し、
+        /// 仮番号で送られた規格・廻りも同じ番号にする。U は同じキーの行を置き換え、D は消す（本体は規格・廻りごと）、Z はそのまま。
+        /// 並び順は本体の NARABI_JUN に入れる。表の行は更新コードを持たない。戻りは書いた本体
+        /// </summary>
+        private CallResult writeTateguHontaiMawari(Call call)
+        {
+            Database database = call.Database;
+            var hontaiNo = new Dictionary<string, object>();
+            var edaNo = new Dictionary<string, object>();
+            var written = new List<Dictionary<string, object>>();
+            Func<Dictionary<string, object>, string, object> value = (row, column) => { object v; return row.TryGetValue(column, out v) ? v : null; };
+            Func<Dictionary<string, object>, string> kari = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "KARI_TATEGU_HONTAI_NO");
+            Func<Dictionary<string, object>, string> kariEda = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "TATEGU_HONTAI_NO") + "/" + value(row, "KARI_TATEGU_MAWARI_EDA_NO");
+            foreach (string name in new[] { "UdtTateguHontaiInf", "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+            {
+                Table table = store.Table(database, name);
+                TableValue sent;
+                if (!call.Tables.TryGetValue(name, out sent)) continue;
+                foreach (object[] values in sent.Rows)
+                {
+                    Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                    string code = Convert.ToString(value(row, "UPDATE_CD"));
+                    if (code == "Z") continue;
+                    var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", value(row, "TYPE_BETSU_FLG") } };
+                    if (value(row, "TATEGU_HONTAI_NO") == null && hontaiNo.ContainsKey(kari(row))) row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)];
+                    if (name == "UdtTateguHontaiInf" && code == "I")
+                    {
+                        row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_HONTAI_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    key["TATEGU_HONTAI_NO"] = row["TATEGU_HONTAI_NO"];
+                    if (name == "UdtTateguMawariInf" && code == "I")
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_MAWARI_EDA_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    if (name == "UdtTateguMawariKikakuInf" && value(row, "TATEGU_MAWARI_EDA_NO") == null && edaNo.ContainsKey(kariEda(row)))
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)];
+                    }
+                    foreach (string column in new[] { "TATEGU_MAWARI_EDA_NO", "EDA_NO" })
+                    {
+                        if (table.Find(column) != null) key[column] = value(row, column);
+                    }
+                    table.Rows.RemoveAll(r => table.Matches(r, key));
+                    if (name == "UdtTateguHontaiInf" && code != "D") written.Add(new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase));
+                    row["UPDATE_CD"] = null;
+                    if (code != "D") table.Rows.Add(row);
+                    else if (name == "UdtTateguHontaiInf")
+                    {
+                        foreach (string part in new[] { "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+                        {
+                            store.Table(database, part).Rows.RemoveAll(r => store.Table(database, part).Matches(r, key));
+                        }
+                    }
+                }
+            }
+            TableValue order;
+            if (call.Tables.TryGetValue("UdtTateguHontaiNarabiJunInf", out order))
+            {
+                Table hontai = store.Table(database, "UdtTateguHontaiInf"), narabi = store.Table(database, "UdtTateguHontaiNarabiJunInf");
+                foreach (object[] values in order.Rows)
+                {
+                    Dictionary<string, object> key = narabi.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(narabi.Columns[i].Name, v)));
+                    foreach (Dictionary<string, object> row in hontai.Rows.Where(r => hontai.Matches(r, key.Where(k => k.Key != "NARABI_JUN").ToDictionary(k => k.Key, k => k.Value)))) row["NARABI_JUN"] = key["NARABI_JUN"];
+                }
+            }
+            return result(call.Procedure.Output, written);
+        }
+
+        /// <summary>
+        /// 本体キー（テーブル値パラメータ UdtTateguHontaiKeyInf）のどれかと、スカラー値に合う行
+        /// </summary>
+        private CallResult readByTateguHontaiKeys(Call call)
+        {
+            Table output = store.Table(call.Database, call.Procedure.Output.Name), keys = store.Table(call.Database, "UdtTateguHontaiKeyInf");
+            List<Dictionary<string, object>> sent = call.Tables["UdtTateguHontaiKeyInf"].Rows
+                .Select(values => keys.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(keys.Columns[i].Name, v)))).ToList();
+            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && sent.Any(key => output.Matches(row, key))));
         }
 
         /// <summary>
