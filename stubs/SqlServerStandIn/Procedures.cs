@@ -98,6 +98,12 @@ namespace SqlServerStandIn
                 // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
                 { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
                 { "WriteBukenHenshu", writeBukenHenshu },
+                // アタッチしているデータベースとそのファイル（物件名・物件フォルダの列）
+                { "ReadDatabaseList", c => result(c.Procedure.Output, store.Databases.Select(d => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+                    { { "BUKEN_NM", d.Name }, { "BUKEN_FOLDER", store.FileOf(d) } }).ToList()) },
+                // 物件管理（共通基本DB COM_KIHON_INF_DB）の物件の更新日時を今にする
+                { "WriteUpdateDateTime", c => { Table kanri = store.Table(store.Open(c.Text("COM_KIHON_INF_DB")), "UdtMstBukenKanriInf");
+                    foreach (var row in kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))) row["UPDATE_DT"] = DateTime.Now; return new CallResult(); } },
                 // 建具本体・規格・廻り・廻り規格の書込み、本体キーでの廻りの読込み
                 { "WriteTateguHontaiMawari", writeTateguHontaiMawari },
                 { "ReadTateguMawariList", readByTateguHontaiKeys },
@@ -317,19 +323,21 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// 一括更新（9）は表を置き換え、ほかは送られた行と同じ物件番号（なければ物件名）の行を置き換える。削除（3）は消すだけ
+        /// 送られた行と同じ物件番号（なければ物件名）の行を置き換える。削除（3）と、一括更新（9）の更新区分 D の行は消すだけ。
+        /// 物件番号のない行は次の番号にする
         /// </summary>
         private CallResult writeBukenHenshu(Call call)
         {
             Table table = store.Table(call.Database, "UdtMstBukenKanriInf");
             int kbn = Convert.ToInt32(call.Scalars["SHORI_KBN"]);
-            if (kbn == 9) table.Rows.Clear();
             foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
             {
                 Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
                 string key = row["BUKEN_NO"] != null ? "BUKEN_NO" : "BUKEN_NM";
                 table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
-                if (kbn != 3) table.Rows.Add(row);
+                if (kbn == 3 || kbn == 9 && "D".Equals(row["UPDATE_CD"])) continue;
+                if (row["BUKEN_NO"] == null) row["BUKEN_NO"] = table.Rows.Select(r => (int?)r["BUKEN_NO"] ?? 0).DefaultIfEmpty().Max() + 1;
+                table.Rows.Add(row);
             }
             return new CallResult();
         }

@@ -167,13 +167,29 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// データベースの一覧
+        /// </summary>
+        public IEnumerable<Database> Databases
+        {
+            get { return databases.Values; }
+        }
+
+        /// <summary>
+        /// データベースのファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）
+        /// </summary>
+        public string FileOf(Database database)
+        {
+            return database.File ?? Path.Combine(dataFolder, database.Name + ".mdf");
+        }
+
+        /// <summary>
         /// データベースをファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）に書いてデタッチする
         /// </summary>
         public void Detach(string name)
         {
             Database database;
             if (!databases.TryGetValue(name, out database)) throw new StandInError(15010, "The database '" + name + "' does not exist.");
-            string file = database.File ?? Path.Combine(dataFolder, name + ".mdf");
+            string file = FileOf(database);
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             var json = new JObject();
             foreach (Table table in database.Tables.Values)

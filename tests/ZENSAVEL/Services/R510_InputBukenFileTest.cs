@@ -62,7 +62,7 @@ namespace ZENSAVEL.Tests.Services
             var check = new { DBConnection = V8Files.Connection, BukenName = name };
             string status;
             program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf",
-                new { DBConnection = V8Files.Connection, ShoriKubun = 1, UdtMstBukenKanriInf = new { BUKEN_NO = 1, BUKEN_NM = name } }, out status);
+                new { DBConnection = V8Files.Connection, ShoriKubun = 1, UdtMstBukenKanriInf = new { BUKEN_NM = name, BUKEN_FOLDER = V8Files.Folder("DATA") } }, out status);
 
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("Non", status);
