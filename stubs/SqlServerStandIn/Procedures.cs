@@ -110,6 +110,8 @@ namespace SqlServerStandIn
                 { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
                 { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
                 { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
+                // 建具廻りの一括削除：建具（TYPE_BETSU_FLG 0）・型別建具（1）の廻りと廻り規格を、フラグの立つほうだけ消す
+                { "WriteTateguMawariIkatsu", writeTateguMawariIkatsu },
                 // 仕上リストの行数
                 { "ReadRecordCount", c => result(c.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", store.Table(c.Database, "UdtShiageListInf").Rows.Count } } }) },
                 // 建具一括仕上拾いの行が使う建具記号
@@ -451,6 +453,17 @@ namespace SqlServerStandIn
         /// <summary>
         /// 本体キー（テーブル値パラメータ UdtTateguHontaiKeyInf）のどれかと、スカラー値に合う行
         /// </summary>
+        private CallResult writeTateguMawariIkatsu(Call call)
+        {
+            var kinds = new Dictionary<string, bool> { { "TAEGU_MAWARI_DELETE_FLG", false }, { "TYPETATEGU_MAWARI_DELETE_FLG", true } };
+            foreach (string name in new[] { "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+            {
+                Table table = store.Table(call.Database, name);
+                table.Rows.RemoveAll(row => kinds.Any(kind => Equals(call.Scalars[kind.Key], true) && Equals(valueOf(row, "TYPE_BETSU_FLG"), kind.Value)));
+            }
+            return new CallResult();
+        }
+
         private CallResult readByTateguHontaiKeys(Call call)
         {
             Table output = store.Table(call.Database, call.Procedure.Output.Name), keys = store.Table(call.Database, "UdtTateguHontaiKeyInf");
