@@ -91,6 +91,11 @@ namespace SqlServerStandIn
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
+                // 仕上表：送られた部屋と同じ部屋名の定型の行の数、定型の部屋からの仕上部屋の作り直し
+                { "ReadShiageHeyaDoitsuHeyaCheck", readShiageHeyaDoitsuHeyaCheck },
+                { "WriteShiageHeyaSakusei", writeShiageHeyaSakusei },
+                // 仕上コードの並び順の指定は、行の条件にしない
+                { "ReadShiageList", c => { c.Scalars.Remove("SHIAGE_CD_SORT"); return run(c); } },
             };
         }
 
@@ -251,6 +256,32 @@ namespace SqlServerStandIn
             return callResult;
         }
 
+        private CallResult readShiageHeyaDoitsuHeyaCheck(Call call)
+        {
+            Table teikei = store.Table(call.Database, "UdtShiageHeyaTeikeiInf");
+            List<Dictionary<string, object>> rooms = tableRows(call, teikei.Name);
+            int count = teikei.Rows.Count(row => teikei.Matches(row, call.Scalars)
+                && rooms.Any(room => room.ContainsKey("HEYA_NM") && teikei.Matches(row, new Dictionary<string, object> { { "HEYA_NM", room["HEYA_NM"] } })));
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", count } } });
+        }
+
+        /// <summary>
+        /// 内外区分（3：種別）の仕上部屋を消し、定型の部屋（行番号ごと）を順に番号を振って登録する
+        /// </summary>
+        private CallResult writeShiageHeyaSakusei(Call call)
+        {
+            var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", Convert.ToInt32(call.Scalars["NAIGAI_TYPE_KBN"]) == 3 } };
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf");
+            heya.Rows.RemoveAll(row => heya.Matches(row, key));
+            int no = 0;
+            foreach (var room in tableRows(call, "UdtShiageHeyaTeikeiInf").GroupBy(row => Convert.ToString(row["HEYA_GYO_NO"])))
+            {
+                no++;
+                heya.Rows.Add(heya.NewRow(room.First().Concat(key).Concat(new Dictionary<string, object> { { "SHIAGE_HEYA_NO", no }, { "NARABI_JUN", no } })));
+            }
+            return new CallResult();
+        }
+
         private CallResult deleteTablesData(Call call)
         {
             Database database = call.Database;
@@ -289,6 +320,18 @@ namespace SqlServerStandIn
         #endregion
 
         #region 結果
+
+        /// <summary>
+        /// テーブル値パラメータの行（列名はそのレコード型の列）
+        /// </summary>
+        private List<Dictionary<string, object>> tableRows(Call call, string parameter)
+        {
+            TableValue value;
+            if (!call.Tables.TryGetValue(parameter, out value)) return new List<Dictionary<string, object>>();
+            Table table = store.Table(call.Database, parameter);
+            return value.Rows.Select(row => table.NewRow(row.Select((v, i) =>
+                new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), v)))).ToList();
+        }
 
         private CallResult result(Type record, IEnumerable<Dictionary<string, object>> rows)
         {
