@@ -42,6 +42,12 @@ namespace SqlServerStandIn
         /// </summary>
         private const string RIYO_TABLE = "RiyoInf";
 
+        /// <summary>
+        /// 木材部屋の使用中（排他）の表（MOKUZAI_HEYA_NO, USER_NM）と、木材部屋No の列
+        /// </summary>
+        private const string MOKUZAI_HAITA_TABLE = "MokuzaiRecHaita";
+        private const string MOKUZAI_HEYA_NO = "MOKUZAI_HEYA_NO";
+
         private readonly Catalogue catalogue;
         private readonly Store store;
 
@@ -96,6 +102,12 @@ namespace SqlServerStandIn
                 { "WriteShiageHeyaSakusei", writeShiageHeyaSakusei },
                 // 仕上コードの並び順の指定は、行の条件にしない
                 { "ReadShiageList", c => { c.Scalars.Remove("SHIAGE_CD_SORT"); return run(c); } },
+                // 木材部屋：1部屋の書込み（部屋No を返す）、部屋Noでの読込み、使用中（排他）、部屋ツリー
+                { "WriteMokuzai", writeMokuzai },
+                { "ReadMokuzaiHeya", c => result(c.Procedure.Output, mokuzaiHeya(c).Rows.Where(row =>
+                    tableRows(c, "UdtNumericInf").Any(no => mokuzaiHeya(c).Matches(row, new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no["SUCHI"] } })))) },
+                { "WriteMokuzaiRecHaita", writeMokuzaiRecHaita },
+                { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
             };
         }
 
@@ -282,6 +294,72 @@ namespace SqlServerStandIn
             return new CallResult();
         }
 
+        private Table mokuzaiHeya(Call call)
+        {
+            return store.Table(call.Database, "UdtMokuzaiHeyaInf");
+        }
+
+        /// <summary>
+        /// 部屋（最初の部屋の行。部屋No がなければ新しい番号）の行を、各テーブル値パラメータの行で置き換える
+        /// </summary>
+        private CallResult writeMokuzai(Call call)
+        {
+            Table heya = mokuzaiHeya(call);
+            Dictionary<string, object> room = tableRows(call, heya.Name).FirstOrDefault();
+            object no = room != null ? valueOf(room, MOKUZAI_HEYA_NO) : null;
+            if (no == null) no = heya.Rows.Select(row => valueOf(row, MOKUZAI_HEYA_NO) as int?).Max().GetValueOrDefault() + 1;
+            var key = new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no } };
+            foreach (string name in call.Tables.Keys)
+            {
+                Table table = store.Table(call.Database, name);
+                table.Rows.RemoveAll(row => table.Matches(row, key));
+                table.Rows.AddRange(tableRows(call, name).Select(row => table.NewRow(row.Where(v => v.Key != MOKUZAI_HEYA_NO).Concat(key))));
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", no } } });
+        }
+
+        /// <summary>
+        /// SHORI_KBN 1：開始、2：切替え（元の部屋を離す）、3：解除。先の部屋を他の利用者が使用中なら SUCHI = 1
+        /// </summary>
+        private CallResult writeMokuzaiRecHaita(Call call)
+        {
+            Table haita = store.Table(call.Database, MOKUZAI_HAITA_TABLE);
+            string user = call.Text("USER_NM");
+            int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
+            int used = 0;
+            if (kbn != 1)
+            {
+                haita.Rows.RemoveAll(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), valueOf(call.Scalars, "MOTO_MOKUZAI_HEYA_NO")) && Equals(valueOf(row, "USER_NM"), user));
+            }
+            if (kbn != 3)
+            {
+                object no = valueOf(call.Scalars, "SAKI_MOKUZAI_HEYA_NO");
+                Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), no));
+                if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no }, { "USER_NM", user } }));
+                else if (!Equals(valueOf(lockRow, "USER_NM"), user)) used = 1;
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", used } } });
+        }
+
+        /// <summary>
+        /// 木材部屋を並び順に1行ずつ、使用中の利用者名を添えて
+        /// </summary>
+        private CallResult readMokuzaiHeyaTreeList(Call call)
+        {
+            Table haita = store.Table(call.Database, MOKUZAI_HAITA_TABLE);
+            var rows = mokuzaiHeya(call).Rows.OrderBy(row => valueOf(row, "NARABI_JUN") as int?).Select(room =>
+            {
+                var row = new Dictionary<string, object>(room, StringComparer.OrdinalIgnoreCase);
+                Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(r => Equals(valueOf(r, MOKUZAI_HEYA_NO), valueOf(room, MOKUZAI_HEYA_NO)));
+                row["USER_NM"] = lockRow != null ? valueOf(lockRow, "USER_NM") : null;
+                row["NAIGAI_KBN"] = valueOf(call.Scalars, "NAIGAI_KBN");
+                row["NO"] = valueOf(room, MOKUZAI_HEYA_NO);
+                row["HYOJI_NM"] = valueOf(room, "HEYA_NM");
+                return row;
+            });
+            return result(call.Procedure.Output, rows.ToList());
+        }
+
         private CallResult deleteTablesData(Call call)
         {
             Database database = call.Database;
@@ -320,6 +398,15 @@ namespace SqlServerStandIn
         #endregion
 
         #region 結果
+
+        /// <summary>
+        /// 行の列の値（列がなければ null）
+        /// </summary>
+        private static object valueOf(Dictionary<string, object> row, string column)
+        {
+            object value;
+            return row.TryGetValue(column, out value) ? value : null;
+        }
 
         /// <summary>
         /// テーブル値パラメータの行（列名はそのレコード型の列）
