@@ -1,3 +1,4 @@
+using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -52,6 +53,12 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         [DataMember]
         public bool IsLearning { get; set; }
+
+        /// <summary>
+        /// 操作ログ情報
+        /// </summary>
+        [DataMember]
+        public DObjLogInfo LogInfo { get; set; }
 
         #endregion
     }

@@ -1,4 +1,5 @@
 using ZENRARIA.DataObject.Base;
+using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -20,5 +21,8 @@ namespace SOLREMEX.DataObject.WebService
         /// <summary>部屋けいじょう情報の移送に必要なリストです。</summary>
         [DataMemberAttribute()]
         public IEnumerable<UdtHeyaKeijoInf> Figure {get; set;}
+        /// <summary>操作ログ情報です。</summary>
+        [DataMemberAttribute()]
+        public DObjLogInfo LogInfo {get; set;}
     }
 }
