@@ -102,6 +102,9 @@ namespace SqlServerStandIn
                 { "WriteShiageHeyaSakusei", writeShiageHeyaSakusei },
                 // 仕上コードの並び順の指定は、行の条件にしない
                 { "ReadShiageList", c => { c.Scalars.Remove("SHIAGE_CD_SORT"); return run(c); } },
+                // 仕上部屋：部屋ごとの書込み（新しい部屋に番号を振る）
+                { "WriteShiage", writeShiage },
+                { "WriteShiageHeya", writeShiage },
                 // 木材部屋：1部屋の書込み（部屋No を返す）、部屋Noでの読込み、使用中（排他）、部屋ツリー
                 { "WriteMokuzai", writeMokuzai },
                 { "ReadMokuzaiHeya", c => result(c.Procedure.Output, mokuzaiHeya(c).Rows.Where(row =>
@@ -109,6 +112,11 @@ namespace SqlServerStandIn
                 { "WriteMokuzaiRecHaita", writeMokuzaiRecHaita },
                 { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
             };
+            // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
+            foreach (string name in new[] { "ReadShiageHeyaShuKeyList", "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
+            {
+                own[name] = readByRoomKeys;
+            }
         }
 
         /// <summary>
@@ -292,6 +300,56 @@ namespace SqlServerStandIn
                 heya.Rows.Add(heya.NewRow(room.First().Concat(key).Concat(new Dictionary<string, object> { { "SHIAGE_HEYA_NO", no }, { "NARABI_JUN", no } })));
             }
             return new CallResult();
+        }
+
+        private CallResult readByRoomKeys(Call call)
+        {
+            Table output = store.Table(call.Database, call.Procedure.Output.Name);
+            List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
+            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && keys.Any(key => output.Matches(row, key))));
+        }
+
+        /// <summary>
+        /// 送られた仕上部屋の行を書く（部屋No のない部屋は区分ごとに次の番号、その仮番号の行も同じ番号）。
+        /// 部屋の列のある表は、その部屋の行を送られた行（更新区分 D を除く）で置き換え、
+        /// 仕上リスト・Shot の表は、送られた行と同じ番号の行を置き換える。新しい部屋のキーを返す（情報区分 2）
+        /// </summary>
+        private CallResult writeShiage(Call call)
+        {
+            const string FLG = "TYPE_BETSU_FLG", NO = "SHIAGE_HEYA_NO", KARI = "KARI_SHIAGE_HEYA_NO";
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf");
+            List<Dictionary<string, object>> rooms = tableRows(call, heya.Name);
+            var numbers = new Dictionary<string, object>();
+            var created = new List<Dictionary<string, object>>();
+            foreach (Dictionary<string, object> room in rooms.Where(r => valueOf(r, NO) == null))
+            {
+                object flag = valueOf(room, FLG);
+                room[NO] = heya.Rows.Concat(rooms).Where(r => Equals(valueOf(r, FLG), flag)).Select(r => valueOf(r, NO) as int?).Max().GetValueOrDefault() + 1;
+                numbers[flag + "/" + valueOf(room, KARI)] = room[NO];
+                created.Add(new Dictionary<string, object> { { "JOHO_KBN", 2 }, { FLG, flag }, { NO, room[NO] } });
+            }
+            foreach (string name in call.Tables.Keys)
+            {
+                Table table = store.Table(call.Database, name);
+                List<Dictionary<string, object>> rows = name == heya.Name ? rooms : tableRows(call, name);
+                string key = new[] { NO, "SHIAGE_LIST_NO", "SHOT_NO" }.FirstOrDefault(column => table.Find(column) != null);
+                if (key == null) continue;
+                if (key == NO)
+                {
+                    foreach (Dictionary<string, object> row in rows.Where(r => valueOf(r, NO) == null))
+                    {
+                        numbers.TryGetValue(valueOf(row, FLG) + "/" + valueOf(row, KARI), out object no);
+                        row[NO] = no;
+                    }
+                    table.Rows.RemoveAll(row => rooms.Any(room => Equals(valueOf(row, FLG), valueOf(room, FLG)) && Equals(valueOf(row, NO), valueOf(room, NO))));
+                }
+                else
+                {
+                    table.Rows.RemoveAll(row => rows.Any(r => valueOf(r, key) != null && Equals(valueOf(row, key), valueOf(r, key))));
+                }
+                table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));
+            }
+            return call.Procedure.Output != null ? result(call.Procedure.Output, created) : new CallResult();
         }
 
         private Table mokuzaiHeya(Call call)
