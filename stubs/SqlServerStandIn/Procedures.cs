@@ -102,6 +102,12 @@ namespace SqlServerStandIn
                 { "WriteShiageHeyaSakusei", writeShiageHeyaSakusei },
                 // 仕上コードの並び順の指定は、行の条件にしない
                 { "ReadShiageList", c => { c.Scalars.Remove("SHIAGE_CD_SORT"); return run(c); } },
+                // 一室集計：部屋の拾いの行を部位・仕上ごとに1行（数量の列は合計）
+                { "ReadIshitsuShukeiTotalList", readIshitsuShukeiTotalList },
+                // 部位・仕上コードを拾いに使っている部屋
+                { "ReadShiageCdSearchList", readShiageCdSearchList },
+                // メモリ式のある部屋（送られた部屋キーを除く）
+                { "ReadMemoryShikiCopyList", readMemoryShikiCopyList },
                 // 仕上部屋：部屋ごとの書込み（新しい部屋に番号を振る）
                 { "WriteShiage", writeShiage },
                 { "WriteShiageHeya", writeShiage },
@@ -300,6 +306,46 @@ namespace SqlServerStandIn
                 heya.Rows.Add(heya.NewRow(room.First().Concat(key).Concat(new Dictionary<string, object> { { "SHIAGE_HEYA_NO", no }, { "NARABI_JUN", no } })));
             }
             return new CallResult();
+        }
+
+        private CallResult readIshitsuShukeiTotalList(Call call)
+        {
+            Table hiroi = store.Table(call.Database, call.Procedure.Output.Name);
+            var totals = hiroi.Rows.Where(row => hiroi.Matches(row, call.Scalars))
+                .GroupBy(row => valueOf(row, "BUI_CD_KBN") + "/" + valueOf(row, "SHIAGE_CD"))
+                .Select(finish =>
+                {
+                    var total = new Dictionary<string, object>(finish.First(), StringComparer.OrdinalIgnoreCase);
+                    foreach (Column column in hiroi.Columns.Where(c => (Nullable.GetUnderlyingType(c.Type) ?? c.Type) == typeof(decimal)))
+                    {
+                        total[column.Name] = finish.Sum(row => valueOf(row, column.Name) as decimal?);
+                    }
+                    return total;
+                });
+            return result(call.Procedure.Output, totals.ToList());
+        }
+
+        private CallResult readShiageCdSearchList(Call call)
+        {
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf"), hiroi = store.Table(call.Database, "UdtShiageHiroiInf");
+            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars) && hiroi.Rows.Any(row => hiroi.Matches(row, new Dictionary<string, object>
+            {
+                { "BUI_CD_KBN", valueOf(call.Scalars, "BUI_CD_KBN") }, { "SHIAGE_CD", valueOf(call.Scalars, "SHIAGE_CD") },
+                { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
+            }))).ToList());
+        }
+
+        private CallResult readMemoryShikiCopyList(Call call)
+        {
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf"), memory = store.Table(call.Database, "UdtMemoryBukenInf");
+            List<Dictionary<string, object>> excluded = tableRows(call, "UdtShiageHeyaKeyInf");
+            Func<Dictionary<string, object>, Dictionary<string, object>> key = room => new Dictionary<string, object>
+            {
+                { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
+            };
+            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars)
+                && memory.Rows.Any(row => memory.Matches(row, key(room)))
+                && !excluded.Any(k => heya.Matches(room, k))).ToList());
         }
 
         private CallResult readByRoomKeys(Call call)

@@ -22,7 +22,7 @@ namespace ZENSAVEL.Tests.Services
         /// <summary>
         /// 仕上リスト（集計名称2件と規格行）を登録する
         /// </summary>
-        public static WsRegisterShiageList WriteShiageList(ProgramFixture program)
+        internal static WsRegisterShiageList WriteShiageList(ProgramFixture program)
         {
             var ws = new WsRegisterShiageList
             {

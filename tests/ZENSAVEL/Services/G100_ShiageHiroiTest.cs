@@ -21,59 +21,95 @@ namespace ZENSAVEL.Tests.Services
             this.program = program;
         }
 
-        [Fact]
-        public void AddedRoomIsListedAndItsTakeoffRowsAreReadBack()
+        /// <summary>
+        /// 新しい物件名と接続情報
+        /// </summary>
+        internal static WsQueryBukenBase NewBuken()
         {
-            var connection = new DObjDBConnectionInfo { InstanceName = "i", UserName = "u", Password = "p" };
-            string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            // インストールで作られるログフォルダ
-            string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "LOG");
-            Directory.CreateDirectory(logFolder);
-            string status;
+            return new WsQueryBukenBase
+            {
+                DBConnection = new DObjDBConnectionInfo { InstanceName = "i", UserName = "u", Password = "p" },
+                BukenName = "T" + Guid.NewGuid().ToString("N").Substring(0, 8),
+                SystemUserName = "U1",
+            };
+        }
 
+        /// <summary>
+        /// 部屋（内部）を追加し、部屋一覧を返す
+        /// </summary>
+        internal static List<UdtShiageHeyaInf> WriteRooms(ProgramFixture program, WsQueryBukenBase buken, DObjLogInfo log, params string[] names)
+        {
+            string status;
             program.Call<object>("G100_ShiageHiroi.svc/WriteRoomListData", new WsQueryShiageRoomListWrite
             {
-                DBConnection = connection,
-                BukenName = buken,
-                SystemUserName = "U1",
-                RoomList = new[] { new UdtShiageHeyaInf { UPDATE_CD = "I", TYPE_BETSU_FLG = false, KARI_SHIAGE_HEYA_NO = 1, SHIAGE_KBN = 2, HEYA_NM = "事務室" } },
+                DBConnection = buken.DBConnection,
+                BukenName = buken.BukenName,
+                SystemUserName = buken.SystemUserName,
+                RoomList = names.Select((name, i) => new UdtShiageHeyaInf { UPDATE_CD = "I", TYPE_BETSU_FLG = false, KARI_SHIAGE_HEYA_NO = i + 1, SHIAGE_KBN = 2, HEYA_NM = name }).ToList(),
                 Figure = new UdtHeyaKeijoInf[0],
-                LogInfo = new DObjLogInfo { ClassName = "G100", EventName = "部屋追加" },
+                LogInfo = log,
             }, out status);
             Assert.Equal("SUCCESS", status);
-            Assert.Contains(Directory.GetFiles(logFolder, "heyalog*.csv").SelectMany(File.ReadAllLines), line => line.Contains(buken) && line.Contains("事務室"));
 
-            var rooms = program.Call<WsQueryShiageRoomInfoResult>("G100_ShiageHiroi.svc/GetShiageRoomData",
-                new WsQueryShiageRoomInfo { DBConnection = connection, BukenName = buken, QueryType = 2, NaigaiKubun = 2, ShiageKubun = 2, ShiageShukei = 1 }, out status);
+            var rooms = program.Call<WsQueryShiageRoomInfoResult>("G100_ShiageHiroi.svc/GetShiageRoomData", new WsQueryShiageRoomInfo
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, QueryType = 2, NaigaiKubun = 2, ShiageKubun = 2, ShiageShukei = 1,
+            }, out status);
             Assert.Equal("SUCCESS", status);
-            UdtShiageHeyaInf room = Assert.Single(rooms.RoomList);
-            Assert.Equal("事務室", room.HEYA_NM);
+            return rooms.RoomList.OrderBy(r => r.SHIAGE_HEYA_NO).ToList();
+        }
 
-            var key = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO } };
+        /// <summary>
+        /// 部屋の拾いの行（部位1の仕上コードと数量）とメモリ式を書く
+        /// </summary>
+        internal static void WriteHiroi(ProgramFixture program, WsQueryBukenBase buken, UdtShiageHeyaInf room, IEnumerable<Tuple<string, decimal>> rows, params string[] memory)
+        {
+            string status;
             program.Call<WsQueryShiageHiroiEditedWriteResult>("G100_ShiageHiroi.svc/WriteShiageHiroiData", new WsQueryShiageHiroiEditedWrite
             {
-                DBConnection = connection,
-                BukenName = buken,
-                SystemUserName = "U1",
+                DBConnection = buken.DBConnection,
+                BukenName = buken.BukenName,
+                SystemUserName = buken.SystemUserName,
                 RegType = 1,
                 RoomBase = new[] { room },
-                HiroiList = new[] { "1", "2" }.Select((code, i) => new UdtShiageHiroiInf
+                HiroiList = rows.Select((row, i) => new UdtShiageHiroiInf
                 {
-                    UPDATE_CD = "I", TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO, SHIAGE_MEISAI_NO = i + 1, BUI_CD_KBN = 1, SHIAGE_CD = code,
+                    UPDATE_CD = "I", TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO, SHIAGE_MEISAI_NO = i + 1, BUI_CD_KBN = 1, SHIAGE_CD = row.Item1, GYO_KEI = row.Item2,
+                }).ToList(),
+                MemoryFormula = memory.Select((formula, i) => new UdtMemoryBukenInf
+                {
+                    UPDATE_CD = "I", TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO, EDA_NO = i + 1, KEISAN_SHIKI = formula,
                 }).ToList(),
                 ShiageList = new UdtShiageListInf[0],
                 KikakuList = new UdtShiageListKikakuInf[0],
                 Figure = new UdtHeyaKeijoInf[0],
                 PillarShape = new UdtHashiraGataInf[0],
-                MemoryFormula = new UdtMemoryBukenInf[0],
                 Shot = new UdtShotInf[0],
                 ShotCoordinates = new UdtShotZahyoInf[0],
                 UnMatchList = new UdtShiageFuichiInf[0],
             }, out status);
             Assert.Equal("SUCCESS", status);
+        }
 
-            var hiroi = program.Call<WsQueryShiageHiroiInfoResult>("G100_ShiageHiroi.svc/GetShiageHiroiData",
-                new WsQueryShiageHiroiInfo { DBConnection = connection, BukenName = buken, SystemUserName = "U1", RowLockMode = 1, DstKey = key }, out status);
+        [Fact]
+        public void AddedRoomIsListedAndItsTakeoffRowsAreReadBack()
+        {
+            WsQueryBukenBase buken = NewBuken();
+            // インストールで作られるログフォルダ
+            string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "LOG");
+            Directory.CreateDirectory(logFolder);
+
+            UdtShiageHeyaInf room = Assert.Single(WriteRooms(program, buken, new DObjLogInfo { ClassName = "G100", EventName = "部屋追加" }, "事務室"));
+            Assert.Equal("事務室", room.HEYA_NM);
+            Assert.Contains(Directory.GetFiles(logFolder, "heyalog*.csv").SelectMany(File.ReadAllLines), line => line.Contains(buken.BukenName) && line.Contains("事務室"));
+
+            WriteHiroi(program, buken, room, new[] { Tuple.Create("1", 10m), Tuple.Create("2", 5m) });
+            string status;
+            var hiroi = program.Call<WsQueryShiageHiroiInfoResult>("G100_ShiageHiroi.svc/GetShiageHiroiData", new WsQueryShiageHiroiInfo
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", RowLockMode = 1,
+                DstKey = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO } },
+            }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(new[] { "1", "2" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
         }
