@@ -2,7 +2,7 @@
 // 実際のプロシージャの代わりに、一覧（Catalogue）の定義どおりに動く：テーブル値パラメータの行はその
 // レコード型の表へ入り（呼出しのスカラー値と同じ値の行を置き換える）、OUTPUT_TYPE のあるものはその型の表
 // から、同名の列がスカラー値に等しい行を返し、Delete… は合う行を消す。戻り値は 0。
-// ジョブがそれ以上を要るプロシージャは、その名前で own に書く。
+// ジョブがそれ以上を要るプロシージャは、その名前で own に書く。ドッキング（WriteDocking…）は作業用の表を通す。
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,6 +41,11 @@ namespace SqlServerStandIn
         /// WriteRiyoInf（スカラー値だけの Write…）が行を置く表
         /// </summary>
         private const string RIYO_TABLE = "RiyoInf";
+
+        /// <summary>
+        /// ドッキングの書込み（WriteDocking…）と、その作業用の表の名前の頭
+        /// </summary>
+        private const string DOCKING = "WriteDocking", DOCKING_WORK = "Work";
 
         /// <summary>
         /// 木材部屋の使用中（排他）の表（MOKUZAI_HEYA_NO, USER_NM）と、木材部屋No の列
@@ -135,6 +140,7 @@ namespace SqlServerStandIn
                 var call = new Call { Open = () => store.Open(database), Procedure = catalogue.Find(name), Scalars = scalars, Tables = tables };
                 Func<Call, CallResult> behaviour;
                 if (own.TryGetValue(name, out behaviour)) return behaviour(call);
+                if (name.StartsWith(DOCKING, StringComparison.OrdinalIgnoreCase) && call.Procedure != null) return docking(call);
                 if (call.Procedure == null) throw new StandInError(2812, "Could not find stored procedure '" + name + "'.");
                 return run(call);
             }
@@ -396,6 +402,41 @@ namespace SqlServerStandIn
                 table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));
             }
             return call.Procedure.Output != null ? result(call.Procedure.Output, created) : new CallResult();
+        }
+
+        /// <summary>
+        /// ドッキング：WriteDockingWork名前 はテーブル値パラメータの行を作業用の表（Work名前.レコード型名）に置き、
+        /// WriteDockingWorkTruncate は作業用の表を空にし、WriteDocking名前 は作業用の表 Work名前.… に行があれば、
+        /// そのレコード型の表をその行で置き換える
+        /// </summary>
+        private CallResult docking(Call call)
+        {
+            string subject = call.Procedure.Name.Substring(DOCKING.Length);
+            Database database = call.Database;
+            if (subject.Equals(DOCKING_WORK + "Truncate", StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (Table work in database.Tables.Values.Where(t => t.Name.StartsWith(DOCKING_WORK, StringComparison.Ordinal))) work.Rows.Clear();
+            }
+            else if (subject.StartsWith(DOCKING_WORK, StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (string parameter in call.Tables.Keys)
+                {
+                    Table work = store.Table(database, subject + "." + parameter);
+                    work.Rows.Clear();
+                    work.Rows.AddRange(tableRows(call, parameter).Select(row => work.NewRow(row)));
+                }
+            }
+            else
+            {
+                string prefix = DOCKING_WORK + subject + ".";
+                foreach (Table work in database.Tables.Values.Where(t => t.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && t.Rows.Count > 0).ToList())
+                {
+                    Table table = store.Table(database, work.Name.Substring(prefix.Length));
+                    table.Rows.Clear();
+                    table.Rows.AddRange(work.Rows.Select(row => table.NewRow(row)));
+                }
+            }
+            return new CallResult();
         }
 
         private Table mokuzaiHeya(Call call)
