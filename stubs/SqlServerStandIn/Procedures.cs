@@ -113,6 +113,10 @@ namespace SqlServerStandIn
                 { "ReadShiageCdSearchList", readShiageCdSearchList },
                 // メモリ式のある部屋（送られた部屋キーを除く）
                 { "ReadMemoryShikiCopyList", readMemoryShikiCopyList },
+                // 印刷：建具本体の行、仕上計算書の明細（部屋の拾いの行に部屋の列を添え、部屋・明細の順。Split は OFFSET_ROWS から NEXT_ROWS 行）
+                { "ReadTateguHontaiPrintList", c => result(c.Procedure.Output, matching(c, "UdtTateguHontaiInf")) },
+                { "ReadShiageKeisanshoMeisaiList", readShiageKeisanshoMeisai },
+                { "ReadShiageKeisanshoMeisaiListSplit", readShiageKeisanshoMeisai },
                 // 仕上部屋：部屋ごとの書込み（新しい部屋に番号を振る）
                 { "WriteShiage", writeShiage },
                 { "WriteShiageHeya", writeShiage },
@@ -312,6 +316,36 @@ namespace SqlServerStandIn
                 heya.Rows.Add(heya.NewRow(room.First().Concat(key).Concat(new Dictionary<string, object> { { "SHIAGE_HEYA_NO", no }, { "NARABI_JUN", no } })));
             }
             return new CallResult();
+        }
+
+        /// <summary>
+        /// 表の、呼出しのスカラー値に合う行
+        /// </summary>
+        private List<Dictionary<string, object>> matching(Call call, string name)
+        {
+            Table table = store.Table(call.Database, name);
+            return table.Rows.Where(row => table.Matches(row, call.Scalars)).ToList();
+        }
+
+        private CallResult readShiageKeisanshoMeisai(Call call)
+        {
+            List<Dictionary<string, object>> rooms = store.Table(call.Database, "UdtShiageHeyaInf").Rows;
+            var meisai = matching(call, "UdtShiageHiroiInf")
+                .OrderBy(row => valueOf(row, "SHIAGE_HEYA_NO") as int?).ThenBy(row => valueOf(row, "SHIAGE_MEISAI_NO") as int?)
+                .Select((row, i) =>
+                {
+                    var line = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+                    Dictionary<string, object> room = rooms.FirstOrDefault(r => Equals(valueOf(r, "TYPE_BETSU_FLG"), valueOf(row, "TYPE_BETSU_FLG"))
+                        && Equals(valueOf(r, "SHIAGE_HEYA_NO"), valueOf(row, "SHIAGE_HEYA_NO")));
+                    foreach (string column in new[] { "SHIAGE_KBN", "KAI_CD_S", "KAI_CD_E", "TYPE_CD", "HEYA_NO" }) line[column] = room != null ? valueOf(room, column) : null;
+                    line["SHIAGE_SEQ"] = i + 1;
+                    return line;
+                });
+            if (call.Scalars.ContainsKey("OFFSET_ROWS"))
+            {
+                meisai = meisai.Skip(Convert.ToInt32(valueOf(call.Scalars, "OFFSET_ROWS"))).Take(Convert.ToInt32(valueOf(call.Scalars, "NEXT_ROWS")));
+            }
+            return result(call.Procedure.Output, meisai.ToList());
         }
 
         private CallResult readIshitsuShukeiTotalList(Call call)
