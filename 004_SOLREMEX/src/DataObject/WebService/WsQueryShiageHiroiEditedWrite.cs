@@ -1,4 +1,3 @@
-using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -55,10 +54,10 @@ namespace SOLREMEX.DataObject.WebService
         public bool IsLearning { get; set; }
 
         /// <summary>
-        /// 操作ログ情報
+        /// ログ情報
         /// </summary>
         [DataMember]
-        public DObjLogInfo LogInfo { get; set; }
+        public DObject.DObjLogInfo LogInfo { get; set; }
 
         #endregion
     }

@@ -1,5 +1,4 @@
 using ZENRARIA.DataObject.Base;
-using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -21,8 +20,8 @@ namespace SOLREMEX.DataObject.WebService
         /// <summary>部屋けいじょう情報の移送に必要なリストです。</summary>
         [DataMemberAttribute()]
         public IEnumerable<UdtHeyaKeijoInf> Figure {get; set;}
-        /// <summary>操作ログ情報です。</summary>
+        /// <summary>ログ情報です。</summary>
         [DataMemberAttribute()]
-        public DObjLogInfo LogInfo {get; set;}
+        public DObject.DObjLogInfo LogInfo {get; set;}
     }
 }
