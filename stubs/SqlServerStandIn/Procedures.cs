@@ -133,10 +133,12 @@ namespace SqlServerStandIn
                 { "ProcHaitaSeigyo", procHaitaSeigyo },
             };
             // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
-            foreach (string name in new[] { "ReadShiageHeyaShuKeyList", "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
+            foreach (string name in new[] { "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
             {
-                own[name] = readByRoomKeys;
+                own[name] = c => readByRoomKeys(c, c.Procedure.Output);
             }
+            // 部屋キーの部屋：呼出し側は部屋の行（UdtShiageHeyaInf）として読む
+            own["ReadShiageHeyaShuKeyList"] = c => readByRoomKeys(c, catalogue.Record("UdtShiageHeyaInf"));
             // V8→V9移行：V8のデータベースの表を移行先（…_DBV9、なければ接続先）へ写す
             own.Add("WriteV8To9Buken", c => copyTables(c, c.Text("BUKEN_DB_V8"), null, null));
             own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
@@ -523,11 +525,11 @@ namespace SqlServerStandIn
                 && !excluded.Any(k => heya.Matches(room, k))).ToList());
         }
 
-        private CallResult readByRoomKeys(Call call)
+        private CallResult readByRoomKeys(Call call, Type record)
         {
-            Table output = store.Table(call.Database, call.Procedure.Output.Name);
+            Table output = store.Table(call.Database, record.Name);
             List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
-            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && keys.Any(key => output.Matches(row, key))));
+            return result(record, output.Rows.Where(row => output.Matches(row, call.Scalars) && keys.Any(key => output.Matches(row, key))));
         }
 
         /// <summary>

@@ -111,6 +111,7 @@ namespace ZENSAVEL.Tests.Services
                 DstKey = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO } },
             }, out status);
             Assert.Equal("SUCCESS", status);
+            Assert.Equal("事務室", Assert.Single(hiroi.RoomBase).HEYA_NM);
             Assert.Equal(new[] { "1", "2" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
         }
 

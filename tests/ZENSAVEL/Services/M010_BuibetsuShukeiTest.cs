@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
+using Xunit;
+using ZENSAVEL.Tests.Support;
+
+namespace ZENSAVEL.Tests.Services
+{
+    [Collection(ProgramCollection.Name)]
+    public class M010_BuibetsuShukeiTest
+    {
+        private readonly ProgramFixture program;
+
+        public M010_BuibetsuShukeiTest(ProgramFixture program)
+        {
+            this.program = program;
+        }
+
+        [Fact]
+        public void UpdatedQuantityAndOrderAreReadAndAMoveReturnsTheDestinationRoom()
+        {
+            WsQueryBukenBase buken = G100_ShiageHiroiTest.NewBuken();
+            List<UdtShiageHeyaInf> rooms = G100_ShiageHiroiTest.WriteRooms(program, buken, null, "事務室", "会議室");
+            G100_ShiageHiroiTest.WriteHiroi(program, buken, rooms[1], new[] { Tuple.Create("2", 6m) });
+
+            Func<int, string, int, UdtBuiShukeiYokoInf> yoko = (no, code, jun) => new UdtBuiShukeiYokoInf
+            {
+                TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1, SHIAGE_CD = code, YOKOJIKU_NO = no, OUTPUT_JUN = jun,
+            };
+            Func<UdtShiageHeyaInf, decimal, UdtBuiShukeiTateInf> tate = (room, su) => new UdtBuiShukeiTateInf
+            {
+                TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1, SHIAGE_CD = "1", YOKOJIKU_NO = 1,
+                SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO, HEYA_NM = room.HEYA_NM, SU = su,
+            };
+            var data = new WsBuibetsuTateYokoData
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = buken.SystemUserName,
+                TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1,
+                YokoList = new[] { yoko(1, "1", 1), yoko(2, "2", 2) },
+                TateList = new[] { tate(rooms[0], 4.25m) },
+            };
+            string status;
+            program.Call<object>("M010_BuibetsuShukei.svc/UpdateBuibetsuData", data, out status);
+            Assert.Equal("NORMAL", status);
+            var read = program.Call<WsBuibetsuTateYokoData>("M010_BuibetsuShukei.svc/GetBuibetsuData", data, out status);
+            Assert.Equal("NORMAL", status.Split(',').Last());
+            Assert.Equal(4.25m, Assert.Single(read.TateList).SU);
+
+            data.YokoList = new[] { yoko(1, "1", 2), yoko(2, "2", 1) };
+            data.UpdateUpdateOrderFlg = false;
+            program.Call<object>("M010_BuibetsuShukei.svc/UpdateOutputOrder", data, out status);
+            Assert.Equal("NORMAL", status);
+            read = program.Call<WsBuibetsuTateYokoData>("M010_BuibetsuShukei.svc/GetBuibetsuData", data, out status);
+            Assert.Equal(new[] { "2", "1" }, read.YokoList.OrderBy(y => y.OUTPUT_JUN).Select(y => y.SHIAGE_CD));
+
+            // 数量の移動は、移動先の部屋の拾いを仕上拾いと同じ形で返す
+            data.TateList = new[] { tate(rooms[0], 1m), tate(rooms[1], 1m) };
+            var moved = program.Call<WsQueryShiageHiroiInfoResult>("M010_BuibetsuShukei.svc/MoveShukeiSuryo", data, out status);
+            Assert.Equal("NORMAL", status.Split(',').Last());
+            Assert.Equal("会議室", Assert.Single(moved.RoomBase).HEYA_NM);
+            Assert.Equal("2", Assert.Single(moved.HiroiList).SHIAGE_CD);
+        }
+    }
+}
