@@ -125,6 +125,8 @@ namespace SqlServerStandIn
                 { "ReadMokuzaiHeya", c => result(c.Procedure.Output, mokuzaiHeya(c).Rows.Where(row =>
                     tableRows(c, "UdtNumericInf").Any(no => mokuzaiHeya(c).Matches(row, new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no["SUCHI"] } })))) },
                 { "WriteMokuzaiRecHaita", writeMokuzaiRecHaita },
+                // 科目別集計の鏡の使用中（排他）：使えれば SUCHI = 1
+                { "WriteKamokuShukeiRecHaita", writeKamokuShukeiRecHaita },
                 { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
                 // 照合エラー（L010_CheckCalc）：書込みは同じキーの前回分を置き換え、ReadError はエラーの件数
                 { "WriteProofError", writeProofError },
@@ -658,6 +660,35 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// SHORI_KBN 1：開始、2：切替え（元の鏡を離す）、3：解除。鏡は集計コード1～6で見分ける。
+        /// 先の鏡をすべて使えれば（他の利用者が使用中でなければ）SUCHI = 1
+        /// </summary>
+        private CallResult writeKamokuShukeiRecHaita(Call call)
+        {
+            Table haita = store.Table(call.Database, "KamokuShukeiRecHaita");
+            Func<string, List<string>> kagami = parameter => tableRows(call, parameter)
+                .Select(row => string.Join("/", Enumerable.Range(1, 6).Select(i => valueOf(row, "SHUKEI_CD_KBN_" + i)))).ToList();
+            string user = call.Text("USER_NM");
+            int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
+            int usable = 1;
+            if (kbn != 1)
+            {
+                List<string> moto = kagami("MOTO_UdtKamokuKagamiInf");
+                haita.Rows.RemoveAll(row => moto.Contains(valueOf(row, "KAGAMI") as string) && Equals(valueOf(row, "USER_NM"), user));
+            }
+            if (kbn != 3)
+            {
+                foreach (string key in kagami("SAKI_UdtKamokuKagamiInf"))
+                {
+                    Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, "KAGAMI"), key));
+                    if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { "KAGAMI", key }, { "USER_NM", user } }));
+                    else if (!Equals(valueOf(lockRow, "USER_NM"), user)) usable = 0;
+                }
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", usable } } });
+        }
+
+        /// <summary>
         /// 木材部屋を並び順に1行ずつ、使用中の利用者名を添えて
         /// </summary>
         private CallResult readMokuzaiHeyaTreeList(Call call)
@@ -730,8 +761,9 @@ namespace SqlServerStandIn
         private List<Dictionary<string, object>> tableRows(Call call, string parameter)
         {
             TableValue value;
+            Type record;
             if (!call.Tables.TryGetValue(parameter, out value)) return new List<Dictionary<string, object>>();
-            Table table = store.Table(call.Database, parameter);
+            Table table = store.Table(call.Database, call.Procedure != null && call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
             return value.Rows.Select(row => table.NewRow(row.Select((v, i) =>
                 new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), v)))).ToList();
         }
