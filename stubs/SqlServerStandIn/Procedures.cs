@@ -128,11 +128,27 @@ namespace SqlServerStandIn
                 // 科目別集計の鏡の使用中（排他）：使えれば SUCHI = 1
                 { "WriteKamokuShukeiRecHaita", writeKamokuShukeiRecHaita },
                 { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
+                // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
+                { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
+                { "WriteBukenHenshu", writeBukenHenshu },
+                // 建具本体・規格・廻り・廻り規格の書込み、本体キーでの廻りの読込み
+                { "WriteTateguHontaiMawari", writeTateguHontaiMawari },
+                { "ReadTateguMawariList", readByTateguHontaiKeys },
+                { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
+                { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
+                // 仕上リストの行数
+                { "ReadRecordCount", c => result(c.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", store.Table(c.Database, "UdtShiageListInf").Rows.Count } } }) },
+                // 建具一括仕上拾いの行が使う建具記号
+                { "ReadTateguIkatsuTageKigoList", c => result(catalogue.Record("UdtTateguKigoInfo"), store.Table(c.Database, "UdtTateguIkatsuShiageHiroiInf").Rows.GroupBy(row => row["TATEGU_KIGO_CD"]).Select(g => g.First())) },
                 // 照合エラー（L010_CheckCalc）：書込みは同じキーの前回分を置き換え、ReadError はエラーの件数
                 { "WriteProofError", writeProofError },
                 { "ReadError", readError },
                 // 物件の排他（Z010_ExclusionUtility）
                 { "ProcHaitaSeigyo", procHaitaSeigyo },
+                // 物件（BUKEN_DB）を排他中の利用者
+                { "ReadBukenEditList", c => { Table haita = store.Table(c.Database, "HaitaSeigyo"); return result(c.Procedure.Output, haita.Rows.Where(row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB")))
+                    .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } })); } },
             };
             // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
             foreach (string name in new[] { "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
@@ -338,6 +354,24 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// 一括更新（9）は表を置き換え、ほかは送られた行と同じ物件番号（なければ物件名）の行を置き換える。削除（3）は消すだけ
+        /// </summary>
+        private CallResult writeBukenHenshu(Call call)
+        {
+            Table table = store.Table(call.Database, "UdtMstBukenKanriInf");
+            int kbn = Convert.ToInt32(call.Scalars["SHORI_KBN"]);
+            if (kbn == 9) table.Rows.Clear();
+            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            {
+                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                string key = row["BUKEN_NO"] != null ? "BUKEN_NO" : "BUKEN_NM";
+                table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
+                if (kbn != 3) table.Rows.Add(row);
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
         /// フラグの立ったマスタの表を、V8物件DB（BUKEN_DB_V8）またはアタッチ中のV8のDBから接続先へ写す
         /// </summary>
         private CallResult writeV8To9SystemMaster(Call call)
@@ -372,6 +406,86 @@ namespace SqlServerStandIn
                 return value;
             }, StringComparer.OrdinalIgnoreCase));
             return result(output, rows);
+        }
+
+        /// <summary>
+        /// 更新コード I の本体は本体番号（区分ごとの最大＋1）を、I の廻りは本体ごとの枝番を振って足し、
+        /// 仮番号で送られた規格・廻りも同じ番号にする。U は同じキーの行を置き換え、D は消す（本体は規格・廻りごと）、Z はそのまま。
+        /// 並び順は本体の NARABI_JUN に入れる。表の行は更新コードを持たない。戻りは書いた本体
+        /// </summary>
+        private CallResult writeTateguHontaiMawari(Call call)
+        {
+            Database database = call.Database;
+            var hontaiNo = new Dictionary<string, object>();
+            var edaNo = new Dictionary<string, object>();
+            var written = new List<Dictionary<string, object>>();
+            Func<Dictionary<string, object>, string, object> value = (row, column) => { object v; return row.TryGetValue(column, out v) ? v : null; };
+            Func<Dictionary<string, object>, string> kari = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "KARI_TATEGU_HONTAI_NO");
+            Func<Dictionary<string, object>, string> kariEda = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "TATEGU_HONTAI_NO") + "/" + value(row, "KARI_TATEGU_MAWARI_EDA_NO");
+            foreach (string name in new[] { "UdtTateguHontaiInf", "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+            {
+                Table table = store.Table(database, name);
+                TableValue sent;
+                if (!call.Tables.TryGetValue(name, out sent)) continue;
+                foreach (object[] values in sent.Rows)
+                {
+                    Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
+                    string code = Convert.ToString(value(row, "UPDATE_CD"));
+                    if (code == "Z") continue;
+                    var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", value(row, "TYPE_BETSU_FLG") } };
+                    if (value(row, "TATEGU_HONTAI_NO") == null && hontaiNo.ContainsKey(kari(row))) row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)];
+                    if (name == "UdtTateguHontaiInf" && code == "I")
+                    {
+                        row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_HONTAI_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    key["TATEGU_HONTAI_NO"] = row["TATEGU_HONTAI_NO"];
+                    if (name == "UdtTateguMawariInf" && code == "I")
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_MAWARI_EDA_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                    }
+                    if (name == "UdtTateguMawariKikakuInf" && value(row, "TATEGU_MAWARI_EDA_NO") == null && edaNo.ContainsKey(kariEda(row)))
+                    {
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)];
+                    }
+                    foreach (string column in new[] { "TATEGU_MAWARI_EDA_NO", "EDA_NO" })
+                    {
+                        if (table.Find(column) != null) key[column] = value(row, column);
+                    }
+                    table.Rows.RemoveAll(r => table.Matches(r, key));
+                    if (name == "UdtTateguHontaiInf" && code != "D") written.Add(new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase));
+                    row["UPDATE_CD"] = null;
+                    if (code != "D") table.Rows.Add(row);
+                    else if (name == "UdtTateguHontaiInf")
+                    {
+                        foreach (string part in new[] { "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
+                        {
+                            store.Table(database, part).Rows.RemoveAll(r => store.Table(database, part).Matches(r, key));
+                        }
+                    }
+                }
+            }
+            TableValue order;
+            if (call.Tables.TryGetValue("UdtTateguHontaiNarabiJunInf", out order))
+            {
+                Table hontai = store.Table(database, "UdtTateguHontaiInf"), narabi = store.Table(database, "UdtTateguHontaiNarabiJunInf");
+                foreach (object[] values in order.Rows)
+                {
+                    Dictionary<string, object> key = narabi.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(narabi.Columns[i].Name, v)));
+                    foreach (Dictionary<string, object> row in hontai.Rows.Where(r => hontai.Matches(r, key.Where(k => k.Key != "NARABI_JUN").ToDictionary(k => k.Key, k => k.Value)))) row["NARABI_JUN"] = key["NARABI_JUN"];
+                }
+            }
+            return result(call.Procedure.Output, written);
+        }
+
+        /// <summary>
+        /// 本体キー（テーブル値パラメータ UdtTateguHontaiKeyInf）のどれかと、スカラー値に合う行
+        /// </summary>
+        private CallResult readByTateguHontaiKeys(Call call)
+        {
+            Table output = store.Table(call.Database, call.Procedure.Output.Name), keys = store.Table(call.Database, "UdtTateguHontaiKeyInf");
+            List<Dictionary<string, object>> sent = call.Tables["UdtTateguHontaiKeyInf"].Rows
+                .Select(values => keys.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(keys.Columns[i].Name, v)))).ToList();
+            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && sent.Any(key => output.Matches(row, key))));
         }
 
         /// <summary>
