@@ -2,7 +2,7 @@
 // 実際のプロシージャの代わりに、一覧（Catalogue）の定義どおりに動く：テーブル値パラメータの行はその
 // レコード型の表へ入り（呼出しのスカラー値と同じ値の行を置き換える）、OUTPUT_TYPE のあるものはその型の表
 // から、同名の列がスカラー値に等しい行を返し、Delete… は合う行を消す。戻り値は 0。
-// ジョブがそれ以上を要るプロシージャは、その名前で own に書く。
+// ジョブがそれ以上を要るプロシージャは、その名前で own に書く。ドッキング（WriteDocking…）は作業用の表を通す。
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -41,6 +41,17 @@ namespace SqlServerStandIn
         /// WriteRiyoInf（スカラー値だけの Write…）が行を置く表
         /// </summary>
         private const string RIYO_TABLE = "RiyoInf";
+
+        /// <summary>
+        /// ドッキングの書込み（WriteDocking…）と、その作業用の表の名前の頭
+        /// </summary>
+        private const string DOCKING = "WriteDocking", DOCKING_WORK = "Work";
+
+        /// <summary>
+        /// 木材部屋の使用中（排他）の表（MOKUZAI_HEYA_NO, USER_NM）と、木材部屋No の列
+        /// </summary>
+        private const string MOKUZAI_HAITA_TABLE = "MokuzaiRecHaita";
+        private const string MOKUZAI_HEYA_NO = "MOKUZAI_HEYA_NO";
 
         private readonly Catalogue catalogue;
         private readonly Store store;
@@ -91,6 +102,32 @@ namespace SqlServerStandIn
                 { "ReadExportTableAllColumns", c => result(namedTable(c), namedTable(c).Rows) },
                 { "ReadImportTableColumnNames", readColumnNames },
                 { "DeleteTableDataForBcpImport", deleteTablesData },
+                // 仕上表：送られた部屋と同じ部屋名の定型の行の数、定型の部屋からの仕上部屋の作り直し
+                { "ReadShiageHeyaDoitsuHeyaCheck", readShiageHeyaDoitsuHeyaCheck },
+                { "WriteShiageHeyaSakusei", writeShiageHeyaSakusei },
+                // 仕上コードの並び順の指定は、行の条件にしない
+                { "ReadShiageList", c => { c.Scalars.Remove("SHIAGE_CD_SORT"); return run(c); } },
+                // 一室集計：部屋の拾いの行を部位・仕上ごとに1行（数量の列は合計）
+                { "ReadIshitsuShukeiTotalList", readIshitsuShukeiTotalList },
+                // 部位・仕上コードを拾いに使っている部屋
+                { "ReadShiageCdSearchList", readShiageCdSearchList },
+                // メモリ式のある部屋（送られた部屋キーを除く）
+                { "ReadMemoryShikiCopyList", readMemoryShikiCopyList },
+                // 印刷：建具本体の行、仕上計算書の明細（部屋の拾いの行に部屋の列を添え、部屋・明細の順。Split は OFFSET_ROWS から NEXT_ROWS 行）
+                { "ReadTateguHontaiPrintList", c => result(c.Procedure.Output, matching(c, "UdtTateguHontaiInf")) },
+                { "ReadShiageKeisanshoMeisaiList", readShiageKeisanshoMeisai },
+                { "ReadShiageKeisanshoMeisaiListSplit", readShiageKeisanshoMeisai },
+                // 仕上部屋：部屋ごとの書込み（新しい部屋に番号を振る）
+                { "WriteShiage", writeShiage },
+                { "WriteShiageHeya", writeShiage },
+                // 木材部屋：1部屋の書込み（部屋No を返す）、部屋Noでの読込み、使用中（排他）、部屋ツリー
+                { "WriteMokuzai", writeMokuzai },
+                { "ReadMokuzaiHeya", c => result(c.Procedure.Output, mokuzaiHeya(c).Rows.Where(row =>
+                    tableRows(c, "UdtNumericInf").Any(no => mokuzaiHeya(c).Matches(row, new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no["SUCHI"] } })))) },
+                { "WriteMokuzaiRecHaita", writeMokuzaiRecHaita },
+                // 科目別集計の鏡の使用中（排他）：使えれば SUCHI = 1
+                { "WriteKamokuShukeiRecHaita", writeKamokuShukeiRecHaita },
+                { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
                 // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
                 { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
                 { "WriteBukenHenshu", writeBukenHenshu },
@@ -113,6 +150,13 @@ namespace SqlServerStandIn
                 { "ReadBukenEditList", c => { Table haita = store.Table(c.Database, "HaitaSeigyo"); return result(c.Procedure.Output, haita.Rows.Where(row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB")))
                     .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } })); } },
             };
+            // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
+            foreach (string name in new[] { "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
+            {
+                own[name] = c => readByRoomKeys(c, c.Procedure.Output);
+            }
+            // 部屋キーの部屋：呼出し側は部屋の行（UdtShiageHeyaInf）として読む
+            own["ReadShiageHeyaShuKeyList"] = c => readByRoomKeys(c, catalogue.Record("UdtShiageHeyaInf"));
             // V8→V9移行：V8のデータベースの表を移行先（…_DBV9、なければ接続先）へ写す
             own.Add("WriteV8To9Buken", c => copyTables(c, c.Text("BUKEN_DB_V8"), null, null));
             own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
@@ -140,6 +184,7 @@ namespace SqlServerStandIn
                 var call = new Call { Open = () => store.Open(database), Procedure = catalogue.Find(name), Scalars = scalars, Tables = tables };
                 Func<Call, CallResult> behaviour;
                 if (own.TryGetValue(name, out behaviour)) return behaviour(call);
+                if (name.StartsWith(DOCKING, StringComparison.OrdinalIgnoreCase) && call.Procedure != null) return docking(call);
                 if (call.Procedure == null) throw new StandInError(2812, "Could not find stored procedure '" + name + "'.");
                 return run(call);
             }
@@ -491,12 +536,6 @@ namespace SqlServerStandIn
             return result(call.Procedure.Output, rows);
         }
 
-        private static object valueOf(Dictionary<string, object> row, string column)
-        {
-            object value;
-            return row.TryGetValue(column, out value) ? value : null;
-        }
-
         private CallResult readColumnNames(Call call)
         {
             var set = new ResultSet { Columns = new List<Column> { new Column("COLUMN_NAME", typeof(string)) } };
@@ -504,6 +543,282 @@ namespace SqlServerStandIn
             var callResult = new CallResult();
             callResult.Sets.Add(set);
             return callResult;
+        }
+
+        private CallResult readShiageHeyaDoitsuHeyaCheck(Call call)
+        {
+            Table teikei = store.Table(call.Database, "UdtShiageHeyaTeikeiInf");
+            List<Dictionary<string, object>> rooms = tableRows(call, teikei.Name);
+            int count = teikei.Rows.Count(row => teikei.Matches(row, call.Scalars)
+                && rooms.Any(room => room.ContainsKey("HEYA_NM") && teikei.Matches(row, new Dictionary<string, object> { { "HEYA_NM", room["HEYA_NM"] } })));
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", count } } });
+        }
+
+        /// <summary>
+        /// 内外区分（3：種別）の仕上部屋を消し、定型の部屋（行番号ごと）を順に番号を振って登録する
+        /// </summary>
+        private CallResult writeShiageHeyaSakusei(Call call)
+        {
+            var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", Convert.ToInt32(call.Scalars["NAIGAI_TYPE_KBN"]) == 3 } };
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf");
+            heya.Rows.RemoveAll(row => heya.Matches(row, key));
+            int no = 0;
+            foreach (var room in tableRows(call, "UdtShiageHeyaTeikeiInf").GroupBy(row => Convert.ToString(row["HEYA_GYO_NO"])))
+            {
+                no++;
+                heya.Rows.Add(heya.NewRow(room.First().Concat(key).Concat(new Dictionary<string, object> { { "SHIAGE_HEYA_NO", no }, { "NARABI_JUN", no } })));
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 表の、呼出しのスカラー値に合う行
+        /// </summary>
+        private List<Dictionary<string, object>> matching(Call call, string name)
+        {
+            Table table = store.Table(call.Database, name);
+            return table.Rows.Where(row => table.Matches(row, call.Scalars)).ToList();
+        }
+
+        private CallResult readShiageKeisanshoMeisai(Call call)
+        {
+            List<Dictionary<string, object>> rooms = store.Table(call.Database, "UdtShiageHeyaInf").Rows;
+            var meisai = matching(call, "UdtShiageHiroiInf")
+                .OrderBy(row => valueOf(row, "SHIAGE_HEYA_NO") as int?).ThenBy(row => valueOf(row, "SHIAGE_MEISAI_NO") as int?)
+                .Select((row, i) =>
+                {
+                    var line = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+                    Dictionary<string, object> room = rooms.FirstOrDefault(r => Equals(valueOf(r, "TYPE_BETSU_FLG"), valueOf(row, "TYPE_BETSU_FLG"))
+                        && Equals(valueOf(r, "SHIAGE_HEYA_NO"), valueOf(row, "SHIAGE_HEYA_NO")));
+                    foreach (string column in new[] { "SHIAGE_KBN", "KAI_CD_S", "KAI_CD_E", "TYPE_CD", "HEYA_NO" }) line[column] = room != null ? valueOf(room, column) : null;
+                    line["SHIAGE_SEQ"] = i + 1;
+                    return line;
+                });
+            if (call.Scalars.ContainsKey("OFFSET_ROWS"))
+            {
+                meisai = meisai.Skip(Convert.ToInt32(valueOf(call.Scalars, "OFFSET_ROWS"))).Take(Convert.ToInt32(valueOf(call.Scalars, "NEXT_ROWS")));
+            }
+            return result(call.Procedure.Output, meisai.ToList());
+        }
+
+        private CallResult readIshitsuShukeiTotalList(Call call)
+        {
+            Table hiroi = store.Table(call.Database, call.Procedure.Output.Name);
+            var totals = hiroi.Rows.Where(row => hiroi.Matches(row, call.Scalars))
+                .GroupBy(row => valueOf(row, "BUI_CD_KBN") + "/" + valueOf(row, "SHIAGE_CD"))
+                .Select(finish =>
+                {
+                    var total = new Dictionary<string, object>(finish.First(), StringComparer.OrdinalIgnoreCase);
+                    foreach (Column column in hiroi.Columns.Where(c => (Nullable.GetUnderlyingType(c.Type) ?? c.Type) == typeof(decimal)))
+                    {
+                        total[column.Name] = finish.Sum(row => valueOf(row, column.Name) as decimal?);
+                    }
+                    return total;
+                });
+            return result(call.Procedure.Output, totals.ToList());
+        }
+
+        private CallResult readShiageCdSearchList(Call call)
+        {
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf"), hiroi = store.Table(call.Database, "UdtShiageHiroiInf");
+            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars) && hiroi.Rows.Any(row => hiroi.Matches(row, new Dictionary<string, object>
+            {
+                { "BUI_CD_KBN", valueOf(call.Scalars, "BUI_CD_KBN") }, { "SHIAGE_CD", valueOf(call.Scalars, "SHIAGE_CD") },
+                { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
+            }))).ToList());
+        }
+
+        private CallResult readMemoryShikiCopyList(Call call)
+        {
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf"), memory = store.Table(call.Database, "UdtMemoryBukenInf");
+            List<Dictionary<string, object>> excluded = tableRows(call, "UdtShiageHeyaKeyInf");
+            Func<Dictionary<string, object>, Dictionary<string, object>> key = room => new Dictionary<string, object>
+            {
+                { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
+            };
+            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars)
+                && memory.Rows.Any(row => memory.Matches(row, key(room)))
+                && !excluded.Any(k => heya.Matches(room, k))).ToList());
+        }
+
+        private CallResult readByRoomKeys(Call call, Type record)
+        {
+            Table output = store.Table(call.Database, record.Name);
+            List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
+            return result(record, output.Rows.Where(row => output.Matches(row, call.Scalars) && keys.Any(key => output.Matches(row, key))));
+        }
+
+        /// <summary>
+        /// 送られた仕上部屋の行を書く（部屋No のない部屋は区分ごとに次の番号、その仮番号の行も同じ番号）。
+        /// 部屋の列のある表は、その部屋の行を送られた行（更新区分 D を除く）で置き換え、
+        /// 仕上リスト・Shot の表は、送られた行と同じ番号の行を置き換える。新しい部屋のキーを返す（情報区分 2）
+        /// </summary>
+        private CallResult writeShiage(Call call)
+        {
+            const string FLG = "TYPE_BETSU_FLG", NO = "SHIAGE_HEYA_NO", KARI = "KARI_SHIAGE_HEYA_NO";
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf");
+            List<Dictionary<string, object>> rooms = tableRows(call, heya.Name);
+            var numbers = new Dictionary<string, object>();
+            var created = new List<Dictionary<string, object>>();
+            foreach (Dictionary<string, object> room in rooms.Where(r => valueOf(r, NO) == null))
+            {
+                object flag = valueOf(room, FLG);
+                room[NO] = heya.Rows.Concat(rooms).Where(r => Equals(valueOf(r, FLG), flag)).Select(r => valueOf(r, NO) as int?).Max().GetValueOrDefault() + 1;
+                numbers[flag + "/" + valueOf(room, KARI)] = room[NO];
+                created.Add(new Dictionary<string, object> { { "JOHO_KBN", 2 }, { FLG, flag }, { NO, room[NO] } });
+            }
+            foreach (string name in call.Tables.Keys)
+            {
+                Table table = store.Table(call.Database, name);
+                List<Dictionary<string, object>> rows = name == heya.Name ? rooms : tableRows(call, name);
+                string key = new[] { NO, "SHIAGE_LIST_NO", "SHOT_NO" }.FirstOrDefault(column => table.Find(column) != null);
+                if (key == null) continue;
+                if (key == NO)
+                {
+                    foreach (Dictionary<string, object> row in rows.Where(r => valueOf(r, NO) == null))
+                    {
+                        numbers.TryGetValue(valueOf(row, FLG) + "/" + valueOf(row, KARI), out object no);
+                        row[NO] = no;
+                    }
+                    table.Rows.RemoveAll(row => rooms.Any(room => Equals(valueOf(row, FLG), valueOf(room, FLG)) && Equals(valueOf(row, NO), valueOf(room, NO))));
+                }
+                else
+                {
+                    table.Rows.RemoveAll(row => rows.Any(r => valueOf(r, key) != null && Equals(valueOf(row, key), valueOf(r, key))));
+                }
+                table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));
+            }
+            return call.Procedure.Output != null ? result(call.Procedure.Output, created) : new CallResult();
+        }
+
+        /// <summary>
+        /// ドッキング：WriteDockingWork名前 はテーブル値パラメータの行を作業用の表（Work名前.レコード型名）に置き、
+        /// WriteDockingWorkTruncate は作業用の表を空にし、WriteDocking名前 は作業用の表 Work名前.… に行があれば、
+        /// そのレコード型の表をその行で置き換える
+        /// </summary>
+        private CallResult docking(Call call)
+        {
+            string subject = call.Procedure.Name.Substring(DOCKING.Length);
+            Database database = call.Database;
+            if (subject.Equals(DOCKING_WORK + "Truncate", StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (Table work in database.Tables.Values.Where(t => t.Name.StartsWith(DOCKING_WORK, StringComparison.Ordinal))) work.Rows.Clear();
+            }
+            else if (subject.StartsWith(DOCKING_WORK, StringComparison.OrdinalIgnoreCase))
+            {
+                foreach (string parameter in call.Tables.Keys)
+                {
+                    Table work = store.Table(database, subject + "." + parameter);
+                    work.Rows.Clear();
+                    work.Rows.AddRange(tableRows(call, parameter).Select(row => work.NewRow(row)));
+                }
+            }
+            else
+            {
+                string prefix = DOCKING_WORK + subject + ".";
+                foreach (Table work in database.Tables.Values.Where(t => t.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && t.Rows.Count > 0).ToList())
+                {
+                    Table table = store.Table(database, work.Name.Substring(prefix.Length));
+                    table.Rows.Clear();
+                    table.Rows.AddRange(work.Rows.Select(row => table.NewRow(row)));
+                }
+            }
+            return new CallResult();
+        }
+
+        private Table mokuzaiHeya(Call call)
+        {
+            return store.Table(call.Database, "UdtMokuzaiHeyaInf");
+        }
+
+        /// <summary>
+        /// 部屋（最初の部屋の行。部屋No がなければ新しい番号）の行を、各テーブル値パラメータの行で置き換える
+        /// </summary>
+        private CallResult writeMokuzai(Call call)
+        {
+            Table heya = mokuzaiHeya(call);
+            Dictionary<string, object> room = tableRows(call, heya.Name).FirstOrDefault();
+            object no = room != null ? valueOf(room, MOKUZAI_HEYA_NO) : null;
+            if (no == null) no = heya.Rows.Select(row => valueOf(row, MOKUZAI_HEYA_NO) as int?).Max().GetValueOrDefault() + 1;
+            var key = new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no } };
+            foreach (string name in call.Tables.Keys)
+            {
+                Table table = store.Table(call.Database, name);
+                table.Rows.RemoveAll(row => table.Matches(row, key));
+                table.Rows.AddRange(tableRows(call, name).Select(row => table.NewRow(row.Where(v => v.Key != MOKUZAI_HEYA_NO).Concat(key))));
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", no } } });
+        }
+
+        /// <summary>
+        /// SHORI_KBN 1：開始、2：切替え（元の部屋を離す）、3：解除。先の部屋を他の利用者が使用中なら SUCHI = 1
+        /// </summary>
+        private CallResult writeMokuzaiRecHaita(Call call)
+        {
+            Table haita = store.Table(call.Database, MOKUZAI_HAITA_TABLE);
+            string user = call.Text("USER_NM");
+            int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
+            int used = 0;
+            if (kbn != 1)
+            {
+                haita.Rows.RemoveAll(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), valueOf(call.Scalars, "MOTO_MOKUZAI_HEYA_NO")) && Equals(valueOf(row, "USER_NM"), user));
+            }
+            if (kbn != 3)
+            {
+                object no = valueOf(call.Scalars, "SAKI_MOKUZAI_HEYA_NO");
+                Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), no));
+                if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no }, { "USER_NM", user } }));
+                else if (!Equals(valueOf(lockRow, "USER_NM"), user)) used = 1;
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", used } } });
+        }
+
+        /// <summary>
+        /// SHORI_KBN 1：開始、2：切替え（元の鏡を離す）、3：解除。鏡は集計コード1～6で見分ける。
+        /// 先の鏡をすべて使えれば（他の利用者が使用中でなければ）SUCHI = 1
+        /// </summary>
+        private CallResult writeKamokuShukeiRecHaita(Call call)
+        {
+            Table haita = store.Table(call.Database, "KamokuShukeiRecHaita");
+            Func<string, List<string>> kagami = parameter => tableRows(call, parameter)
+                .Select(row => string.Join("/", Enumerable.Range(1, 6).Select(i => valueOf(row, "SHUKEI_CD_KBN_" + i)))).ToList();
+            string user = call.Text("USER_NM");
+            int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
+            int usable = 1;
+            if (kbn != 1)
+            {
+                List<string> moto = kagami("MOTO_UdtKamokuKagamiInf");
+                haita.Rows.RemoveAll(row => moto.Contains(valueOf(row, "KAGAMI") as string) && Equals(valueOf(row, "USER_NM"), user));
+            }
+            if (kbn != 3)
+            {
+                foreach (string key in kagami("SAKI_UdtKamokuKagamiInf"))
+                {
+                    Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, "KAGAMI"), key));
+                    if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { "KAGAMI", key }, { "USER_NM", user } }));
+                    else if (!Equals(valueOf(lockRow, "USER_NM"), user)) usable = 0;
+                }
+            }
+            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", usable } } });
+        }
+
+        /// <summary>
+        /// 木材部屋を並び順に1行ずつ、使用中の利用者名を添えて
+        /// </summary>
+        private CallResult readMokuzaiHeyaTreeList(Call call)
+        {
+            Table haita = store.Table(call.Database, MOKUZAI_HAITA_TABLE);
+            var rows = mokuzaiHeya(call).Rows.OrderBy(row => valueOf(row, "NARABI_JUN") as int?).Select(room =>
+            {
+                var row = new Dictionary<string, object>(room, StringComparer.OrdinalIgnoreCase);
+                Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(r => Equals(valueOf(r, MOKUZAI_HEYA_NO), valueOf(room, MOKUZAI_HEYA_NO)));
+                row["USER_NM"] = lockRow != null ? valueOf(lockRow, "USER_NM") : null;
+                row["NAIGAI_KBN"] = valueOf(call.Scalars, "NAIGAI_KBN");
+                row["NO"] = valueOf(room, MOKUZAI_HEYA_NO);
+                row["HYOJI_NM"] = valueOf(room, "HEYA_NM");
+                return row;
+            });
+            return result(call.Procedure.Output, rows.ToList());
         }
 
         private CallResult deleteTablesData(Call call)
@@ -544,6 +859,28 @@ namespace SqlServerStandIn
         #endregion
 
         #region 結果
+
+        /// <summary>
+        /// 行の列の値（列がなければ null）
+        /// </summary>
+        private static object valueOf(Dictionary<string, object> row, string column)
+        {
+            object value;
+            return row.TryGetValue(column, out value) ? value : null;
+        }
+
+        /// <summary>
+        /// テーブル値パラメータの行（列名はそのレコード型の列）
+        /// </summary>
+        private List<Dictionary<string, object>> tableRows(Call call, string parameter)
+        {
+            TableValue value;
+            Type record;
+            if (!call.Tables.TryGetValue(parameter, out value)) return new List<Dictionary<string, object>>();
+            Table table = store.Table(call.Database, call.Procedure != null && call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
+            return value.Rows.Select(row => table.NewRow(row.Select((v, i) =>
+                new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), v)))).ToList();
+        }
 
         private CallResult result(Type record, IEnumerable<Dictionary<string, object>> rows)
         {
