@@ -165,6 +165,9 @@ namespace SqlServerStandIn
                 // 物件（BUKEN_DB）を排他中の利用者
                 { "ReadBukenEditList", c => { Table haita = store.Table(c.Database, "HaitaSeigyo"); return result(c.Procedure.Output, haita.Rows.Where(row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB")))
                     .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } })); } },
+                // 排他中の利用者と物件の全部（W120 のログイン一覧）
+                { "ReadHaitaSeigyoInf", c => result(c.Procedure.Output, store.Table(c.Database, "HaitaSeigyo").Rows
+                    .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } }).ToList()) },
             };
             // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
             foreach (string name in new[] { "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })

@@ -20,7 +20,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 追加したユーザーは一覧にあってログインでき、削除すると一覧から消える
+        /// 追加したユーザーは一覧にあってログインでき、物件を排他するとログイン一覧に出て、削除すると一覧から消える
         /// </summary>
         [Fact]
         public void AddedUserLogsInAndDeletedUserIsGone()
@@ -37,6 +37,11 @@ namespace ZENSAVEL.Tests.Services
             Assert.NotNull(program.Call<UdtMstUserInf>("A001_Login.svc/CheckUser", new { DBConnection = connection, UserName = user, Password = "p", MacAddress = "M" + user }, out status));
             Assert.Equal("NORMALLY", status);
             program.Call<object>("A001_Login.svc/Logout", new { DBConnection = connection, UserName = user, MacAddress = "M" + user }, out status);
+
+            program.Call<UdtHaitaStatus>("Z010_ExclusionUtility.svc/ExclusionControl", new { DBConnection = connection, HaitaKbn = 1, UserNm = user, BukenNm = "P" + user }, out status);
+            Assert.Contains(program.Call<List<UdtSystemLoginInf>>("W120_SettingLoginUser.svc/ReadLoginUserList", new { DBConnection = connection }, out status),
+                login => login.USER_NM == user && login.DB_NM == "P" + user);
+            Assert.Equal("SUCCEED", status);
 
             program.Call<object>("W120_SettingLoginUser.svc/WriteUserList", new { DBConnection = connection, ShoriKubun = 3, UserInf = added }, out status);
             Assert.Equal("SUCCEED", status);
