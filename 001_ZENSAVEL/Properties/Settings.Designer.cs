@@ -33,7 +33,7 @@ namespace ZENSAVEL.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("ZS_")]
+        [global::System.Configuration.DefaultSettingValueAttribute("F90_")]
         public string DB_PREFIX {
             get {
                 return ((string)(this["DB_PREFIX"]));
@@ -42,7 +42,7 @@ namespace ZENSAVEL.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("KIHON")]
+        [global::System.Configuration.DefaultSettingValueAttribute("ＦＮ基本情報")]
         public string DB_KIHON {
             get {
                 return ((string)(this["DB_KIHON"]));
@@ -78,7 +78,7 @@ namespace ZENSAVEL.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SHIAGE_LIST_KIHON")]
+        [global::System.Configuration.DefaultSettingValueAttribute("仕上ﾘｽﾄﾌｧｲﾙ基本")]
         public string DB_SHIAGE_LIST_KIHON {
             get {
                 return ((string)(this["DB_SHIAGE_LIST_KIHON"]));
@@ -87,7 +87,7 @@ namespace ZENSAVEL.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("MEISHO_MASTER_KIHON")]
+        [global::System.Configuration.DefaultSettingValueAttribute("名称ﾏｽﾀ基本")]
         public string DB_MEISHO_MASTER_KIHON {
             get {
                 return ((string)(this["DB_MEISHO_MASTER_KIHON"]));

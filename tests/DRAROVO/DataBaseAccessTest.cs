@@ -26,13 +26,13 @@ namespace ZENSAVEL.Tests
         [Fact]
         public void ProcedureReturnCodeIsReadAsItsConstant()
         {
-            using (var dba = new DataBaseAccess(connectionString("ZS_KIHON"), nameof(ProcedureConstant.ReadDatabaseCheck)))
+            using (var dba = new DataBaseAccess(connectionString("F90_ＦＮ基本情報"), nameof(ProcedureConstant.ReadDatabaseCheck)))
             {
-                dba.SetParam(ProcedureConstant.ReadDatabaseCheck.PRM_DB_MEISHO_VARCHAR, SqlDbType.VarChar, "ZS_KIHON");
+                dba.SetParam(ProcedureConstant.ReadDatabaseCheck.PRM_DB_MEISHO_VARCHAR, SqlDbType.VarChar, "F90_ＦＮ基本情報");
                 dba.ExecProcedure();
                 Assert.Equal(SqlServerConstant.RETURN_VALUE.NORMAL, dba.ReturnValue);
 
-                dba.SetParam(ProcedureConstant.ReadDatabaseCheck.PRM_DB_MEISHO_VARCHAR, SqlDbType.VarChar, "ZS_NONE");
+                dba.SetParam(ProcedureConstant.ReadDatabaseCheck.PRM_DB_MEISHO_VARCHAR, SqlDbType.VarChar, "F90_NONE");
                 dba.ExecProcedure();
                 Assert.Equal(SqlServerConstant.RETURN_VALUE._1, dba.ReturnValue);
             }
@@ -41,7 +41,7 @@ namespace ZENSAVEL.Tests
         [Fact]
         public void RecordsSentAsTableParameterAreReadBack()
         {
-            string cs = connectionString("ZS_DataBaseAccessTest");
+            string cs = connectionString("F90_DataBaseAccessTest");
             var tani = new[] { new UdtMstTaniInf { TANI_CD = "m2", TANI_NM = "平米", MOKUZAI_LOSS_RITSU = 5, TATEGU_MAWARI_SBT_FLG = true } };
             using (var dba = new DataBaseAccess(cs, nameof(ProcedureConstant.WriteTaniMaster)))
             {

@@ -23,8 +23,8 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void TrashedDatabaseFilesAreDeleted()
         {
-            string trash = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TRASH");
-            string name = "ZS_T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string trash = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TRASH");
+            string name = "F90_T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Directory.CreateDirectory(trash);
             foreach (string extension in new[] { ".mdf", ".ldf" })
             {

@@ -24,7 +24,7 @@ namespace ZENSAVEL.Tests.Services
         internal static string AddSurrounding(ProgramFixture program, string buken, string name, params int[] bodies)
         {
             string status;
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TEMP"));
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             program.Call<object>("F010_TateguMawariForBatchInput.svc/WriteTateguMawariData", new
             {
                 DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken,
@@ -43,7 +43,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             F010_TateguKigoInputTest.WriteBodies(program, buken, F010_TateguKigoInputTest.NewBody(1, "AW1"), F010_TateguKigoInputTest.NewBody(2, "AW2"));
-            string temp = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TEMP");
+            string temp = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP");
             Directory.CreateDirectory(temp);
             int logs = Directory.GetFiles(temp, "*建具拾い一括入力.log").Length;
 

@@ -96,7 +96,7 @@ namespace ZENSAVEL.Tests.Services
         {
             WsQueryBukenBase buken = NewBuken();
             // インストールで作られるログフォルダ
-            string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "LOG");
+            string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "LOG");
             Directory.CreateDirectory(logFolder);
 
             UdtShiageHeyaInf room = Assert.Single(WriteRooms(program, buken, new DObjLogInfo { ClassName = "G100", EventName = "部屋追加" }, "事務室"));

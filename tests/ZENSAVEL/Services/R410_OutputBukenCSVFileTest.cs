@@ -24,7 +24,7 @@ namespace ZENSAVEL.Tests.Services
         public void OutputV9CSVBukenFileReturnsTheFittingFilesArchived()
         {
             // インストールにあるテンポラリフォルダ（設定の ROOT_PATH・DB_PREFIX・DIR_TEMP）
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TEMP"));
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             string status;
             byte[] archive = program.Call<byte[]>("R410_OutputBukenCSVFile.svc/OutputV9CSVBukenFile", new
             {

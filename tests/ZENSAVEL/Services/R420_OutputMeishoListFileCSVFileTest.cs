@@ -22,14 +22,14 @@ namespace ZENSAVEL.Tests.Services
         public void OutputV9CSVFileReturnsTheNameAndListFilesArchived()
         {
             // インストールにあるテンポラリフォルダ（設定の ROOT_PATH・DB_PREFIX・DIR_TEMP）
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TEMP"));
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             string status;
             byte[] archive = program.Call<byte[]>("R420_OutputMeishoListFileCSVFile.svc/OutputV9CSVFile", new
             {
                 DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
                 BukenName = "R420" + Guid.NewGuid().ToString("N"),
-                MeishoMasterDBName = "ZS_MEISHO",
-                ShiageListFileDBName = "ZS_LIST",
+                MeishoMasterDBName = "F90_MEISHO",
+                ShiageListFileDBName = "F90_LIST",
             }, out status);
             Assert.Equal("OK", status);
 

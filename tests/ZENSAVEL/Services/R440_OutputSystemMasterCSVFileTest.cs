@@ -24,7 +24,7 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void UnitMasterIsReturnedAsCompressedV8Tsv()
         {
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST"));
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"));
             string status;
             program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new
             {

@@ -24,7 +24,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string root = V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_NEW_BUKEN");
+            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_NEW_BUKEN");
             string bukenFolder = V8Files.Folder("BUKEN");
             File.WriteAllBytes(Path.Combine(root, name + ".tmp"),
                 V8Files.Archive("F80_" + name, "{ \"UdtMstCompassOptionInf\": [ { \"OPTION_NO\": 1, \"CMPS_DATA_TYPE_KBN\": 7 } ] }"));
@@ -43,7 +43,7 @@ namespace ZENSAVEL.Tests.Services
                 MajorVersion = 9,
             }, out status);
             Assert.Equal("Complete", status);
-            Assert.True(File.Exists(Path.Combine(bukenFolder, "ZS_" + name + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(bukenFolder, "F90_" + name + ".mdf")));
             Assert.False(File.Exists(Path.Combine(root, name + ".tmp")));
             Assert.False(File.Exists(Path.Combine(root, "F80_" + name + ".mdf")));
 
@@ -67,11 +67,11 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("Non", status);
 
-            V8Files.EmptyDb(V8Files.Folder("DATA"), "ZS_" + name);
+            V8Files.EmptyDb(V8Files.Folder("DATA"), "F90_" + name);
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("CompleteBuken", status);
 
-            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_" + name);
+            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_" + name);
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("CompleteMenseki", status);
         }

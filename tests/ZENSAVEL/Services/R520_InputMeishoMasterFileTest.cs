@@ -26,7 +26,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_MEISHO_MASTER_KIHON");
+            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_名称ﾏｽﾀ基本");
             string meishoFolder = V8Files.Folder("MEI");
             var master = new { DBConnection = V8Files.Connection, MasterName = name };
 
@@ -38,11 +38,11 @@ namespace ZENSAVEL.Tests.Services
             {
                 DBConnection = V8Files.Connection,
                 V8MasterDbName = "F80_" + name + ".lzh",
-                V9MasterDbName = "ZS_" + name,
+                V9MasterDbName = "F90_" + name,
                 FileInfo = V8Files.Bytes(V8Files.Archive("F80_" + name, "{ \"UdtMstShumokuNmInf\": [ { \"SHUMOKU_NM\": \"建築\" } ] }")),
             }, out status);
             Assert.Equal("OK", status);
-            Assert.True(File.Exists(Path.Combine(meishoFolder, "ZS_" + name + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(meishoFolder, "F90_" + name + ".mdf")));
 
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", master, out status);
             Assert.Equal("OK", status);

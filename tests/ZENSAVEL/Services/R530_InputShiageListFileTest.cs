@@ -23,13 +23,13 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "ZS_SHIAGE_LIST_KIHON");
+            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_仕上ﾘｽﾄﾌｧｲﾙ基本");
             string tokushuFolder = V8Files.Folder("LIST");
             var request = new
             {
                 DBConnection = V8Files.Connection,
                 V8MasterDbName = "F80_" + name + ".lzh",
-                V9MasterDbName = "ZS_" + name,
+                V9MasterDbName = "F90_" + name,
                 FileInfo = new[] { 1, 2, 3 },
             };
 
@@ -45,12 +45,12 @@ namespace ZENSAVEL.Tests.Services
                 FileInfo = V8Files.Bytes(V8Files.Archive("F80_" + name, "{ \"UdtShiageListInf\": [ { \"SHIAGE_CD\": \"A1\" } ] }")),
             }, out status);
             Assert.Equal("OK", status);
-            Assert.True(File.Exists(Path.Combine(tokushuFolder, "ZS_" + name + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(tokushuFolder, "F90_" + name + ".mdf")));
 
             program.Call<object>("R530_InputShiageListFile.svc/CheckMasterFile", new { DBConnection = V8Files.Connection, MasterName = name }, out status);
             Assert.Equal("OK", status);
             int check = program.Call<int>("C010_ProcessMenu.svc/MeishoMasterCheck",
-                new { DBConnection = V8Files.Connection, MeishoMasterDBName = "ZS_NONE", ShiageListFileDBName = "ZS_" + name }, out status);
+                new { DBConnection = V8Files.Connection, MeishoMasterDBName = "F90_NONE", ShiageListFileDBName = "F90_" + name }, out status);
             Assert.Equal(1, check);
         }
     }

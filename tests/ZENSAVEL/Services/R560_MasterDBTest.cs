@@ -29,7 +29,7 @@ namespace ZENSAVEL.Tests.Services
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string temp = V8Files.Folder("TEMP");
             File.WriteAllText(Path.Combine(temp, "F80_名称ﾏｽﾀ基本.mdf"), "{" + string.Join(",", Tables.Select(t => "\"" + t + "\": [ { \"CD\": \"00\", \"NM\": \"基本\" } ]")) + "}");
-            V8Files.EmptyDb(temp, "ZS_MEISHO_MASTER_KIHON");
+            V8Files.EmptyDb(temp, "F90_名称ﾏｽﾀ基本");
             string bcp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(bcp);
             foreach (string table in Tables)
@@ -46,10 +46,10 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("COMPLETION", status);
             Assert.Equal(0, program.Call<int>("R560_MasterDB.svc/MasterTakingCreateV9MasterDB", taking, out status));
             Assert.Equal("COMPLETION", status);
-            Assert.True(File.Exists(Path.Combine(meishoFolder, "ZS_" + name + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(meishoFolder, "F90_" + name + ".mdf")));
             Assert.False(File.Exists(Path.Combine(V8Files.Folder("DB"), "F80_名称ﾏｽﾀ基本.mdf")));
             Assert.Equal(2, program.Call<int>("C010_ProcessMenu.svc/MeishoMasterCheck",
-                new { DBConnection = connection, MeishoMasterDBName = "ZS_" + name, ShiageListFileDBName = "ZS_NONE" }, out status));
+                new { DBConnection = connection, MeishoMasterDBName = "F90_" + name, ShiageListFileDBName = "F90_NONE" }, out status));
         }
     }
 }

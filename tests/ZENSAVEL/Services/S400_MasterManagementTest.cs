@@ -31,21 +31,21 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void RenamedMasterIsListedAndDownloadedCompressed()
         {
-            string root = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_");
+            string root = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_");
             Directory.CreateDirectory(Path.Combine(root, "MST"));
             Directory.CreateDirectory(Path.Combine(root, "TEMP"));
             string name = "M" + Guid.NewGuid().ToString("N").Substring(0, 8), newName = name + "B";
             string source = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(source);
-            File.WriteAllText(Path.Combine(source, "ZS_" + name + ".mdf"), "{}");
-            File.WriteAllText(Path.Combine(source, "ZS_" + name + ".ldf"), "");
-            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "ZS_" + name), null, Path.Combine(source, "upload"), 0));
+            File.WriteAllText(Path.Combine(source, "F90_" + name + ".mdf"), "{}");
+            File.WriteAllText(Path.Combine(source, "F90_" + name + ".ldf"), "");
+            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "F90_" + name), null, Path.Combine(source, "upload"), 0));
 
             string status;
             // 送信は DataContractJsonSerializer と同じくバイト列を数値の配列で
             int[] upload = File.ReadAllBytes(Path.Combine(source, "upload")).Select(b => (int)b).ToArray();
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/CopyMasterFile",
-                new { DBConnection = connection, MasterName = "ZS_" + name, FileType = ".301", SplitCount = 0, FileInfo = upload }, out status));
+                new { DBConnection = connection, MasterName = "F90_" + name, FileType = ".301", SplitCount = 0, FileInfo = upload }, out status));
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
                 new { DBConnection = connection, FuncType = 5, MasterName = name, FolderType = MASTER_SEIKI }, out status));
 
@@ -55,7 +55,7 @@ namespace ZENSAVEL.Tests.Services
 
             List<Dictionary<string, string>> list = program.Call<List<Dictionary<string, string>>>("S400_MasterManagement.svc/GetMasterFileList",
                 new { Type = MASTER_SEIKI, InstanceName = "LOCAL" }, out status);
-            Assert.Contains("ZS_" + newName, list.Select(pair => pair["Code"]));
+            Assert.Contains("F90_" + newName, list.Select(pair => pair["Code"]));
 
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
                 new { DBConnection = connection, FuncType = 4, MasterName = newName, FolderType = MASTER_SEIKI }, out status));
@@ -63,7 +63,7 @@ namespace ZENSAVEL.Tests.Services
                 new { DBConnection = connection, FuncType = 4, MasterName = newName + ".301" }, out status);
             Assert.Equal("NORMAL_RESULT", status);
             File.WriteAllBytes(Path.Combine(source, "download"), download);
-            Assert.Equal(new[] { "ZS_" + newName + ".mdf", "ZS_" + newName + ".ldf" }, DBOperationUtility.Decompression(Path.Combine(source, "download"), source, 0, true));
+            Assert.Equal(new[] { "F90_" + newName + ".mdf", "F90_" + newName + ".ldf" }, DBOperationUtility.Decompression(Path.Combine(source, "download"), source, 0, true));
         }
     }
 }

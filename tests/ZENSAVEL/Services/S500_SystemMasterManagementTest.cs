@@ -26,7 +26,7 @@ namespace ZENSAVEL.Tests.Services
         public void UnitMasterIsExportedAsCompressedXmlAndImportedBack()
         {
             var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST"));
+            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"));
             string status;
             program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new
             {
@@ -58,7 +58,7 @@ namespace ZENSAVEL.Tests.Services
             }, out status));
             List<UdtMstTaniInf> read = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = connection }, out status);
             Assert.Equal(new[] { "01:m", "02:本" }, read.Select(u => u.TANI_CD + ":" + u.TANI_NM));
-            Assert.Empty(Directory.GetFiles(Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST"), "TANI.*"));
+            Assert.Empty(Directory.GetFiles(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"), "TANI.*"));
         }
     }
 }

@@ -25,8 +25,8 @@ namespace ZENSAVEL.Tests.Services
             {
                 DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
                 BukenName = "S800" + Guid.NewGuid().ToString("N"),
-                MeishoMasterDBName = "ZS_MEISHO",
-                ShiageListFileDBName = "ZS_LIST",
+                MeishoMasterDBName = "F90_MEISHO",
+                ShiageListFileDBName = "F90_LIST",
             }, out status));
             Assert.Equal("OK", status);
         }

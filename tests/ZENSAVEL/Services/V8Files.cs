@@ -13,11 +13,11 @@ namespace ZENSAVEL.Tests.Services
         public static readonly object Connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
 
         /// <summary>
-        /// アプリケーションフォルダのシステムフォルダ（App_Data/ZS_/…）を作って返す
+        /// アプリケーションフォルダのシステムフォルダ（App_Data/F90_/…）を作って返す
         /// </summary>
         public static string Folder(string name)
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", name);
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", name);
             Directory.CreateDirectory(folder);
             return folder;
         }

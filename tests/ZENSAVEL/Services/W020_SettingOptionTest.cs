@@ -44,7 +44,7 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void DatabaseNamesOfFolder()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MST"), name = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"), name = Guid.NewGuid().ToString("N").Substring(0, 8);
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "F100_" + name + "A.mdf"), "{}");
             File.WriteAllText(Path.Combine(folder, "F100_" + name + "B.mdf"), "{}");

@@ -30,7 +30,7 @@ namespace ZENSAVEL.Tests.Services
             string folder = Z010_BukenUtilityTest.CreateBuken(program, buken);
             program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = connection, ShoriKubun = 1,
                 UdtMstBukenKanriInf = new { BUKEN_NM = buken + "D", BUKEN_FOLDER = folder } }, out status);
-            File.WriteAllText(Path.Combine(folder, "ZS_" + buken + "I.mdf"), "{}");
+            File.WriteAllText(Path.Combine(folder, "F90_" + buken + "I.mdf"), "{}");
 
             Assert.True(program.Call<bool>("W110_DataListMismatch.svc/WriteBukenKanriInf", new { DBConnection = connection, CheckTarget = true, SelectBukenFolder = folder }, out status));
             Assert.Equal("KANRI_TBL_HOZON_SUCCESSFUL", status);

@@ -38,7 +38,7 @@ namespace ZENSAVEL.Tests.Services
 
             Assert.Null(created.UPDATE_DT);
             program.Call<object>("Z010_BukenKanri.svc/UpdateBukenUpdateDate", new { DBConnection = connection, BukenName = buken, created.BUKEN_NO,
-                MstComOptionInf = new { COM_KIHON_INF_DB = "ZS_KIHON" } }, out status);
+                MstComOptionInf = new { COM_KIHON_INF_DB = "F90_ＦＮ基本情報" } }, out status);
             Assert.Equal("SUCCEED", status);
             Assert.NotNull(read().UPDATE_DT);
         }

@@ -21,21 +21,21 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 新規物件DB（テンプレート：App_Data/ZS_/DB/ZS_NEW_BUKEN.mdf）を作る。作業フォルダ（TEMP）も用意する
+        /// 新規物件DB（テンプレート：App_Data/F90_/DB/F90_NEW_BUKEN.mdf）を作る。作業フォルダ（TEMP）も用意する
         /// </summary>
         public static string CreateBuken(ProgramFixture program, string buken)
         {
-            string data = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_");
+            string data = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_");
             string folder = Path.Combine(data, "DATA", buken);
             Directory.CreateDirectory(Path.Combine(data, "DB"));
             Directory.CreateDirectory(Path.Combine(data, "TEMP"));
             Directory.CreateDirectory(folder);
-            if (!File.Exists(Path.Combine(data, "DB", "ZS_NEW_BUKEN.mdf"))) File.WriteAllText(Path.Combine(data, "DB", "ZS_NEW_BUKEN.mdf"), "{}");
+            if (!File.Exists(Path.Combine(data, "DB", "F90_NEW_BUKEN.mdf"))) File.WriteAllText(Path.Combine(data, "DB", "F90_NEW_BUKEN.mdf"), "{}");
 
             string status;
             program.Call<object>("Z010_BukenUtility.svc/CreateBukenDB", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = buken, BUKEN_FOLDER = folder } }, out status);
             Assert.Equal("OK", status);
-            Assert.True(File.Exists(Path.Combine(folder, "ZS_" + buken + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(folder, "F90_" + buken + ".mdf")));
             return folder;
         }
 
@@ -62,10 +62,10 @@ namespace ZENSAVEL.Tests.Services
 
             program.Call<object>("Z010_BukenUtility.svc/DeleteBukenDB", new { DBConnection = connection, TaishoBukenInf = taisho }, out status);
             Assert.Equal("OK", status);
-            Assert.False(File.Exists(Path.Combine(folder, "ZS_" + buken + ".mdf")));
+            Assert.False(File.Exists(Path.Combine(folder, "F90_" + buken + ".mdf")));
 
             // クライアント（DataContractJsonSerializer）はバイト列を数の配列で送る
-            string file = "ZS_" + buken + ".f20exp";
+            string file = "F90_" + buken + ".f20exp";
             program.Call<object>("Z010_BukenUtility.svc/SendBukenBinaryData", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = file },
                 CompressionFile = exported.Select(b => (int)b) }, out status);
             program.Call<object>("Z010_BukenUtility.svc/RunBcpInPutCommand", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = file, BUKEN_FOLDER = folder }, BukenFolderpath = folder }, out status);

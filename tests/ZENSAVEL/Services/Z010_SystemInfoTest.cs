@@ -20,7 +20,7 @@ namespace ZENSAVEL.Tests.Services
         public void PrefixIsSetting()
         {
             string status;
-            Assert.Equal("ZS_", program.Call<string>("Z010_SystemInfo.svc/GetDbPrefix", "", out status));
+            Assert.Equal("F90_", program.Call<string>("Z010_SystemInfo.svc/GetDbPrefix", "", out status));
         }
     }
 }

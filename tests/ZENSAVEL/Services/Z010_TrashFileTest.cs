@@ -22,16 +22,16 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void TrashedDatabaseIsListed()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "TRASH");
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TRASH");
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "ZS_" + buken + ".mdf"), "{}");
+            File.WriteAllText(Path.Combine(folder, "F90_" + buken + ".mdf"), "{}");
 
             string status;
             WsTrashFileInf info = program.Call<WsTrashFileInf>("Z010_TrashFile.svc/GetTrashFileList", "LOCAL", out status);
             Assert.Equal("OK", status);
             Assert.Equal(folder, info.TrashFolderPath);
-            Assert.Contains(info.SaveBukenList, b => b.BukenName == buken && b.FileName == "ZS_" + buken);
+            Assert.Contains(info.SaveBukenList, b => b.BukenName == buken && b.FileName == "F90_" + buken);
         }
     }
 }

@@ -30,16 +30,16 @@ namespace ZENSAVEL.Tests.Utility
         {
             string source = NewFolder();
             string dest = NewFolder();
-            File.WriteAllText(Path.Combine(source, "ZS_A.mdf"), "data");
-            File.WriteAllText(Path.Combine(source, "ZS_A.ldf"), "log");
-            string archive = Path.Combine(source, "ZS_A.301");
+            File.WriteAllText(Path.Combine(source, "F90_A.mdf"), "data");
+            File.WriteAllText(Path.Combine(source, "F90_A.ldf"), "log");
+            string archive = Path.Combine(source, "F90_A.301");
 
-            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "ZS_A"), null, archive, 0));
+            Assert.True(DBOperationUtility.Compression(Path.Combine(source, "F90_A"), null, archive, 0));
             string[] names = DBOperationUtility.Decompression(archive, dest, 0, true);
 
-            Assert.Equal(new[] { "ZS_A.mdf", "ZS_A.ldf" }, names);
-            Assert.Equal("data", File.ReadAllText(Path.Combine(dest, "ZS_A.mdf")));
-            Assert.Equal("log", File.ReadAllText(Path.Combine(dest, "ZS_A.ldf")));
+            Assert.Equal(new[] { "F90_A.mdf", "F90_A.ldf" }, names);
+            Assert.Equal("data", File.ReadAllText(Path.Combine(dest, "F90_A.mdf")));
+            Assert.Equal("log", File.ReadAllText(Path.Combine(dest, "F90_A.ldf")));
             Assert.False(File.Exists(archive));
         }
 
@@ -73,10 +73,10 @@ namespace ZENSAVEL.Tests.Utility
         public void RealDbPathUsesTheNameOnDisk()
         {
             string folder = NewFolder();
-            File.WriteAllText(Path.Combine(folder, "ZS_Master.mdf"), "");
+            File.WriteAllText(Path.Combine(folder, "F90_Master.mdf"), "");
 
-            Assert.Equal(Path.Combine(folder, "ZS_Master"), DBOperationUtility.getRealDbPath(folder, "zs_master"));
-            Assert.Equal(Path.Combine(folder, "ZS_Other"), DBOperationUtility.getRealDbPath(folder, "ZS_Other"));
+            Assert.Equal(Path.Combine(folder, "F90_Master"), DBOperationUtility.getRealDbPath(folder, "f90_master"));
+            Assert.Equal(Path.Combine(folder, "F90_Other"), DBOperationUtility.getRealDbPath(folder, "F90_Other"));
         }
         /// <summary>
         /// DBファイルの存在確認は、フォルダ種別のフォルダ配下で DB_PREFIX＋名前.mdf を大文字・小文字を区別せず探す（R520 CheckMasterFile）
@@ -84,7 +84,7 @@ namespace ZENSAVEL.Tests.Utility
         [Fact]
         public void ExistsDbFileLooksForThePrefixedFileUnderTheTypeFolder()
         {
-            string meisho = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "MEI");
+            string meisho = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI");
             var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
 
@@ -92,7 +92,7 @@ namespace ZENSAVEL.Tests.Utility
             Assert.Equal("NG", status);
 
             Directory.CreateDirectory(Path.Combine(meisho, "SUB"));
-            File.WriteAllText(Path.Combine(meisho, "SUB", "zs_m1.mdf"), "");
+            File.WriteAllText(Path.Combine(meisho, "SUB", "f90_m1.mdf"), "");
             File.WriteAllText(Path.Combine(meisho, "M2.mdf"), "");
 
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M1" }, out status);

@@ -21,7 +21,7 @@ namespace ZENSAVEL.Tests.Utility
         [Fact]
         public void DataFolderIsUnderTheApplicationRootAndNullWhileMissing()
         {
-            string dataFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "ZS_", "DATA");
+            string dataFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "DATA");
             if (Directory.Exists(dataFolder)) Directory.Delete(dataFolder, true);
 
             string status;
