@@ -154,6 +154,9 @@ namespace ZENSAVEL.Tests.Support
             string config = File.ReadAllText(Path.Combine(RootFolder, "001_ZENSAVEL", "Web.config"));
             File.WriteAllText(Path.Combine(appFolder, "Web.config"), config.Replace("127.0.0.1,14330", "127.0.0.1," + port));
             Process.Start("ln", "-s \"" + Path.Combine(RootFolder, "001_ZENSAVEL", "bin") + "\" \"" + Path.Combine(appFolder, "bin") + "\"").WaitForExit();
+            // インストールされるシステムフォルダと新規物件テンプレート
+            Directory.CreateDirectory(Path.Combine(appFolder, "App_Data"));
+            Process.Start("cp", "-r \"" + Path.Combine(RootFolder, "001_ZENSAVEL", "App_Data", "F90_") + "\" \"" + Path.Combine(appFolder, "App_Data") + "\"").WaitForExit();
             return Tuple.Create(process, appFolder);
         }
 
