@@ -7,6 +7,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// <summary>
     /// 見積集計積上情報クラス
     /// </summary>
+    [System.Xml.Serialization.XmlType("FN.UdtBuiShukeiTateInf")]
     [DataContract]
     public class UdtBuiShukeiTateInf : KUserDataTypeBase
     {

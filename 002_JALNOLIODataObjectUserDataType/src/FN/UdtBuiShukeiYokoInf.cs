@@ -8,6 +8,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// <summary>
     /// 見積集計横断情報クラス
     /// </summary>
+    [System.Xml.Serialization.XmlType("FN.UdtBuiShukeiYokoInf")]
     [DataContract]
     public class UdtBuiShukeiYokoInf : KUserDataTypeBase
     {

@@ -9,6 +9,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
 	/// ユーザデータ定義
 	/// 概要1情報を表す
 	/// </summary>
+	[System.Xml.Serialization.XmlType("FN.UdtGaiyo1Inf")]
 	[DataContract]
 	public class UdtGaiyo1Inf : KUserDataTypeBase
 	{

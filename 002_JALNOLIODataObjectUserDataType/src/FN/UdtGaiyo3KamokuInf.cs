@@ -9,6 +9,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
 	/// ユーザデータ定義
 	/// 概要3科目情報を表す
 	/// </summary>
+	[System.Xml.Serialization.XmlType("FN.UdtGaiyo3KamokuInf")]
 	[DataContract]
 	public class UdtGaiyo3KamokuInf : KUserDataTypeBase
 	{

@@ -9,6 +9,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
 	/// ユーザデータ定義
 	/// 概要3型区分情報を表す
 	/// </summary>
+	[System.Xml.Serialization.XmlType("FN.UdtGaiyo3TypeInf")]
 	[DataContract]
 	public class UdtGaiyo3TypeInf : KUserDataTypeBase
 	{

@@ -6,6 +6,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// <summary>
     /// 部屋形状情報を扱うクラスです。
     /// </summary>
+    [System.Xml.Serialization.XmlType("FN.UdtHeyaKeijoInf")]
     [DataContract]
     public class UdtHeyaKeijoInf : KUserDataTypeBase
     {

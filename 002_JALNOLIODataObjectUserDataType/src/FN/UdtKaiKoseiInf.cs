@@ -7,6 +7,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// Data contract record for one floor-layout row; setters notify only on an actual change of
     /// value.
     /// </summary>
+    [System.Xml.Serialization.XmlType("FN.UdtKaiKoseiInf")]
     [DataContract]
     public  class UdtKaiKoseiInf : KUserDataTypeBase
     {

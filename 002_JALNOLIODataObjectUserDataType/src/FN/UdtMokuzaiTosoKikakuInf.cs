@@ -7,6 +7,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// <summary>
     /// 木材_塗装規格情報テーブル用ユーザーデータ型
     /// </summary>
+    [System.Xml.Serialization.XmlType("FN.UdtMokuzaiTosoKikakuInf")]
     [DataContract]
     public class UdtMokuzaiTosoKikakuInf : KUserDataTypeBase
     {

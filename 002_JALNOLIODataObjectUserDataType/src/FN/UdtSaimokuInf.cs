@@ -11,6 +11,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// notifies only when its value changes.
     /// </summary>
     [System.Runtime.Serialization.DataContract]
+    [System.Xml.Serialization.XmlType("FN.UdtSaimokuInf")]
     public class UdtSaimokuInf : KUserDataTypeBase
     {
 

@@ -7,6 +7,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     ///仕上部屋情報
     ///</summary>
     [DataContract]
+    [System.Xml.Serialization.XmlType("FN.UdtShiageHeyaInf")]
     public class UdtShiageHeyaInf : ZENRARIA.DataObject.Base.KUserDataTypeBase
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
   /// [UdtShiageHeyaTeikeiInf] : List of custom rooms and patterns
   /// </summary>
   [DataContract]
+  [System.Xml.Serialization.XmlType("FN.UdtShiageHeyaTeikeiInf")]
   public class UdtShiageHeyaTeikeiInf : KUserDataTypeBase
   {
     /// <summary>

@@ -11,6 +11,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// name.
     /// </summary>
     [DataContract]
+    [System.Xml.Serialization.XmlType("FN.UdtShotKonkyoInf")]
     public class UdtShotKonkyoInf : KUserDataTypeBase
     {
         private System.String _KAISHA_ID ; // 会社ＩＤ

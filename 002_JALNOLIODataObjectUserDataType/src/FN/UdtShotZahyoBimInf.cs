@@ -11,6 +11,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     /// every member.
     /// </summary>
     [DataContract]
+    [System.Xml.Serialization.XmlType("FN.UdtShotZahyoBimInf")]
     public class UdtShotZahyoBimInf : KUserDataTypeBase
     {
         private System.String _KAISHA_ID ; // 会社ＩＤ

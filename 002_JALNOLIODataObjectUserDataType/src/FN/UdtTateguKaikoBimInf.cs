@@ -8,6 +8,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
     * </summary>
     */
     [DataContract()]
+    [System.Xml.Serialization.XmlType("FN.UdtTateguKaikoBimInf")]
     public class UdtTateguKaikoBimInf : ZENRARIA.DataObject.Base.KUserDataTypeBase
     {
 

@@ -11,6 +11,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN
 	/// <summary>
     /// 建具回り情報ユーザデータ領域
     /// </summary>
+	[System.Xml.Serialization.XmlType("FN.UdtTateguMawariInf")]
 	public class UdtTateguMawariInf : KUserDataTypeBase
 	{ 		
 	    /// <summary>

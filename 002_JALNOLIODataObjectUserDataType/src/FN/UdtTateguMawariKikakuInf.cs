@@ -7,6 +7,7 @@ namespace JALNOLIO.DataObject.UserDataType.FN {
     /// FN 建具回り規格情報 のクラス定義
     /// </summary>
     [DataContract]
+    [System.Xml.Serialization.XmlType("FN.UdtTateguMawariKikakuInf")]
     public class UdtTateguMawariKikakuInf : KUserDataTypeBase {
         #region フィールド名定義
         /// <summary>

@@ -8,6 +8,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
     /// ユーザ定義データタイプクラス
     /// </summary>
     [DataContract]
+    [System.Xml.Serialization.XmlType("RC.UdtTateguList")]
     public class UdtTateguList : KUserDataTypeBase
     {
         /// <summary>

@@ -136,6 +136,14 @@ namespace ZENSAVEL.Tests.Services
 
             program.Call<object>("G100_ShiageHiroi.svc/GetShotDeserialize", Path.Combine(folder, "none.xml"), out status);
             Assert.Equal("FAILURE", status);
+
+            // 共有レコード（FN）と同じ名前の部屋レコードも読める
+            string rooms = Path.Combine(folder, "heya.xml");
+            using (var writer = new StreamWriter(rooms))
+            {
+                new XmlSerializer(typeof(List<UdtShiageHeyaInf>)).Serialize(writer, new List<UdtShiageHeyaInf> { new UdtShiageHeyaInf { HEYA_NO = 7 } });
+            }
+            Assert.Equal(7, program.Call<List<UdtShiageHeyaInf>>("G100_ShiageHiroi.svc/GetShiageHeyaDeserialize", rooms, out status).Single().HEYA_NO);
         }
     }
 }
