@@ -30,7 +30,7 @@ namespace SqlServerStandIn
     /// <summary>
     /// プロシージャの実行
     /// </summary>
-    internal sealed class Procedures
+    internal sealed partial class Procedures
     {
         /// <summary>
         /// サーバーの版（GetSqlServerVersion）
@@ -191,7 +191,31 @@ namespace SqlServerStandIn
             {
                 own.Add(name, readV8Form);
             }
+            addOwnRowWrites();
+            addOwnUpdates();
+            addOwnReads();
+            addOwnFiles();
         }
+
+        /// <summary>
+        /// 行を失わない書込み（区分・キーごとの追加・更新・削除）
+        /// </summary>
+        partial void addOwnRowWrites();
+
+        /// <summary>
+        /// 採番・並べ替え・複写・列の書換え
+        /// </summary>
+        partial void addOwnUpdates();
+
+        /// <summary>
+        /// 絞り込む読込み・集計
+        /// </summary>
+        partial void addOwnReads();
+
+        /// <summary>
+        /// データベースとそのファイル
+        /// </summary>
+        partial void addOwnFiles();
 
         /// <summary>
         /// プロシージャを実行する
