@@ -196,7 +196,7 @@ namespace ZENSAVEL
 		{
 			if (!string.IsNullOrEmpty(connectionInstance))
 			{
-				int posSep = connectionInstance.IndexOf(IO.Path.DirectorySeparatorChar);
+				int posSep = connectionInstance.IndexOf('\\');
 				if (posSep > -1 && posSep < connectionInstance.Length - 1) {
 					return connectionInstance.Substring(posSep + 1);
 				}

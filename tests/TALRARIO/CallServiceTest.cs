@@ -8,17 +8,33 @@ namespace ZENSAVEL.Tests.TALRARIO
     public class CallServiceTest
     {
         /// <summary>
-        /// サービス制御のない環境では起動要求は失敗（3）を返す
+        /// 停止・開始・再起動は成功（0）。停止中の再起動と存在しないインスタンスは失敗（3）
         /// </summary>
         [Fact]
-        public void StartWithoutServiceControlReturnsFail()
+        public void StopStartAndRebootTheInstanceService()
+        {
+            try
+            {
+                Assert.Equal(0, run("SQLEXPRESS STOP"));
+                Assert.Equal(3, run("SQLEXPRESS REBOOT"));
+                Assert.Equal(0, run("SQLEXPRESS START"));
+                Assert.Equal(0, run("SQLEXPRESS REBOOT"));
+                Assert.Equal(3, run("NOSUCH START"));
+            }
+            finally
+            {
+                run("SQLEXPRESS START");
+            }
+        }
+
+        private static int run(string arguments)
         {
             string exe = Path.Combine(ProgramFixture.RootFolder, "001_ZENSAVEL", "bin", "TALRARIO.exe");
-            var info = new ProcessStartInfo("mono", "\"" + exe + "\" NOSUCH START") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            var info = new ProcessStartInfo("mono", "\"" + exe + "\" " + arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             using (Process process = Process.Start(info))
             {
                 process.WaitForExit(60000);
-                Assert.Equal(3, process.ExitCode);
+                return process.ExitCode;
             }
         }
     }

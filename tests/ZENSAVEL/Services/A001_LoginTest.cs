@@ -52,7 +52,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 誤ったパスワードは認証エラー。サーバー起動は TALRARIO の結果（サービス制御のない環境では失敗）を返す
+        /// 誤ったパスワードは認証エラー。サーバー起動は TALRARIO が失敗すれば（サービスのないインスタンス）エラー
         /// </summary>
         [Fact]
         public void WrongPasswordAndServiceStartFail()
@@ -62,8 +62,32 @@ namespace ZENSAVEL.Tests.Services
                 new { DBConnection = connection, UserName = "管理者", Password = "x", MacAddress = "M" }, out status));
             Assert.Equal("ERROR_UNAUTHORIZED_USER", status);
 
-            program.Call<object>("A001_Login.svc/StartService", "LOCAL/INST\tSTART", out status);
+            program.Call<object>("A001_Login.svc/StartService", "LOCAL\\NOSUCH\tSTART", out status);
             Assert.Equal("ERROR_UNSTARTED_SERVICE", status);
+        }
+
+        /// <summary>
+        /// 厳格な接続確認は、サーバー起動でインスタンスのサービスを停止するとタイムアウト、開始すると基本情報の1行を返す
+        /// </summary>
+        [Fact]
+        public void StrictCheckFollowsTheInstanceService()
+        {
+            string status;
+            var query = new { DBConnection = new { InstanceName = "LOCAL\\SQLEXPRESS", UserName = "sa", Password = "pw", IsReferenceModeServer = false }, DoStrictConnectionCheck = true };
+            try
+            {
+                program.Call<object>("A001_Login.svc/StartService", "LOCAL\\SQLEXPRESS\tSTOP", out status);
+                Assert.Equal("NORMALLY", status);
+                Assert.Null(program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", query, out status));
+                Assert.Equal("ERROR_INSTANCE_OUTTIME", status);
+            }
+            finally
+            {
+                program.Call<object>("A001_Login.svc/StartService", "LOCAL\\SQLEXPRESS\tSTART", out status);
+            }
+            Assert.Equal("NORMALLY", status);
+            Assert.Equal("C:", program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", query, out status).SERVER_DRIVE);
+            Assert.Equal("NORMALLY", status);
         }
     }
 }
