@@ -1144,15 +1144,14 @@ namespace ZENSAVEL_LIB.Constant.Procedure
 
         #region 他物件一覧取得
 
-        /// <summary>
-        /// The output field is named OUT_TYPE rather than OUTPUT_TYPE; code that reads output types
-        /// by name must use this spelling.
-        /// </summary>
         public static class ReadTaBukenList
         {
             public const string PRM_BUKEN_FOLDER_NVARCHAR = "BUKEN_FOLDER";
 
-            public static readonly Type OUT_TYPE = typeof(UdtBukenInf);
+            /// <summary>
+            /// 出力Type
+            /// </summary>
+            public static readonly Type OUTPUT_TYPE = typeof(UdtBukenInf);
         }
 
         #endregion

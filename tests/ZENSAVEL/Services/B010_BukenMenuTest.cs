@@ -56,7 +56,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 物件別レコード（概要1ほか3群）、SQL Server のバージョン、フォルダ削除
+        /// 物件別レコード（概要1ほか3群）、SQL Server のバージョン、空き容量、フォルダ削除
         /// </summary>
         [Fact]
         public void CollectionRecordsVersionAndFolderDelete()
@@ -73,6 +73,8 @@ namespace ZENSAVEL.Tests.Services
             Assert.NotNull(collection.BuiShiryoSuryoInf);
 
             Assert.NotNull(program.Call<UdtStringInf>("B010_BukenMenu.svc/GetSqlServerVersion", new { DBConnection = connection }, out status).MOJI);
+            Assert.Equal("OK", status);
+            Assert.True(program.Call<UdtDataCapacity>("B010_BukenMenu.svc/ReadHDDVolume", connection, out status).AKI_YORYO > 0);
             Assert.Equal("OK", status);
 
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

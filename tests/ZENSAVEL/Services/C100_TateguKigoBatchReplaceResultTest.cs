@@ -25,14 +25,17 @@ namespace ZENSAVEL.Tests.Services
         {
             var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status = null;
-            Func<string, object> write = kigo => program.Call<object>("C100_TateguKigoBatchReplaceResult.svc/WriteTateguKigoBatchReplaceList", new
+            Func<string, string, object> call = (operation, kigo) => program.Call<object>("C100_TateguKigoBatchReplaceResult.svc/" + operation, new
             {
                 DBConnection = connection, BukenName = buken, TateguKigoBatchReplaceList = new[] { "1F", "2F" }
                     .Select(kai => new UdtTateguIkatsuShiageHiroiInf { TATEGU_KIGO_CD = kigo, SHIAGE_KBN = 1, KAI_CD = kai }),
             }, out status);
-            write("AW1");
-            write("AW2");
+            call("WriteTateguKigoBatchReplaceList", "AW1");
+            // 変更あり（記号が変わる）なら true
+            Assert.Equal(true, call("CheckTateguIkatsuShiageHiroiList", "AW2"));
+            call("WriteTateguKigoBatchReplaceList", "AW2");
             Assert.Equal("SUCCESS", status);
+            Assert.Equal(false, call("CheckTateguIkatsuShiageHiroiList", "AW2"));
 
             Func<string, List<UdtTateguIkatsuShiageHiroiInf>> read = kigo => program.Call<List<UdtTateguIkatsuShiageHiroiInf>>(
                 "C100_TateguKigoBatchReplace.svc/ReadTateguKigoBatchReplaceList", new { DBConnection = connection, BukenName = buken, TateguKigo = kigo }, out status);

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -16,18 +18,21 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 物件のないフォルダの他物件一覧は空で、正常終了
+        /// フォルダの物件管理情報の物件が、他物件一覧に並ぶ
         /// </summary>
         [Fact]
-        public void GetBukenListOfAnEmptyFolderIsEmpty()
+        public void GetBukenListListsTheProjectsOfTheFolder()
         {
-            string status;
-            Assert.Empty(program.Call<List<UdtBukenInf>>("G100_OtherBukenSansho.svc/GetBukenList", new
+            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string folder = "G" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
+            foreach (string buken in new[] { "P1", "P2" })
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
-                BukenFolder = "G100",
-            }, out status));
+                program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = connection, ShoriKubun = 1,
+                    UdtMstBukenKanriInf = new UdtMstBukenKanriInf { BUKEN_NM = buken + folder, BUKEN_FOLDER = folder } }, out status);
+            }
+            List<UdtBukenInf> list = program.Call<List<UdtBukenInf>>("G100_OtherBukenSansho.svc/GetBukenList", new { DBConnection = connection, BukenFolder = folder }, out status);
             Assert.Equal("OK", status);
+            Assert.Equal(new[] { "P1" + folder, "P2" + folder }, list.Select(b => b.BUKEN_NM).OrderBy(n => n));
         }
     }
 }

@@ -9,5 +9,20 @@ namespace SOLREMEX.DataObject.UserDataType
     [DataContract]
     public class UdtDataCapacity : KUserDataTypeBase
     {
+        /// <summary>
+        /// 空き容量（バイト）
+        /// </summary>
+        private long? _AKI_YORYO;
+        [DataMember]
+        public long? AKI_YORYO
+        {
+            get { return this._AKI_YORYO; }
+            set
+            {
+                if (this._AKI_YORYO == value) return;
+                this._AKI_YORYO = value;
+                this.OnPropertyChanged("AKI_YORYO");
+            }
+        }
     }
 }
