@@ -18,6 +18,17 @@ namespace SqlServerStandIn
             own["CheckTateguIkatsuShiageHiroiList"] = checkTateguIkatsuShiageHiroiList;
             // データベースのファイルがあるドライブの空き容量（バイト）
             own["ReadHDDVolume"] = c => result(catalogue.Record("UdtDataCapacity"), new[] { new Dictionary<string, object> { { "AKI_YORYO", freeSpace(store.FileOf(c.Database)) } } });
+            // 参照建具：除外する本体キー（UdtTateguHontaiKeyInf）の本体とその廻りを除く
+            foreach (string name in new[] { "ReadSanshoTateguHontaiList", "ReadSanshoTateguMawariList", "ReadSanshoTateguMawariKikakuList" })
+            {
+                own[name] = readExceptTateguHontaiKeys;
+            }
+            // 仕上リスト：部屋キー（UdtShiageHeyaKeyInf）の部屋の拾いが使う部位・仕上の行、部位・仕上（UdtBuiShiage）の行。
+            // 規格は、その仕上リストの行の規格
+            own["ReadShiageListB1"] = c => result(c.Procedure.Output, shiageListOfRooms(c));
+            own["ReadShiageListB2"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfRooms(c)));
+            own["ReadShiageListB1BuiShiageList"] = c => result(c.Procedure.Output, shiageListOfBuiShiage(c));
+            own["ReadShiageListB2BuiShiageList"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfBuiShiage(c)));
         }
 
         private CallResult checkTateguIkatsuShiageHiroiList(Call call)
@@ -39,6 +50,49 @@ namespace SqlServerStandIn
             DriveInfo drive = DriveInfo.GetDrives().Where(d => d.IsReady && full.StartsWith(d.RootDirectory.FullName, StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(d => d.RootDirectory.FullName.Length).FirstOrDefault();
             return drive != null ? drive.AvailableFreeSpace : (long?)null;
+        }
+
+        /// <summary>
+        /// 本体キーの値がそろい、行がそのどれかに合えば除く
+        /// </summary>
+        private CallResult readExceptTateguHontaiKeys(Call call)
+        {
+            Table output = store.Table(call.Database, call.Procedure.Output.Name);
+            List<Dictionary<string, object>> excepts = tableRows(call, "UdtTateguHontaiKeyInf").Where(key => key.Values.All(v => v != null)).ToList();
+            return result(call.Procedure.Output, output.Rows.Where(row => !excepts.Any(key => output.Matches(row, key))));
+        }
+
+        /// <summary>
+        /// 部位・仕上コードが同じか（コードは頭の0を除いて比べる）
+        /// </summary>
+        private static bool sameBuiShiage(Dictionary<string, object> row, Dictionary<string, object> buiShiage)
+        {
+            Func<Dictionary<string, object>, string> code = r => Convert.ToString(valueOf(r, "SHIAGE_CD") ?? "").Trim().TrimStart('0');
+            return Equals(valueOf(row, "BUI_CD_KBN"), valueOf(buiShiage, "BUI_CD_KBN")) && code(row) == code(buiShiage);
+        }
+
+        private List<Dictionary<string, object>> shiageListOfRooms(Call call)
+        {
+            Table hiroi = store.Table(call.Database, "UdtShiageHiroiInf");
+            List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
+            List<Dictionary<string, object>> used = hiroi.Rows.Where(row => keys.Any(key => hiroi.Matches(row, key))).ToList();
+            return store.Table(call.Database, "UdtShiageListInf").Rows.Where(row => used.Any(h => sameBuiShiage(row, h)
+                && (valueOf(h, "EDA_NO") == null || Equals(valueOf(row, "EDA_NO"), valueOf(h, "EDA_NO"))))).ToList();
+        }
+
+        private List<Dictionary<string, object>> shiageListOfBuiShiage(Call call)
+        {
+            List<Dictionary<string, object>> sent = tableRows(call, "UdtBuiShiage");
+            return store.Table(call.Database, "UdtShiageListInf").Rows.Where(row => sent.Any(b => sameBuiShiage(row, b))).ToList();
+        }
+
+        /// <summary>
+        /// 仕上リストの行と同じ仕上リストNo の規格の行
+        /// </summary>
+        private List<Dictionary<string, object>> kikakuOf(Call call, List<Dictionary<string, object>> shiageList)
+        {
+            return store.Table(call.Database, "UdtShiageListKikakuInf").Rows
+                .Where(row => shiageList.Any(list => valueOf(list, "SHIAGE_LIST_NO") != null && Equals(valueOf(row, "SHIAGE_LIST_NO"), valueOf(list, "SHIAGE_LIST_NO")))).ToList();
         }
     }
 }

@@ -18,20 +18,20 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 参照元の本体と廻りが読め、並び替えが答える
+        /// 参照元の本体と廻りが読め（除外する本体とその廻りを除く）、並び替えが答える
         /// </summary>
         [Fact]
         public void ReferenceHoldsTheBodyAndItsSurroundings()
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
-            F010_TateguKigoInputTest.WriteBodies(program, buken, F010_TateguKigoInputTest.NewBody(1, "AW1"));
-            F010_TateguMawariForBatchInputTest.AddSurrounding(program, buken, "額縁", 1);
+            F010_TateguKigoInputTest.WriteBodies(program, buken, F010_TateguKigoInputTest.NewBody(1, "AW1"), F010_TateguKigoInputTest.NewBody(2, "AW2"));
+            F010_TateguMawariForBatchInputTest.AddSurrounding(program, buken, "額縁", 1, 2);
             F010_TateguMawariForBatchInputTest.AddSurrounding(program, buken, "水切", 1);
 
             WsQueryTateguReferenceResult result = program.Call<WsQueryTateguReferenceResult>("F010_TateguMawariReference.svc/GetTateguReferenceData", new
             {
                 DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, ShoriKubun = 1,
-                ExceptHontaiKey = new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 0 },
+                ExceptHontaiKey = new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 2 },
             }, out status);
             Assert.Equal("NORMAL", status);
             Assert.Equal("AW1", result.HontaiList.Single().TATEGU_KIGO_CD);

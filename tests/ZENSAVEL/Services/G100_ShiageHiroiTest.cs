@@ -91,10 +91,14 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("SUCCESS", status);
         }
 
+        /// <summary>
+        /// 追加した部屋が並び、その拾いの行と、拾いが使う仕上リストの行（とその規格）だけが読める
+        /// </summary>
         [Fact]
         public void AddedRoomIsListedAndItsTakeoffRowsAreReadBack()
         {
             WsQueryBukenBase buken = NewBuken();
+            buken.BukenName = G100_KakuninShiageListTest.WriteShiageList(program).BukenName;
             // インストールで作られるログフォルダ
             string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "LOG");
             Directory.CreateDirectory(logFolder);
@@ -103,7 +107,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("事務室", room.HEYA_NM);
             Assert.Contains(Directory.GetFiles(logFolder, "heyalog*.csv").SelectMany(File.ReadAllLines), line => line.Contains(buken.BukenName) && line.Contains("事務室"));
 
-            WriteHiroi(program, buken, room, new[] { Tuple.Create("1", 10m), Tuple.Create("2", 5m) });
+            WriteHiroi(program, buken, room, new[] { Tuple.Create("1", 10m), Tuple.Create("3", 5m) });
             string status;
             var hiroi = program.Call<WsQueryShiageHiroiInfoResult>("G100_ShiageHiroi.svc/GetShiageHiroiData", new WsQueryShiageHiroiInfo
             {
@@ -112,7 +116,9 @@ namespace ZENSAVEL.Tests.Services
             }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal("事務室", Assert.Single(hiroi.RoomBase).HEYA_NM);
-            Assert.Equal(new[] { "1", "2" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
+            Assert.Equal(new[] { "1", "3" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
+            Assert.Equal("モルタル", Assert.Single(hiroi.ShiageList).SHIAGE_NM_JODAN);
+            Assert.Equal("金鏝", Assert.Single(hiroi.KikakuList).KIKAKU_NM_JODAN);
         }
 
         [Fact]

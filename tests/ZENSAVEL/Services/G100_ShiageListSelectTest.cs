@@ -36,8 +36,9 @@ namespace ZENSAVEL.Tests.Services
                 new WsQueryShiageListSelectData { DBConnection = written.DBConnection, BukenName = written.BukenName, NaiGaiTypeKubun = 2, ShiageCodeOrder = "0" }, out status);
             Assert.Equal("Success", status);
             Assert.Equal("事務室", Assert.Single(result.TeikeiList).HEYA_NM);
-            Assert.NotEmpty(result.ShiageList);
-            Assert.NotEmpty(result.KikakuList);
+            // 定型の部位・仕上（001 は 1 として送られる）の仕上リストとその規格だけ
+            Assert.Equal("モルタル", Assert.Single(result.ShiageList).SHIAGE_NM_JODAN);
+            Assert.Equal("金鏝", Assert.Single(result.KikakuList).KIKAKU_NM_JODAN);
         }
     }
 }
