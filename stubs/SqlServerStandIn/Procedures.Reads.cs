@@ -29,6 +29,11 @@ namespace SqlServerStandIn
             own["ReadShiageListB2"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfRooms(c)));
             own["ReadShiageListB1BuiShiageList"] = c => result(c.Procedure.Output, shiageListOfBuiShiage(c));
             own["ReadShiageListB2BuiShiageList"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfBuiShiage(c)));
+            // 仕上リストの印刷：部位コードが BUI_CD_S～BUI_CD_E（NULL は端なし）の仕上リストの行
+            own["ReadShiagePrintList"] = c => result(c.Procedure.Output, store.Table(c.Database, "UdtShiageListInf").Rows
+                .Where(row => between(valueOf(row, "BUI_CD_KBN"), valueOf(c.Scalars, "BUI_CD_S"), valueOf(c.Scalars, "BUI_CD_E"))));
+            // 科目別集計の印刷：科目別集計の行に、同じ集計コード1～6の鏡の列を添える（印刷範囲・比較物件は見ない）
+            own["ReadKamokuBetsuShukeiPrintList"] = readKamokuBetsuShukeiPrintList;
         }
 
         private CallResult checkTateguIkatsuShiageHiroiList(Call call)
@@ -84,6 +89,33 @@ namespace SqlServerStandIn
         {
             List<Dictionary<string, object>> sent = tableRows(call, "UdtBuiShiage");
             return store.Table(call.Database, "UdtShiageListInf").Rows.Where(row => sent.Any(b => sameBuiShiage(row, b))).ToList();
+        }
+
+        private CallResult readKamokuBetsuShukeiPrintList(Call call)
+        {
+            Table kagami = store.Table(call.Database, "UdtKamokuKagamiInf");
+            List<string> codes = Enumerable.Range(1, 6).Select(i => "SHUKEI_CD_KBN_" + i).ToList();
+            return result(call.Procedure.Output, store.Table(call.Database, "UdtKamokuBetsuShukeiInf").Rows.Select(row =>
+            {
+                var line = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
+                Dictionary<string, object> mirror = kagami.Rows.FirstOrDefault(k => codes.All(code => Equals(valueOf(k, code), valueOf(row, code))));
+                if (mirror != null)
+                {
+                    foreach (string column in new[] { "NAIGAI_SHUKEI_FLG", "SHIAGE_SHUKEI_FLG", "SHUKEI_SAIKASO_NM" }) line[column] = valueOf(mirror, column);
+                    line["OUTPUT_JUN_KAGAMI"] = valueOf(mirror, "OUTPUT_JUN");
+                }
+                return line;
+            }).ToList());
+        }
+
+        /// <summary>
+        /// 値が範囲（NULL の端は限らない）にあるか
+        /// </summary>
+        private static bool between(object value, object from, object to)
+        {
+            if (value == null) return false;
+            decimal number = Convert.ToDecimal(value);
+            return (from == null || Convert.ToDecimal(from) <= number) && (to == null || number <= Convert.ToDecimal(to));
         }
 
         /// <summary>

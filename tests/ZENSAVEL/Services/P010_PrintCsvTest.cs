@@ -51,6 +51,40 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal(new[] { "AW1", "AW2", "SD1" }, bodies.OrderBy(b => b.TATEGU_HONTAI_NO).Select(b => b.TATEGU_KIGO_CD));
         }
 
+        /// <summary>
+        /// 仕上リストの印刷は、部位コードの範囲の仕上リストの行
+        /// </summary>
+        [Fact]
+        public void FinishListIsPrintedForThePartRange()
+        {
+            WsRegisterShiageList written = G100_KakuninShiageListTest.WriteShiageList(program);
+            string status = null;
+            Func<int, List<UdtShiageListPrintInf>> print = bui => program.Call<List<UdtShiageListPrintInf>>("P010_PrintCsv.svc/ReadShiagePrintList",
+                new WsQueryShiageList { DBConnection = written.DBConnection, BukenName = written.BukenName, SHORI_KBN = 0, SHIAGE_CD_SORT = '1', BUI_S = bui, BUI_E = bui }, out status);
+            Assert.Equal(new[] { "モルタル", "タイル" }, print(1).OrderBy(l => l.SHIAGE_LIST_NO).Select(l => l.SHIAGE_NM_JODAN));
+            Assert.Equal("正常終了", utf8(status));
+            Assert.Empty(print(2));
+        }
+
+        /// <summary>
+        /// 科目別集計の印刷は、書いた科目別集計の行
+        /// </summary>
+        [Fact]
+        public void CostItemSummaryIsPrintedFromTheSummaryRows()
+        {
+            WsQueryBukenBase buken = G100_ShiageHiroiTest.NewBuken();
+            string status;
+            program.Call<WsKamokubetsuInfUpdateResult>("N010_KamokubetsuShukei.svc/UpdateKamokubetsuData", new WsKamokubetsuInf
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", ShukeiCodeKbn1 = 1,
+                KamokubetsuShukeiList = new[] { new UdtKamokuBetsuShukeiInf { UPDATE_CD = "U", SHUKEI_CD_KBN_1 = 1, OUTPUT_JUN = 1, DATA_SHUBETSU_KBN = 0, SAIMOKU_KIKAKU_JUN = 0, SU = 12.5m } },
+            }, out status);
+            var printed = program.Call<List<UdtKamokuBetsuShukeiPrintInf>>("P010_PrintCsv.svc/GetKamokuBetsuShukei",
+                new WsKamokuBetsuShukeiHyo { DBConnection = buken.DBConnection, BukenName = buken.BukenName, PrintInf = new UdtPrintInf() }, out status);
+            Assert.Equal("正常終了", utf8(status));
+            Assert.Equal(12.5m, Assert.Single(printed).SU);
+        }
+
         [Fact]
         public void CalculationSheetDetailsAreReadInPagesOfTheSetting()
         {
