@@ -1,6 +1,6 @@
 // SQL Server の代わり（スタンドイン）：絞り込む読込みと集計。
 // 一覧どおりの読込み（スカラー値が列に等しい行）では足りないもの：テーブル値パラメータの行で絞る読込み、
-// 送られた行と表の行を比べる確認、サーバーの空き容量。
+// 送られた行と表の行を比べる確認、サーバーの空き容量、集計表の行からの印刷の読込み。
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,7 @@ namespace SqlServerStandIn
         partial void addOwnReads()
         {
             // 他物件一覧：物件一覧（ReadBukenList）と同じく、フォルダの物件管理情報の行
-            own["ReadTaBukenList"] = own["ReadBukenList"];
+            own["ReadTaBukenList"] = c => own["ReadBukenList"](c);
             // 建具一括仕上拾い：送られた行が、同じ場所（記号以外の列）の行の建具記号を変えるなら SHINGI = true
             own["CheckTateguIkatsuShiageHiroiList"] = checkTateguIkatsuShiageHiroiList;
             // データベースのファイルがあるドライブの空き容量（バイト）
