@@ -115,6 +115,41 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal(new[] { "1", "2" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
         }
 
+        /// <summary>
+        /// 部屋番号の採番は開始階の部屋が使っていない番号、仕上コードの採番は部位の仕上リストと画面のコードが使っていない番号
+        /// </summary>
+        [Fact]
+        public void NewRoomNoAndShiageCodesAreTheFreeOnes()
+        {
+            WsQueryBukenBase buken = NewBuken();
+            string status;
+            program.Call<object>("G100_ShiageHiroi.svc/WriteRoomListData", new WsQueryShiageRoomListWrite
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = buken.SystemUserName,
+                RoomList = new[] { 101, 102 }.Select((no, i) => new UdtShiageHeyaInf { UPDATE_CD = "I", TYPE_BETSU_FLG = false, KARI_SHIAGE_HEYA_NO = i + 1, KAI_CD_S = "01", HEYA_NO = no }).ToList(),
+                Figure = new UdtHeyaKeijoInf[0],
+            }, out status);
+            Assert.Equal(103, program.Call<int?>("G100_ShiageHiroi.svc/GetNewRoomNo", new WsQueryShiageHiroiNewRoomNo
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, NaigaiKubun = 2, KaiCodeS = "01", SaibanBase = 101,
+            }, out status));
+            Assert.Equal("SUCCESS", status);
+
+            program.Call<object>("E010_ShiageList.svc/WriteShiageList", new
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName,
+                ShiageListInf = new[] { 1, 2 }.Select(no => new UdtShiageListInf { UPDATE_CD = "I", SHIAGE_LIST_NO = no, BUI_CD_KBN = 1, SHIAGE_CD = no.ToString() }),
+                ShiageListKikakuInf = new UdtShiageListKikakuInf[0], ShiageListSaimokuInf = new UdtShiageListSaimokuInf[0],
+            }, out status);
+            List<UdtBuiShiage> codes = program.Call<List<UdtBuiShiage>>("G100_ShiageHiroi.svc/GetNewShiageCode", new WsQueryShiageHiroiNewShiageCode
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, BuiCodeKbn = 1, SaibanBase = "1", SaibanRequest = 2,
+                ShiageCodeList = new[] { new UdtBuiShiage { BUI_CD_KBN = 1, SHIAGE_CD = "4" } },
+            }, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal(new[] { "3", "5" }, codes.Select(c => c.SHIAGE_CD));
+        }
+
         [Fact]
         public void ShotFolderIsCreatedAndShotFileIsRead()
         {
