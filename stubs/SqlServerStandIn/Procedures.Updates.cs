@@ -13,6 +13,13 @@ namespace SqlServerStandIn
             // 採番：部屋番号（開始階・タイプの部屋で、初期値から空いている番号）、仕上コード（部位の仕上リストと送られたコードで空いている番号）
             own["ReadHeyaNoJidoSaiban"] = readHeyaNoJidoSaiban;
             own["ReadShiageCdJidoSaiban"] = readShiageCdJidoSaiban;
+            // 部屋の並び順を、書かれた並び順のとおり 1 からの連番にする（仕上部屋は種別ごと）
+            own["WriteShiageHeyaNarabiKae"] = c => renumberRooms(c, "UdtShiageHeyaInf", "SHIAGE_HEYA_NO", "TYPE_BETSU_FLG");
+            own["WriteMokuzaiHeyaNarabiJun"] = c => renumberRooms(c, "UdtMokuzaiHeyaInf", MOKUZAI_HEYA_NO);
+            // 送られた部屋キーの仕上部屋の付箋色
+            own["WriteShiageHeyaFusen"] = writeShiageHeyaFusen;
+            // 送られた木材の行（部屋No・明細枝番）の細目（SAIMOKU_…）を消す
+            own["WriteMokuzaiSaimokuClear"] = writeMokuzaiSaimokuClear;
         }
 
         #region 採番
@@ -58,6 +65,49 @@ namespace SqlServerStandIn
                 codes.Add(row);
             }
             return result(call.Procedure.Output, codes);
+        }
+
+        #endregion
+
+        #region 並べ替え・列の書換え
+
+        /// <summary>
+        /// 部屋（スカラー値に合うもの）の並び順（NARABI_JUN）を、今の並び順（ないものは後ろ）・部屋No の順に 1 からの連番にする。
+        /// group の列の値ごとに別に数える
+        /// </summary>
+        private CallResult renumberRooms(Call call, string tableName, string noColumn, params string[] group)
+        {
+            foreach (var rooms in matching(call, tableName).GroupBy(room => string.Join("/", group.Select(column => valueOf(room, column)))))
+            {
+                int jun = 0;
+                foreach (Dictionary<string, object> room in rooms.OrderBy(room => (valueOf(room, "NARABI_JUN") as int?) ?? int.MaxValue).ThenBy(room => valueOf(room, noColumn) as int?).ToList())
+                {
+                    room["NARABI_JUN"] = ++jun;
+                }
+            }
+            return new CallResult();
+        }
+
+        private CallResult writeShiageHeyaFusen(Call call)
+        {
+            Table heya = store.Table(call.Database, "UdtShiageHeyaInf");
+            List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
+            foreach (Dictionary<string, object> room in heya.Rows.Where(room => keys.Any(key => heya.Matches(room, key))))
+            {
+                room["SHITEI_COLOR"] = Store.ToType(valueOf(call.Scalars, "SHITEI_COLOR"), heya.Find("SHITEI_COLOR").Type);
+            }
+            return new CallResult();
+        }
+
+        private CallResult writeMokuzaiSaimokuClear(Call call)
+        {
+            Table hontai = store.Table(call.Database, "UdtMokuzaiHontaiInf");
+            List<Dictionary<string, object>> keys = tableRows(call, "UdtMokuzaiSaimokuClearKeyInf");
+            foreach (Dictionary<string, object> row in hontai.Rows.Where(row => keys.Any(key => hontai.Matches(row, key))))
+            {
+                foreach (Column column in hontai.Columns.Where(column => column.Name.StartsWith("SAIMOKU_", StringComparison.OrdinalIgnoreCase))) row[column.Name] = null;
+            }
+            return new CallResult();
         }
 
         #endregion

@@ -150,6 +150,38 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal(new[] { "3", "5" }, codes.Select(c => c.SHIAGE_CD));
         }
 
+        /// <summary>
+        /// 並べ替えで部屋の並び順が書いた順の連番になり、付箋は送った部屋の色になる
+        /// </summary>
+        [Fact]
+        public void SortedRoomsAreNumberedInOrderAndFusenColoursTheRoom()
+        {
+            WsQueryBukenBase buken = NewBuken();
+            string status;
+            program.Call<object>("G100_ShiageHiroi.svc/WriteRoomListData", new WsQueryShiageRoomListWrite
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = buken.SystemUserName,
+                RoomList = new[] { 30, 10, 20 }.Select((jun, i) => new UdtShiageHeyaInf { UPDATE_CD = "I", TYPE_BETSU_FLG = false, KARI_SHIAGE_HEYA_NO = i + 1, HEYA_NM = "R" + jun, NARABI_JUN = jun }).ToList(),
+                Figure = new UdtHeyaKeijoInf[0],
+            }, out status);
+            program.Call<object>("G100_ShiageHiroi.svc/SortShiageRoomList", new WsQueryShiageRoomListSort { DBConnection = buken.DBConnection, BukenName = buken.BukenName, NaigaiKubun = 2 }, out status);
+            Assert.Equal("SUCCESS", status);
+            Func<List<UdtShiageHeyaInf>> read = () => program.Call<WsQueryShiageRoomInfoResult>("G100_ShiageHiroi.svc/GetShiageRoomData", new WsQueryShiageRoomInfo
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, QueryType = 2, NaigaiKubun = 2,
+            }, out status).RoomList.OrderBy(r => r.NARABI_JUN).ToList();
+            List<UdtShiageHeyaInf> rooms = read();
+            Assert.Equal(new[] { "R10:1", "R20:2", "R30:3" }, rooms.Select(r => r.HEYA_NM + ":" + r.NARABI_JUN));
+
+            program.Call<object>("G100_ShiageHiroi.svc/UpdateShiageRoomListFusen", new WsUpdateShiageHiroiRoomListFusen
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, FusenColor = 5,
+                Key = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = false, SHIAGE_HEYA_NO = rooms[1].SHIAGE_HEYA_NO } },
+            }, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal(new int?[] { null, 5, null }, read().Select(r => r.SHITEI_COLOR));
+        }
+
         [Fact]
         public void ShotFolderIsCreatedAndShotFileIsRead()
         {

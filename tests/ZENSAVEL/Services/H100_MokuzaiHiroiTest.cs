@@ -65,5 +65,38 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("SUCCESS", status);
             Assert.True(open("U2").Editable);
         }
+
+        /// <summary>
+        /// 並び順の更新で部屋の並び順が書いた順の連番になり、細目のクリアで送った行の細目だけが消える
+        /// </summary>
+        [Fact]
+        public void RoomOrderIsRenumberedAndClearedLineLosesItsDetails()
+        {
+            var connection = new DObjDBConnectionInfo { InstanceName = "i", UserName = "u", Password = "p" };
+            string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
+            Func<string, int, List<UdtMokuzaiHeyaTreeInf>> write = (name, jun) => program.Call<List<UdtMokuzaiHeyaTreeInf>>("H100_MokuzaiHiroi.svc/UpdateMokuzaiHiroiInf", new WsMokuzaiHiroiInf
+            {
+                DBConnection = connection, BukenName = buken, SystemUserName = "U1", NeedTree = true, NaigaiKbn = 2,
+                HeyaInf = new[] { new UdtMokuzaiHeyaInf { HEYA_NM = name, NARABI_JUN = jun } },
+                HontaiList = new[] { 1, 2 }.Select(eda => new UdtMokuzaiHontaiInf { MOKUZAI_MEISAI_EDA_NO = eda, SAIMOKU_SHIAGE_KBN = 1 }).ToList(),
+                KikakuList = new UdtMokuzaiHontaiKikakuInf[0], TosoList = new UdtMokuzaiTosoInf[0], TosoKiKakuList = new UdtMokuzaiTosoKikakuInf[0],
+            }, out status);
+            int? no = write("和室", 20).Single().MOKUZAI_HEYA_NO;
+            write("洋室", 10);
+
+            program.Call<object>("H100_MokuzaiHiroi.svc/UpdateMokuzaiHeyaNarabiJun", new WsMokuzaiHeyaKey { DBConnection = connection, BukenName = buken, NAIGAI_KBN = 2 }, out status);
+            Assert.Equal("SUCCESS", status);
+            WsMokuzaiHeyaInf rooms = program.Call<WsMokuzaiHeyaInf>("H100_MokuzaiHiroi.svc/GetMokuzaiHeyaInf", new WsMokuzaiHeyaKey { DBConnection = connection, BukenName = buken, SHUTOKU_KBN = 1, NAIGAI_KBN = 2 }, out status);
+            Assert.Equal(new[] { "洋室1", "和室2" }, rooms.MokuzaiTree.Select(r => r.HEYA_NM + r.NARABI_JUN));
+
+            program.Call<object>("H100_MokuzaiHiroi.svc/UpdateMokuzaiSaimokuClear", new WsMokuzaiSaimokuClearInf
+            {
+                DBConnection = connection, BukenName = buken, SaimokuClearKey = new[] { new UdtMokuzaiSaimokuClearKeyInf { MOKUZAI_HEYA_NO = no, MOKUZAI_MEISAI_EDA_NO = 1 } },
+            }, out status);
+            Assert.Equal("SUCCESS", status);
+            WsMokuzaiHiroiInf opened = program.Call<WsMokuzaiHiroiInf>("H100_MokuzaiHiroi.svc/GetMokuzaiHiroiInf",
+                new WsMokuzaiHiroiInf { DBConnection = connection, BukenName = buken, SystemUserName = "U1", GET_MOKUZAI_HEYA_NO = no }, out status);
+            Assert.Equal(new int?[] { null, 1 }, opened.HontaiList.OrderBy(h => h.MOKUZAI_MEISAI_EDA_NO).Select(h => h.SAIMOKU_SHIAGE_KBN));
+        }
     }
 }
