@@ -20,6 +20,12 @@ namespace SqlServerStandIn
             own["WriteShiageHeyaFusen"] = writeShiageHeyaFusen;
             // 送られた木材の行（部屋No・明細枝番）の細目（SAIMOKU_…）を消す
             own["WriteMokuzaiSaimokuClear"] = writeMokuzaiSaimokuClear;
+            // 細目の複写：ひろい区分（仕上 1・タイプ仕上 8、建具 2・廻り 3、タイプ建具 6・タイプ廻り 7、木材 4・塗装 5）の細目を、
+            // 元の仕上区分・内外区分から先の仕上区分・内外区分（フラグの立つもの）へ。建具は階別・タイプ別のフラグの立つほう
+            own["WriteShiageSaimokuCopy"] = c => copySaimoku(c, 1, 8);
+            own["WriteTateguSaimokuCopy"] = c => copySaimoku(c, (Equals(valueOf(c.Scalars, "KAIBETSU_TAISHO_FLG"), true) ? new[] { 2, 3 } : new int[0])
+                .Concat(Equals(valueOf(c.Scalars, "TYPE_BETSU_TAISHO_FLG"), true) ? new[] { 6, 7 } : new int[0]).ToArray());
+            own["WriteMokuzaiSaimokuCopy"] = c => copySaimoku(c, 4, 5);
         }
 
         #region 採番
@@ -65,6 +71,38 @@ namespace SqlServerStandIn
                 codes.Add(row);
             }
             return result(call.Procedure.Output, codes);
+        }
+
+        #endregion
+
+        #region 複写
+
+        /// <summary>
+        /// 先の内外区分のフラグ → 細目の内外区分（なし 0、外部 1、内部 2、雑 3）
+        /// </summary>
+        private static readonly Dictionary<string, int> SAIMOKU_NAIGAI_SAKI = new Dictionary<string, int>
+        {
+            { "NAIGAI_KBN_SAKI_NASHI", 0 }, { "NAIGAI_KBN_SAKI_GAI", 1 }, { "NAIGAI_KBN_SAKI_NAI", 2 }, { "NAIGAI_KBN_SAKI_ZATSU", 3 },
+        };
+
+        /// <summary>
+        /// 細目（UdtShiageListSaimokuInf）のうち、ひろい区分が hiroiKbn の行（部位 BUI_CD_KBN があればその部位の行）を、
+        /// 元（SHIAGE_KBN_MOTO, NAIGAI_KBN_MOTO）から先（SHIAGE_KBN_SAKI と、フラグの立つ内外区分）へ写す。先の同じ区分の行は置き換える
+        /// </summary>
+        private CallResult copySaimoku(Call call, params int[] hiroiKbn)
+        {
+            Table saimoku = store.Table(call.Database, "UdtShiageListSaimokuInf");
+            Func<Dictionary<string, object>, object, object, bool> of = (row, shiage, naigai) => hiroiKbn.Contains(Convert.ToInt32(valueOf(row, "HIROI_KBN") ?? 0))
+                && saimoku.Matches(row, new Dictionary<string, object> { { "SHIAGE_KBN", shiage }, { "NAIGAI_KBN", naigai }, { "SAIMOKU_BUI_CD", valueOf(call.Scalars, "BUI_CD_KBN") } });
+            object motoShiage = valueOf(call.Scalars, "SHIAGE_KBN_MOTO"), motoNaigai = valueOf(call.Scalars, "NAIGAI_KBN_MOTO"), sakiShiage = valueOf(call.Scalars, "SHIAGE_KBN_SAKI");
+            List<Dictionary<string, object>> moto = saimoku.Rows.Where(row => of(row, motoShiage, motoNaigai)).ToList();
+            foreach (int naigai in SAIMOKU_NAIGAI_SAKI.Where(flag => Equals(valueOf(call.Scalars, flag.Key), true)).Select(flag => flag.Value))
+            {
+                if (Equals(Convert.ToString(motoShiage), Convert.ToString(sakiShiage)) && Equals(Convert.ToString(motoNaigai), naigai.ToString())) continue;
+                saimoku.Rows.RemoveAll(row => of(row, sakiShiage, naigai));
+                saimoku.Rows.AddRange(moto.Select(row => saimoku.NewRow(row.Concat(new Dictionary<string, object> { { "SHIAGE_KBN", sakiShiage }, { "NAIGAI_KBN", naigai } }))));
+            }
+            return new CallResult();
         }
 
         #endregion
