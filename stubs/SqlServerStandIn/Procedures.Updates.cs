@@ -26,6 +26,11 @@ namespace SqlServerStandIn
             own["WriteTateguSaimokuCopy"] = c => copySaimoku(c, (Equals(valueOf(c.Scalars, "KAIBETSU_TAISHO_FLG"), true) ? new[] { 2, 3 } : new int[0])
                 .Concat(Equals(valueOf(c.Scalars, "TYPE_BETSU_TAISHO_FLG"), true) ? new[] { 6, 7 } : new int[0]).ToArray());
             own["WriteMokuzaiSaimokuCopy"] = c => copySaimoku(c, 4, 5);
+            // 部位別集計の仕上リスト（横軸）の編集：削除（縦に数量のある横軸なら戻り値 1）、合算、隣との入替え、部位・仕上コード順
+            own["WriteBuiBetsuShukeiShiageListSakujo"] = deleteYokojiku;
+            own["WriteBuiBetsuShukeiShiageListGasan"] = mergeYokojiku;
+            own["WriteBuiBetsuShukeiYokojikuIrekae"] = swapYokojiku;
+            own["WriteBuiBetsuShukeiBuiShiageNarabikae"] = sortYokojiku;
         }
 
         #region 採番
@@ -102,6 +107,108 @@ namespace SqlServerStandIn
                 saimoku.Rows.RemoveAll(row => of(row, sakiShiage, naigai));
                 saimoku.Rows.AddRange(moto.Select(row => saimoku.NewRow(row.Concat(new Dictionary<string, object> { { "SHIAGE_KBN", sakiShiage }, { "NAIGAI_KBN", naigai } }))));
             }
+            return new CallResult();
+        }
+
+        #endregion
+
+        #region 部位別集計の横軸
+
+        private const string YOKO = "UdtBuiShukeiYokoInf", TATE = "UdtBuiShukeiTateInf", YOKOJIKU_NO = "YOKOJIKU_NO";
+
+        /// <summary>
+        /// 横軸（仕上リスト）の行が縦の行（部屋の数量）と共に持つ、横軸を表す列
+        /// </summary>
+        private static readonly string[] YOKOJIKU_COLUMNS = { "BUI_CD_KBN", "SHIAGE_CD", "SHIAGE_CD_MOJIJUN", "OUTPUT_JUN", YOKOJIKU_NO };
+
+        /// <summary>
+        /// 表（横・縦）の、呼出しの種別・内外区分・仕上区分の行
+        /// </summary>
+        private List<Dictionary<string, object>> buiShukeiRows(Call call, string tableName)
+        {
+            Table table = store.Table(call.Database, tableName);
+            var scope = new[] { "TYPE_BETSU_FLG", "NAIGAI_KBN", "SHIAGE_KBN" }.ToDictionary(column => column, column => valueOf(call.Scalars, column));
+            return table.Rows.Where(row => table.Matches(row, scope)).ToList();
+        }
+
+        /// <summary>
+        /// 横・縦の行の横軸No を付け替える（旧 → 新）
+        /// </summary>
+        private void renumberYokojiku(Call call, Dictionary<int, int> numbers)
+        {
+            foreach (Dictionary<string, object> row in buiShukeiRows(call, YOKO).Concat(buiShukeiRows(call, TATE)))
+            {
+                int? no = valueOf(row, YOKOJIKU_NO) as int?;
+                if (no.HasValue && numbers.ContainsKey(no.Value)) row[YOKOJIKU_NO] = numbers[no.Value];
+            }
+        }
+
+        /// <summary>
+        /// 送られた横軸No（UdtNumericInf）の横軸を消す。縦にその横軸の行があれば何もせず戻り値 1（部位明細にデータがある）
+        /// </summary>
+        private CallResult deleteYokojiku(Call call)
+        {
+            List<int?> numbers = tableRows(call, "UdtNumericInf").Select(row => valueOf(row, "SUCHI") as int?).ToList();
+            if (buiShukeiRows(call, TATE).Any(row => numbers.Contains(valueOf(row, YOKOJIKU_NO) as int?))) return new CallResult { Status = 1 };
+            List<Dictionary<string, object>> deleted = buiShukeiRows(call, YOKO).Where(row => numbers.Contains(valueOf(row, YOKOJIKU_NO) as int?)).ToList();
+            store.Table(call.Database, YOKO).Rows.RemoveAll(deleted.Contains);
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 元の横軸（MOTO_YOKOJIKU_NO）の縦の行を先の横軸（SAKI_YOKOJIKU_NO）へ移し（同じ部屋・階の行があれば数量を足す）、元の横軸を消す
+        /// </summary>
+        private CallResult mergeYokojiku(Call call)
+        {
+            int? moto = Convert.ToInt32(valueOf(call.Scalars, "MOTO_YOKOJIKU_NO")), saki = Convert.ToInt32(valueOf(call.Scalars, "SAKI_YOKOJIKU_NO"));
+            Table tate = store.Table(call.Database, TATE), yoko = store.Table(call.Database, YOKO);
+            Dictionary<string, object> sakiYoko = buiShukeiRows(call, YOKO).FirstOrDefault(row => Equals(valueOf(row, YOKOJIKU_NO) as int?, saki));
+            List<Dictionary<string, object>> rows = buiShukeiRows(call, TATE);
+            foreach (Dictionary<string, object> row in rows.Where(row => Equals(valueOf(row, YOKOJIKU_NO) as int?, moto)))
+            {
+                Dictionary<string, object> to = rows.FirstOrDefault(r => Equals(valueOf(r, YOKOJIKU_NO) as int?, saki)
+                    && new[] { "SHIAGE_HEYA_NO", "KAI_CD" }.All(column => Equals(valueOf(r, column), valueOf(row, column))));
+                if (to != null)
+                {
+                    to["SU"] = (valueOf(to, "SU") as decimal? ?? 0) + (valueOf(row, "SU") as decimal? ?? 0);
+                    tate.Rows.Remove(row);
+                    continue;
+                }
+                if (sakiYoko != null)
+                {
+                    foreach (string column in YOKOJIKU_COLUMNS) row[column] = valueOf(sakiYoko, column);
+                }
+                row[YOKOJIKU_NO] = saki;
+            }
+            List<Dictionary<string, object>> merged = buiShukeiRows(call, YOKO).Where(row => Equals(valueOf(row, YOKOJIKU_NO) as int?, moto)).ToList();
+            yoko.Rows.RemoveAll(merged.Contains);
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 横軸（YOKOJIKU_NO）を、移動方向（IDO_HOKO_KBN 0：前方、1：後方）の隣の横軸と入れ替える
+        /// </summary>
+        private CallResult swapYokojiku(Call call)
+        {
+            int no = Convert.ToInt32(valueOf(call.Scalars, YOKOJIKU_NO));
+            int other = call.Text("IDO_HOKO_KBN") == "0" ? no - 1 : no + 1;
+            if (buiShukeiRows(call, YOKO).Any(row => Equals(valueOf(row, YOKOJIKU_NO) as int?, other)))
+            {
+                renumberYokojiku(call, new Dictionary<int, int> { { no, other }, { other, no } });
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 横軸を部位・仕上コード・枝番の順に並べ、今の横軸No を小さい順にその順で振り直す（縦の行も）
+        /// </summary>
+        private CallResult sortYokojiku(Call call)
+        {
+            List<Dictionary<string, object>> yoko = buiShukeiRows(call, YOKO).Where(row => valueOf(row, YOKOJIKU_NO) != null).ToList();
+            List<int> numbers = yoko.Select(row => (int)valueOf(row, YOKOJIKU_NO)).Distinct().OrderBy(no => no).ToList();
+            List<int> sorted = yoko.OrderBy(row => valueOf(row, "BUI_CD_KBN") as int?).ThenBy(row => Convert.ToString(valueOf(row, "SHIAGE_CD")), StringComparer.Ordinal)
+                .ThenBy(row => valueOf(row, "EDA_NO") as int?).Select(row => (int)valueOf(row, YOKOJIKU_NO)).Distinct().ToList();
+            renumberYokojiku(call, sorted.Select((no, i) => new { no, i }).ToDictionary(x => x.no, x => numbers[x.i]));
             return new CallResult();
         }
 

@@ -62,5 +62,43 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("会議室", Assert.Single(moved.RoomBase).HEYA_NM);
             Assert.Equal("2", Assert.Single(moved.HiroiList).SHIAGE_CD);
         }
+
+        /// <summary>
+        /// 仕上リストの並べ替え・入替え・合算・削除は、横軸とその縦の数量を一緒に動かす
+        /// </summary>
+        [Fact]
+        public void ListEditsMoveColumnsWithTheirQuantities()
+        {
+            WsQueryBukenBase buken = G100_ShiageHiroiTest.NewBuken();
+            var data = new WsBuibetsuTateYokoData
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1,
+                YokoList = new[] { "3", "1", "2", "4" }.Select((code, i) => new UdtBuiShukeiYokoInf
+                {
+                    TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1, SHIAGE_CD = code, YOKOJIKU_NO = i + 1,
+                }).ToList(),
+                TateList = new[] { 1m, 2m, 4m }.Select((su, i) => new UdtBuiShukeiTateInf
+                {
+                    TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1, SHIAGE_CD = "3", YOKOJIKU_NO = i + 1, SHIAGE_HEYA_NO = 1, SU = su,
+                }).ToList(),
+            };
+            string status, edited = null;
+            program.Call<object>("M010_BuibetsuShukei.svc/UpdateBuibetsuData", data, out status);
+            Func<string, int[], string> edit = (operation, numbers) =>
+            {
+                data.YokojikuNoInf = numbers.Select(no => new UdtNumericInf { SUCHI = no }).ToList();
+                program.Call<object>("M010_BuibetsuShukei.svc/" + operation, data, out edited);
+                var read = program.Call<WsBuibetsuTateYokoData>("M010_BuibetsuShukei.svc/GetBuibetsuData", data, out status);
+                return string.Join(" ", read.YokoList.OrderBy(y => y.YOKOJIKU_NO).Select(y => y.YOKOJIKU_NO + ":" + y.SHIAGE_CD
+                    + string.Concat(read.TateList.Where(t => t.YOKOJIKU_NO == y.YOKOJIKU_NO).Select(t => "=" + t.SU))));
+            };
+            Assert.Equal("1:1=2 2:2=4 3:3=1 4:4", edit("SortBuiShiageCode", new int[0]));
+            data.IDO_HOKO_KBN = "0";
+            Assert.Equal("1:2=4 2:1=2 3:3=1 4:4", edit("ReplaceYokojikuNo", new[] { 2 }));
+            Assert.Equal("2:1=2 3:3=5 4:4", edit("MergeShiageList", new[] { 1, 3 }));
+            Assert.Equal("2:1=2 3:3=5 4:4", edit("DeleteShiageList", new[] { 3 }));
+            Assert.Equal("ISEXISTS_SHIAGECD", edited);
+            Assert.Equal("2:1=2 3:3=5", edit("DeleteShiageList", new[] { 4 }));
+        }
     }
 }
