@@ -31,6 +31,8 @@ namespace SqlServerStandIn
             own["WriteBuiBetsuShukeiShiageListGasan"] = mergeYokojiku;
             own["WriteBuiBetsuShukeiYokojikuIrekae"] = swapYokojiku;
             own["WriteBuiBetsuShukeiBuiShiageNarabikae"] = sortYokojiku;
+            // 共通オプション：処理区分の列だけを今の行に書く（ほかの処理区分は一覧どおり）
+            own["WriteComOption"] = writeComOption;
         }
 
         #region 採番
@@ -229,6 +231,32 @@ namespace SqlServerStandIn
                 {
                     room["NARABI_JUN"] = ++jun;
                 }
+            }
+            return new CallResult();
+        }
+
+        /// <summary>
+        /// 共通オプション（WriteComOption）の処理区分 → 書く列。6：仕上集計区分・仕上規定（内部・外部・雑）のみの更新、
+        /// 7：概要・科目の更新に添えて送る行（変更箇所でなく、列は書かない）
+        /// </summary>
+        private static readonly Dictionary<int, string[]> COM_OPTION_COLUMNS = new Dictionary<int, string[]>
+        {
+            { 6, new[] { "COM_NAIBU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_NAIBU", "COM_GAIBU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_GAIBU", "COM_ZATSU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_ZATSU" } },
+            { 7, new string[0] },
+        };
+
+        /// <summary>
+        /// 処理区分の列を、送られた行（UdtMstComOptionInf）の値で共通オプションの今の行に書く（WriteKihonInf と同じく）
+        /// </summary>
+        private CallResult writeComOption(Call call)
+        {
+            string[] columns;
+            if (!COM_OPTION_COLUMNS.TryGetValue(Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN") ?? 0), out columns)) return run(call);
+            Table option = store.Table(call.Database, "UdtMstComOptionInf");
+            Dictionary<string, object> sent = tableRows(call, option.Name).FirstOrDefault() ?? new Dictionary<string, object>();
+            foreach (Dictionary<string, object> row in option.Rows)
+            {
+                foreach (string column in columns) row[column] = valueOf(sent, column);
             }
             return new CallResult();
         }

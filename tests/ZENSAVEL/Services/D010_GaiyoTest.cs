@@ -26,18 +26,49 @@ namespace ZENSAVEL.Tests.Services
         public void UpdatedOverviewAndUseMasterAreRead()
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
+            writeComOption(buken);
             program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo1Inf", new { DBConnection = connection, BukenName = buken,
                 Gaiyo1Inf = new UdtGaiyo1Inf { GYO_NO = 1, KOJI_NM = "工事B", NOBE_YUKA_MENSEKI = 120.5m }, UdtMstComOptionInf = new { } }, out status);
             Assert.Equal("SUCCESS", status);
             UdtGaiyo1Inf gaiyo = program.Call<List<UdtGaiyo1Inf>>("Z010_DataLoader.svc/GetGaiyo1Inf", new { DBConnection = connection, BukenName = buken }, out status).Single();
             Assert.Equal("工事B", gaiyo.KOJI_NM);
             Assert.Equal(120.5m, gaiyo.NOBE_YUKA_MENSEKI);
+            Assert.Equal("名称DB", readComOption(buken).COM_MEISHO_MST_DB);
 
             string yoto = "用途" + buken;
             program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = connection, BukenName = buken,
                 YotoMasterInf = new[] { new UdtMstYotoInf { YOTO_NO = 1, YOTO_NM = yoto } } }, out status);
             Assert.Contains(program.Call<List<UdtMstYotoInf>>("D010_Gaiyo.svc/GetYotoMaster", new { DBConnection = connection, BukenName = buken }, out status), y => y.YOTO_NM == yoto);
             Assert.Equal("SUCCESS", status);
+        }
+
+        /// <summary>
+        /// 集計方法の更新は共通オプションの仕上集計区分だけを書き換える
+        /// </summary>
+        [Fact]
+        public void ShiageKbnSetteiChangesOnlyItsOptions()
+        {
+            string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
+            writeComOption(buken);
+            program.Call<object>("D010_Gaiyo.svc/UpdateShiageKbnSetei", new { DBConnection = connection, BukenName = buken,
+                ShiageKbnSetei = new UdtShiageKbnSeteiInf[0], COM_NAIBU_SHIAGE_SHUKEI_KBN = 2 }, out status);
+            Assert.Equal("SUCCESS", status);
+            UdtMstComOptionInf option = readComOption(buken);
+            Assert.Equal(2, option.COM_NAIBU_SHIAGE_SHUKEI_KBN);
+            Assert.Equal("名称DB", option.COM_MEISHO_MST_DB);
+        }
+
+        private void writeComOption(string buken)
+        {
+            string status;
+            program.Call<object>("W020_SettingOption.svc/WriteMstComOptionInf", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 0,
+                MstComOptionInf = new UdtMstComOptionInf { COM_MEISHO_MST_DB = "名称DB", COM_HEYANO_INIT = 1 } }, out status);
+        }
+
+        private UdtMstComOptionInf readComOption(string buken)
+        {
+            string status;
+            return program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = connection, BukenName = buken }, out status);
         }
     }
 }
