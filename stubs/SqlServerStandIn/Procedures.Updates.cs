@@ -33,6 +33,13 @@ namespace SqlServerStandIn
             own["WriteBuiBetsuShukeiBuiShiageNarabikae"] = sortYokojiku;
             // 共通オプション：処理区分の列だけを今の行に書く（ほかの処理区分は一覧どおり）
             own["WriteComOption"] = writeComOption;
+            // V8の学習マスタの行を、同じ列の学習マスタ（UdtMstGakushuInf）の行にする
+            own["WriteV8GakushuMaster"] = c =>
+            {
+                Table gakushu = store.Table(c.Database, "UdtMstGakushuInf");
+                gakushu.Rows = tableRows(c, "UdtMstV8GakushuInf").Select(row => gakushu.NewRow(row)).ToList();
+                return new CallResult();
+            };
         }
 
         #region 採番

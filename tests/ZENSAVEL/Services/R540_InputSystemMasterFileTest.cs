@@ -5,6 +5,7 @@ using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
+using ZENSAVEL.Utility;
 
 namespace ZENSAVEL.Tests.Services
 {
@@ -19,7 +20,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// V8システムマスタを置いて単位マスタを取り込むと、V9の単位マスタがV8の単位になり、V8のファイルは消える。
+        /// V8システムマスタを置いて単位マスタを取り込むと、V9の単位マスタがV8の単位に、学習マスタが送った学習データになり、V8のファイルは消える。
         /// 置いただけのファイルは削除で消える
         /// </summary>
         [Fact]
@@ -33,7 +34,12 @@ namespace ZENSAVEL.Tests.Services
                 FileName = name + ".101",
                 FileInfo = V8Files.Bytes(V8Files.Archive(name, "{ \"UdtMstTaniInf\": [ { \"TANI_CD\": \"81\", \"TANI_NM\": \"ｍ\" } ] }")),
             };
-            var uploaded = new { DBConnection = V8Files.Connection, Uploaded = new[] { upload.FileName }, IsImportTani = true };
+            // 担当者学習マスタ（Shift_JIS の TSV：仕上名、振替科目）を圧縮したもの
+            string tsv = Path.Combine(Path.GetTempPath(), "G" + name + ".tsv");
+            File.WriteAllText(tsv, "ﾓﾙﾀﾙ\t左官\r\n", System.Text.Encoding.GetEncoding(932));
+            DBOperationUtility.Compression(tsv, null, tsv + ".101", 1);
+            var uploaded = new { DBConnection = V8Files.Connection, Uploaded = new[] { upload.FileName }, IsImportTani = true,
+                GakushuFileName = "G" + name + ".101", GakushuFileInfo = V8Files.Bytes(File.ReadAllBytes(tsv + ".101")) };
 
             string status;
             program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);
@@ -45,6 +51,8 @@ namespace ZENSAVEL.Tests.Services
             Assert.Empty(Directory.GetFiles(systemFolder, name + ".*"));
             List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = V8Files.Connection }, out status);
             Assert.Equal(new[] { "81" }, units.Select(x => x.TANI_CD));
+            List<UdtMstGakushuInf> learned = program.Call<List<UdtMstGakushuInf>>("S190_GakushuMaster.svc/GetGakushuMasterInf", new { DBConnection = V8Files.Connection }, out status);
+            Assert.Equal(new[] { "ﾓﾙﾀﾙ:左官" }, learned.Select(x => x.SHIAGE_NM + ":" + x.FURIKAE_KAMOKU));
 
             program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);
             program.Call<object>("R540_InputSystemMasterFile.svc/DeleteFileV8ToV9SystemMaster", uploaded, out status);
