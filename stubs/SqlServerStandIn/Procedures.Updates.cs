@@ -244,12 +244,12 @@ namespace SqlServerStandIn
 
         /// <summary>
         /// 共通オプション（WriteComOption）の処理区分 → 書く列。6：仕上集計区分・仕上規定（内部・外部・雑）のみの更新、
-        /// 7：概要・科目の更新に添えて送る行（変更箇所でなく、列は書かない）
+        /// 7：概要の更新に添えるコメント工区備考入力設定（概要のタイトル・コメント）
         /// </summary>
         private static readonly Dictionary<int, string[]> COM_OPTION_COLUMNS = new Dictionary<int, string[]>
         {
             { 6, new[] { "COM_NAIBU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_NAIBU", "COM_GAIBU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_GAIBU", "COM_ZATSU_SHIAGE_SHUKEI_KBN", "COM_SHIAGE_DEF_ZATSU" } },
-            { 7, new string[0] },
+            { 7, Enumerable.Range(1, 5).SelectMany(i => new[] { "COM_GAIYO_TITLE_" + i, "COM_GAIYO_COMMENT_" + i }).ToArray() },
         };
 
         /// <summary>

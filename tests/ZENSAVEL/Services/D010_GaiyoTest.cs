@@ -28,12 +28,14 @@ namespace ZENSAVEL.Tests.Services
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             writeComOption(buken);
             program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo1Inf", new { DBConnection = connection, BukenName = buken,
-                Gaiyo1Inf = new UdtGaiyo1Inf { GYO_NO = 1, KOJI_NM = "工事B", NOBE_YUKA_MENSEKI = 120.5m }, UdtMstComOptionInf = new { } }, out status);
+                Gaiyo1Inf = new UdtGaiyo1Inf { GYO_NO = 1, KOJI_NM = "工事B", NOBE_YUKA_MENSEKI = 120.5m }, UdtMstComOptionInf = new { COM_GAIYO_COMMENT_1 = "工区A" } }, out status);
             Assert.Equal("SUCCESS", status);
             UdtGaiyo1Inf gaiyo = program.Call<List<UdtGaiyo1Inf>>("Z010_DataLoader.svc/GetGaiyo1Inf", new { DBConnection = connection, BukenName = buken }, out status).Single();
             Assert.Equal("工事B", gaiyo.KOJI_NM);
             Assert.Equal(120.5m, gaiyo.NOBE_YUKA_MENSEKI);
-            Assert.Equal("名称DB", readComOption(buken).COM_MEISHO_MST_DB);
+            UdtMstComOptionInf option = readComOption(buken);
+            Assert.Equal("名称DB", option.COM_MEISHO_MST_DB);
+            Assert.Equal("工区A", option.COM_GAIYO_COMMENT_1);
 
             string yoto = "用途" + buken;
             program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = connection, BukenName = buken,
