@@ -183,7 +183,8 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// データベースをファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）に書いてデタッチする
+        /// データベースをファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）に書いてデタッチする。
+        /// 同じ名前のログファイル（.ldf）も置く（中身はない）
         /// </summary>
         public void Detach(string name)
         {
@@ -197,6 +198,7 @@ namespace SqlServerStandIn
                 json[table.Name] = new JArray(table.Rows.Select(row => new JObject(row.Select(v => new JProperty(v.Key, v.Value)))));
             }
             File.WriteAllText(file, json.ToString(Formatting.Indented));
+            File.WriteAllText(Path.ChangeExtension(file, ".ldf"), "");
             databases.Remove(name);
         }
 

@@ -74,6 +74,37 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
+        /// 物件DBの名前変更・圧縮と解凍・移動・セーブデータへの削除と復元（.mdf と .ldf を動かす）のあとも、同じ行が読める
+        /// </summary>
+        [Fact]
+        public void RenameCompressMoveAndRestoreKeepRows()
+        {
+            string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), renamed = buken + "R";
+            string folder = CreateBuken(program, buken), other = Path.Combine(Path.GetDirectoryName(folder), renamed);
+            Directory.CreateDirectory(other);
+            program.Call<object>("W060_MemoryFormulaSetting.svc/WriteMemoryShikiInf", new { DBConnection = connection, BukenName = buken,
+                MemoryShikiInf = new[] { new UdtMstMemoryShikiInf { MEMORY_SHIKI_NO = 1, MEMORY_SHIKI_KIGO = "A", KEISAN_SHIKI = "1+2" } } }, out status);
+            Action<string, object> call = (operation, body) => { program.Call<object>("Z010_BukenUtility.svc/" + operation, body, out status); Assert.Equal("OK", status); };
+            Action check = () => Assert.Equal("1+2", Assert.Single(program.Call<List<UdtMstMemoryShikiInf>>("W060_MemoryFormulaSetting.svc/ReadMemoryShikiList",
+                new { DBConnection = connection, BukenName = renamed }, out status)).KEISAN_SHIKI);
+
+            call("RenameBukenDB", new { DBConnection = connection, BukenFolderpath = buken, TaishoBukenInf = new { BUKEN_NM = renamed, BUKEN_FOLDER = folder } });
+            check();
+
+            byte[] archive = program.Call<byte[]>("Z010_BukenUtility.svc/CompressionBukenDB", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = renamed, BUKEN_FOLDER = folder } }, out status);
+            Assert.Equal("OK", status);
+            call("DeleteBukenDB", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = renamed, BUKEN_FOLDER = folder } });
+            call("SendBukenBinaryData", new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NM = "F90_" + renamed + ".zip" }, CompressionFile = archive.Select(b => (int)b) });
+            call("ReadCompression", new { DBConnection = connection, BukenFolderpath = other, TaishoBukenInf = new { BUKEN_NM = "F90_" + renamed + ".zip" } });
+            check();
+
+            call("MoveBukenDB", new { DBConnection = connection, BukenFolderpath = folder, TaishoBukenInf = new { BUKEN_NM = renamed, BUKEN_FOLDER = other } });
+            call("DeleteBukenDB", new { DBConnection = connection, FunctionFlg = true, TaishoBukenInf = new { BUKEN_NM = renamed, BUKEN_FOLDER = folder } });
+            call("SaveDataRestore", new { DBConnection = connection, BukenFolderpath = other, TaishoBukenInf = new { BUKEN_NM = renamed } });
+            check();
+        }
+
+        /// <summary>
         /// 物件DBのないフォルダからは作れない（テンプレートはあるがアタッチ先のフォルダがない）
         /// </summary>
         [Fact]
