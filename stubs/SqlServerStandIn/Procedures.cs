@@ -218,13 +218,19 @@ namespace SqlServerStandIn
         partial void addOwnFiles();
 
         /// <summary>
-        /// プロシージャを実行する
+        /// 名称マスタDB・仕上リストDBを名指すパラメータ
+        /// </summary>
+        private static readonly string[] DATABASE_PARAMETERS = { "MEISHO_MST_DB", "SHIAGE_LIST_DB" };
+
+        /// <summary>
+        /// プロシージャを実行する（名称マスタDB・仕上リストDBを名指す呼出しは、接続先でなくそのデータベースで）
         /// </summary>
         public CallResult Run(string database, string name, Dictionary<string, object> scalars, Dictionary<string, TableValue> tables)
         {
             lock (store)
             {
-                var call = new Call { Open = () => store.Open(database), Procedure = catalogue.Find(name), Scalars = scalars, Tables = tables };
+                string named = DATABASE_PARAMETERS.Select(parameter => valueOf(scalars, parameter) as string).FirstOrDefault(value => !string.IsNullOrEmpty(value));
+                var call = new Call { Open = () => store.Open(named ?? database), Procedure = catalogue.Find(name), Scalars = scalars, Tables = tables };
                 Func<Call, CallResult> behaviour;
                 if (own.TryGetValue(name, out behaviour)) return behaviour(call);
                 if (name.StartsWith(DOCKING, StringComparison.OrdinalIgnoreCase) && call.Procedure != null) return docking(call);

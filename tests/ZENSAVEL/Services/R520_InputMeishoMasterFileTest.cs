@@ -47,7 +47,7 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", master, out status);
             Assert.Equal("OK", status);
             IEnumerable<UdtMstShumokuNmInf> names = program.Call<List<UdtMstShumokuNmInf>>("Z010_DataLoader.svc/GetShumokuNmInf",
-                new { DBConnection = V8Files.Connection, BukenName = name, ShoriKbn = 0 }, out status);
+                new { DBConnection = V8Files.Connection, MeishoMasterName = "F90_" + name, ShoriKbn = 2 }, out status);
             Assert.Equal(new[] { "建築" }, names.Select(x => x.SHUMOKU_NM));
         }
     }
