@@ -26,7 +26,6 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_名称ﾏｽﾀ基本");
             string meishoFolder = V8Files.Folder("MEI");
             var master = new { DBConnection = V8Files.Connection, MasterName = name };
 

@@ -23,7 +23,6 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_仕上ﾘｽﾄﾌｧｲﾙ基本");
             string tokushuFolder = V8Files.Folder("LIST");
             var request = new
             {

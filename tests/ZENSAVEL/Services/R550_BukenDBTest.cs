@@ -16,23 +16,25 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// V8空DBのコピーを一時物件DBとしてアタッチする。V8の表のない空DBからの一括取込はBCPで失敗し、一時物件DBは消える
+        /// インストールにあるV8空DBのコピーを一時物件DBとしてアタッチし、取り込むと物件フォルダにV9物件DBができ、一時物件DBは消える
         /// </summary>
         [Fact]
         public void EmptyV8DbIsAttachedAsTemporaryBukenDb()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F80_ＦＮ空ＤＢ");
             string dataFolder = V8Files.Folder("DATA");
             var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            var taking = new { V8DBConnectionInfo = connection, V9DBConnectionInfo = connection, DbName = name, BukenFolder = V8Files.Folder("BUKEN") };
+            string bukenFolder = V8Files.Folder("BUKEN");
+            var taking = new { V8DBConnectionInfo = connection, V9DBConnectionInfo = connection, DbName = name, BukenFolder = bukenFolder };
 
             string status;
             Assert.Equal(0, program.Call<int>("R550_BukenDB.svc/BukenTakingCpoyV8BukenDB", taking, out status));
             Assert.Equal("OK", status);
             Assert.True(File.Exists(Path.Combine(dataFolder, "F80_" + name + ".mdf")));
 
-            Assert.Equal(1, program.Call<int>("R550_BukenDB.svc/BukenTaking", taking, out status));
+            Assert.Equal(0, program.Call<int>("R550_BukenDB.svc/BukenTaking", taking, out status));
+            Assert.Equal("OK", status);
+            Assert.True(File.Exists(Path.Combine(bukenFolder, "F90_" + name + ".mdf")));
             Assert.False(File.Exists(Path.Combine(dataFolder, "F80_" + name + ".mdf")));
         }
     }

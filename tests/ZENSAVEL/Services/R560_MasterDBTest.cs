@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Text;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -21,20 +20,17 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// V8名称マスタ基本DBをアタッチし、BCPファイルを取り込むと、V9名称マスタDBができてアタッチされる
+        /// インストールにある V8名称マスタ基本DB（TEMP）をアタッチし、BCPファイル（空）を取り込むと、V9名称マスタDBができてアタッチされる
         /// </summary>
         [Fact]
         public void V8MeishoMasterBcpFilesBecomeV9Master()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string temp = V8Files.Folder("TEMP");
-            File.WriteAllText(Path.Combine(temp, "F80_名称ﾏｽﾀ基本.mdf"), "{" + string.Join(",", Tables.Select(t => "\"" + t + "\": [ { \"CD\": \"00\", \"NM\": \"基本\" } ]")) + "}");
-            V8Files.EmptyDb(temp, "F90_名称ﾏｽﾀ基本");
             string bcp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(bcp);
             foreach (string table in Tables)
             {
-                File.WriteAllText(Path.Combine(bcp, table + ".fssexp"), table == "種目名称" ? "01\t建築\r\n" : "", Encoding.GetEncoding("Shift_JIS"));
+                File.WriteAllText(Path.Combine(bcp, table + ".fssexp"), "", Encoding.GetEncoding("Shift_JIS"));
             }
             DBOperationUtility.Compression(null, Directory.GetFiles(bcp), Path.Combine(V8Files.Folder("DB"), name), 2);
             string meishoFolder = V8Files.Folder("MEI");
