@@ -183,13 +183,21 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// データベースをファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）に書いてデタッチする。
-        /// 同じ名前のログファイル（.ldf）も置く（中身はない）
+        /// データベースをファイル（アタッチしたファイル、なければデータフォルダの 名前.mdf）に書いてデタッチする
         /// </summary>
         public void Detach(string name)
         {
             Database database;
             if (!databases.TryGetValue(name, out database)) throw new StandInError(15010, "The database '" + name + "' does not exist.");
+            Save(database);
+            databases.Remove(name);
+        }
+
+        /// <summary>
+        /// データベースをそのファイルに書く。同じ名前のログファイル（.ldf）も置く（中身はない）
+        /// </summary>
+        public void Save(Database database)
+        {
             string file = FileOf(database);
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             var json = new JObject();
@@ -199,7 +207,6 @@ namespace SqlServerStandIn
             }
             File.WriteAllText(file, json.ToString(Formatting.Indented));
             File.WriteAllText(Path.ChangeExtension(file, ".ldf"), "");
-            databases.Remove(name);
         }
 
         /// <summary>

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
 
@@ -15,20 +19,28 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 物件のマスター類から名称マスタDB・仕上リストDBを復元し、正常終了を返す
+        /// 物件の名称から名称マスタDBを名称マスタフォルダに復元し、その名称マスタの名称として読める
         /// </summary>
         [Fact]
         public void WriteMeishoMasterRestoreSucceeds()
         {
-            string status;
+            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string status, buken = "S800" + Guid.NewGuid().ToString("N").Substring(0, 8), master = "F90_M" + buken;
+            program.Call<object>("S110_ShiageMeishoMaster.svc/WriteBuiMeisho", new { DBConnection = connection, BukenName = buken, ShoriKbn = 2,
+                BuiNmInf = new[] { new UdtMstBuiNmInf { BUI_CD_KBN = 1, BUI_NM = "床" } } }, out status);
+
             Assert.True(program.Call<bool>("S800_MasterRestore.svc/WriteMeishoMasterRestore", new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
-                BukenName = "S800" + Guid.NewGuid().ToString("N"),
-                MeishoMasterDBName = "F90_MEISHO",
-                ShiageListFileDBName = "F90_LIST",
+                DBConnection = connection,
+                BukenName = buken,
+                MeishoMasterDBName = master,
+                ShiageListFileDBName = "F90_L" + buken,
             }, out status));
             Assert.Equal("OK", status);
+            Assert.True(File.Exists(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI", master + ".mdf")));
+
+            List<UdtMstBuiNmInf> read = program.Call<List<UdtMstBuiNmInf>>("Z010_DataLoader.svc/GetBuiNmInf", new { DBConnection = connection, MeishoMasterName = master, ShoriKbn = 2 }, out status);
+            Assert.Equal(new[] { "床" }, read.Select(n => n.BUI_NM));
         }
     }
 }
