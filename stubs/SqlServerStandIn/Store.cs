@@ -189,6 +189,15 @@ namespace SqlServerStandIn
         {
             Database database;
             if (!databases.TryGetValue(name, out database)) throw new StandInError(15010, "The database '" + name + "' does not exist.");
+            Save(database);
+            databases.Remove(name);
+        }
+
+        /// <summary>
+        /// データベースをそのファイルに書く。同じ名前のログファイル（.ldf）も置く（中身はない）
+        /// </summary>
+        public void Save(Database database)
+        {
             string file = FileOf(database);
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             var json = new JObject();
@@ -197,7 +206,7 @@ namespace SqlServerStandIn
                 json[table.Name] = new JArray(table.Rows.Select(row => new JObject(row.Select(v => new JProperty(v.Key, v.Value)))));
             }
             File.WriteAllText(file, json.ToString(Formatting.Indented));
-            databases.Remove(name);
+            File.WriteAllText(Path.ChangeExtension(file, ".ldf"), "");
         }
 
         /// <summary>

@@ -26,7 +26,6 @@ namespace ZENSAVEL.Tests.Services
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_名称ﾏｽﾀ基本");
             string meishoFolder = V8Files.Folder("MEI");
             var master = new { DBConnection = V8Files.Connection, MasterName = name };
 
@@ -47,7 +46,7 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", master, out status);
             Assert.Equal("OK", status);
             IEnumerable<UdtMstShumokuNmInf> names = program.Call<List<UdtMstShumokuNmInf>>("Z010_DataLoader.svc/GetShumokuNmInf",
-                new { DBConnection = V8Files.Connection, BukenName = name, ShoriKbn = 0 }, out status);
+                new { DBConnection = V8Files.Connection, MeishoMasterName = "F90_" + name, ShoriKbn = 2 }, out status);
             Assert.Equal(new[] { "建築" }, names.Select(x => x.SHUMOKU_NM));
         }
     }
