@@ -38,6 +38,16 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("NORMAL", status);
             Assert.Equal(new decimal?[] { 10m, 25.5m }, read.KamokubetsuShukeiList.OrderBy(k => k.OUTPUT_JUN).Select(k => k.SU));
 
+            // 別の鏡の書込みはこの鏡の行を残し、更新区分 D の行は書かない
+            var other = new WsKamokubetsuInf
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", ShukeiCodeKbn1 = 2,
+                KamokubetsuShukeiList = new[] { "I", "D" }.Select((cd, i) => new UdtKamokuBetsuShukeiInf { UPDATE_CD = cd, SHUKEI_CD_KBN_1 = 2, OUTPUT_JUN = i + 1, SU = 1m }).ToList(),
+            };
+            program.Call<WsKamokubetsuInfUpdateResult>("N010_KamokubetsuShukei.svc/UpdateKamokubetsuData", other, out status);
+            Assert.Equal(2, program.Call<WsKamokubetsuInf>("N010_KamokubetsuShukei.svc/GetKamokubetsuData", data, out status).KamokubetsuShukeiList.Count());
+            Assert.Equal(1, Assert.Single(program.Call<WsKamokubetsuInf>("N010_KamokubetsuShukei.svc/GetKamokubetsuData", other, out status).KamokubetsuShukeiList).OUTPUT_JUN);
+
             var exclusive = new WsKamokubetsuExclusive
             {
                 DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", RowLockMode = 1,
