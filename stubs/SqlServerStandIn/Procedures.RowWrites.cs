@@ -21,6 +21,14 @@ namespace SqlServerStandIn
                 replaceByKeys(c, "UdtKamokuBetsuShukeiInf", KAGAMI_KEYS);
                 return result(c.Procedure.Output, matching(c, c.Procedure.Output.Name));
             };
+            // 増減式：追加削除区分 1（部位列の消込）は送られた拾いの行（部屋・明細No）を消し、ほかは置き換える（なければ足す）
+            own["WriteBuiBetsuShukeiZogenShiki"] = c =>
+            {
+                string[] keys = { "TYPE_BETSU_FLG", "SHIAGE_HEYA_NO", "SHIAGE_MEISAI_NO" };
+                if (c.Text("TSUIKA_SAKUJO_KBN") == "1") removeByKeys(store.Table(c.Database, "UdtShiageHiroiInf"), tableRows(c, "UdtShiageHiroiInf"), keys);
+                else replaceByKeys(c, "UdtShiageHiroiInf", keys);
+                return new CallResult();
+            };
         }
 
         #region 行を失わない書込み

@@ -31,16 +31,21 @@ namespace ZENSAVEL.Tests.Services
                 ShiageHeyaTeikei = new[] { new UdtShiageHeyaTeikeiInf { HEYA_GYO_NO = 1, EDA_NO = 1, SHIAGE_KBN = 2, HEYA_NM = "事務室" } },
             }, out status);
 
-            program.Call<object>("M010_InputZogenShiki.svc/UpdateZogenFormulaList", new WsZogenShikiResult
+            // 区分 0 は部屋・明細Noの行を書き、1（部位列の消込）は消す。ほかの部屋・明細の行はそのまま
+            Action<int, int, int, string> write = (kubun, heya, meisai, shiki) => program.Call<object>("M010_InputZogenShiki.svc/UpdateZogenFormulaList", new WsZogenShikiResult
             {
                 DBConnection = connection,
                 BukenName = buken,
-                Kubun = 1,
+                Kubun = kubun,
                 ShiageHiroiInf = new[]
                 {
-                    new UdtShiageHiroiInf { TYPE_BETSU_FLG = false, SHIAGE_HEYA_NO = 1, SHIAGE_MEISAI_NO = 1, BUI_CD_KBN = 1, SHIAGE_CD = "1", ZOGEN_SHIKI = "+1.5" },
+                    new UdtShiageHiroiInf { TYPE_BETSU_FLG = false, SHIAGE_HEYA_NO = heya, SHIAGE_MEISAI_NO = meisai, BUI_CD_KBN = 1, SHIAGE_CD = "1", ZOGEN_SHIKI = shiki },
                 },
             }, out status);
+            write(0, 1, 1, "+1.5");
+            write(0, 1, 2, "+2");
+            write(0, 2, 1, "+3");
+            write(1, 1, 2, "+2");
             Assert.Equal("SUCCESS", status);
 
             var result = program.Call<WsZogenShikiResult>("M010_InputZogenShiki.svc/GetZogenFormulaList", new WsZogenShikiKey
