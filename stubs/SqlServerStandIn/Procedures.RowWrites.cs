@@ -11,6 +11,11 @@ namespace SqlServerStandIn
         /// <summary>
         /// 科目別集計の鏡（集計コード区分1～6）
         /// </summary>
+        /// <summary>
+        /// 仕上リストの規格行の表（仕上リストNo で仕上リスト行に付く）
+        /// </summary>
+        private const string KIKAKU = "UdtShiageListKikakuInf";
+
         private static readonly string[] KAGAMI_KEYS = Enumerable.Range(1, 6).Select(i => "SHUKEI_CD_KBN_" + i).ToArray();
 
         partial void addOwnRowWrites()
@@ -28,6 +33,21 @@ namespace SqlServerStandIn
                 if (c.Text("TSUIKA_SAKUJO_KBN") == "1") removeByKeys(store.Table(c.Database, "UdtShiageHiroiInf"), tableRows(c, "UdtShiageHiroiInf"), keys);
                 else replaceByKeys(c, "UdtShiageHiroiInf", keys);
                 return new CallResult();
+            };
+            // 部位別集計の室移動：送られた縦の行を、同じ集計表・横軸・仕上部屋・明細の行と置き換える
+            own["WriteBuiBetsuShukeiHeyaKasho"] = c =>
+            {
+                replaceByKeys(c, "UdtBuiShukeiTateInf", "TYPE_BETSU_FLG", "NAIGAI_KBN", "SHIAGE_KBN", "BUI_CD_KBN", "SHIAGE_CD", "YOKOJIKU_NO", "SHIAGE_HEYA_NO", "SHIAGE_MEISAI_NO");
+                return new CallResult();
+            };
+            // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
+            // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
+            own["WriteBuiBetsuShukeiShiageList_Update"] = c =>
+            {
+                List<Dictionary<string, object>> before = matching(c, "UdtShiageListInf");
+                CallResult written = run(tablesWhere(c, t => !t.Key.Equals(KIKAKU, StringComparison.OrdinalIgnoreCase)));
+                writeKikaku(c, before.Concat(tableRows(c, "UdtShiageListInf")));
+                return written;
             };
         }
 
@@ -58,6 +78,27 @@ namespace SqlServerStandIn
                 object value = valueOf(row, key), condition = valueOf(other, key);
                 return value == null || condition == null ? value == condition : Store.SameValue(value, condition, value.GetType());
             })));
+        }
+
+        /// <summary>
+        /// 仕上リスト行 shiageRows の規格行を、送られた規格行で置き換える（仕上リストNo ごと）
+        /// </summary>
+        private void writeKikaku(Call call, IEnumerable<Dictionary<string, object>> shiageRows)
+        {
+            removeByKeys(store.Table(call.Database, KIKAKU), shiageRows, "SHIAGE_LIST_NO");
+            replaceByKeys(call, KIKAKU, "SHIAGE_LIST_NO");
+        }
+
+        /// <summary>
+        /// 呼出しのうち、テーブル値パラメータを keep に合うものだけにしたもの（一覧どおりの動きに渡す）
+        /// </summary>
+        private static Call tablesWhere(Call call, Func<KeyValuePair<string, TableValue>, bool> keep)
+        {
+            return new Call
+            {
+                Open = call.Open, Procedure = call.Procedure, Scalars = call.Scalars,
+                Tables = call.Tables.Where(keep).ToDictionary(t => t.Key, t => t.Value, StringComparer.OrdinalIgnoreCase),
+            };
         }
 
         #endregion

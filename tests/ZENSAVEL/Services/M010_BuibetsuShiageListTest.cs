@@ -24,17 +24,20 @@ namespace ZENSAVEL.Tests.Services
         {
             var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "M010" + Guid.NewGuid().ToString("N");
-            string status;
-            program.Call<object>("M010_BuibetsuShiageList.svc/WriteBuiBetsuShukeiShiageList_Update", new
+            string status = null;
+            // 規格行は仕上リストNoで仕上リスト行に付き、別の部位の更新では変わらない
+            Action<int, int> write = (bui, no) => program.Call<object>("M010_BuibetsuShiageList.svc/WriteBuiBetsuShukeiShiageList_Update", new
             {
                 DBConnection = connection,
                 BukenName = buken,
-                BuiCdKbn = 3,
+                BuiCdKbn = bui,
                 ShiageCd = "F01",
-                ShiageListInf = new[] { new { SHIAGE_LIST_NO = 1, BUI_CD_KBN = 3, SHIAGE_CD = "F01", SHIAGE_NM_JODAN = "床仕上" } },
-                ShiageListKikakuInf = new object[0],
+                ShiageListInf = new[] { new { SHIAGE_LIST_NO = no, BUI_CD_KBN = bui, SHIAGE_CD = "F01", SHIAGE_NM_JODAN = "床仕上" } },
+                ShiageListKikakuInf = new[] { new { SHIAGE_LIST_NO = no, EDA_NO = 1, KIKAKU_NM_JODAN = "規格" + no } },
                 ShiageListSaimokuInf = new object[0],
             }, out status);
+            write(3, 1);
+            write(4, 2);
             Assert.Equal("OK", status);
 
             WsBuiShiageListResult result = program.Call<WsBuiShiageListResult>("M010_BuibetsuShiageList.svc/GetBuibetsuShiageList",
@@ -42,7 +45,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("OK", status);
             UdtShiageListInf row = Assert.Single(result.ShiageListInf);
             Assert.Equal("床仕上", row.SHIAGE_NM_JODAN);
-            Assert.Empty(result.ShiageListKikakuInf);
+            Assert.Contains(result.ShiageListKikakuInf, k => k.KIKAKU_NM_JODAN == "規格1");
         }
     }
 }

@@ -39,14 +39,22 @@ namespace ZENSAVEL.Tests.Services
                 DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = buken.SystemUserName,
                 TYPE_BETSU_FLG = false, NAIGAI_KBN = 2, SHIAGE_KBN = 2, BUI_CD_KBN = 1,
                 YokoList = new[] { yoko(1, "1", 1), yoko(2, "2", 2) },
-                TateList = new[] { tate(rooms[0], 4.25m) },
+                TateList = new[] { tate(rooms[0], 4.25m), tate(rooms[1], 3m) },
             };
             string status;
             program.Call<object>("M010_BuibetsuShukei.svc/UpdateBuibetsuData", data, out status);
             Assert.Equal("NORMAL", status);
             var read = program.Call<WsBuibetsuTateYokoData>("M010_BuibetsuShukei.svc/GetBuibetsuData", data, out status);
             Assert.Equal("NORMAL", status.Split(',').Last());
-            Assert.Equal(4.25m, Assert.Single(read.TateList).SU);
+            Assert.Equal(new decimal?[] { 4.25m, 3m }, read.TateList.OrderBy(t => t.SHIAGE_HEYA_NO).Select(t => t.SU));
+
+            // 室移動は送った縦の行だけを書き換える
+            UdtBuiShukeiTateInf kasho = tate(rooms[1], 3m);
+            kasho.KASHO = 2;
+            program.Call<object>("M010_BuibetsuShukei.svc/UpdateHeyaKasho", new WsBuibetsuTateInf { DBConnection = buken.DBConnection, BukenName = buken.BukenName, MoveTateList = new[] { kasho } }, out status);
+            Assert.Equal("NORMAL", status);
+            read = program.Call<WsBuibetsuTateYokoData>("M010_BuibetsuShukei.svc/GetBuibetsuData", data, out status);
+            Assert.Equal(new int?[] { null, 2 }, read.TateList.OrderBy(t => t.SHIAGE_HEYA_NO).Select(t => t.KASHO));
 
             data.YokoList = new[] { yoko(1, "1", 2), yoko(2, "2", 1) };
             data.UpdateUpdateOrderFlg = false;
