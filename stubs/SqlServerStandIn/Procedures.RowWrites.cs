@@ -40,6 +40,14 @@ namespace SqlServerStandIn
                 replaceByKeys(c, "UdtBuiShukeiTateInf", "TYPE_BETSU_FLG", "NAIGAI_KBN", "SHIAGE_KBN", "BUI_CD_KBN", "SHIAGE_CD", "YOKOJIKU_NO", "SHIAGE_HEYA_NO", "SHIAGE_MEISAI_NO");
                 return new CallResult();
             };
+            // 木材のシーケンスNo：送られた部屋・本体・塗装の行を、同じ部屋No（・明細枝番）の行と置き換える。空の表は何も変えない
+            own["WriteMokuzaiSeq"] = c =>
+            {
+                replaceByKeys(c, "UdtMokuzaiHeyaInf", MOKUZAI_HEYA_NO);
+                replaceByKeys(c, "UdtMokuzaiHontaiInf", MOKUZAI_HEYA_NO, "MOKUZAI_MEISAI_EDA_NO");
+                replaceByKeys(c, "UdtMokuzaiTosoInf", MOKUZAI_HEYA_NO, "MOKUZAI_MEISAI_EDA_NO");
+                return new CallResult();
+            };
             // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
             // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
             own["WriteBuiBetsuShukeiShiageList_Update"] = c =>
