@@ -48,6 +48,12 @@ namespace SqlServerStandIn
                 replaceByKeys(c, "UdtMokuzaiTosoInf", MOKUZAI_HEYA_NO, "MOKUZAI_MEISAI_EDA_NO");
                 return new CallResult();
             };
+            // 建具記号の一括置換え：送られた行（置換え後の記号）を、同じ仕上区分・内外区分・タイプ別・階・タイプの行と置き換える
+            own["WriteTateguIkatsuShiageHiroi"] = c =>
+            {
+                replaceByKeys(c, "UdtTateguIkatsuShiageHiroiInf", "SHIAGE_KBN", "NAIGAI_KBN", "TYPE_BETSU_FLG", "KAI_CD", "TYPE_CD");
+                return new CallResult();
+            };
             // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
             // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
             own["WriteBuiBetsuShukeiShiageList_Update"] = c =>
