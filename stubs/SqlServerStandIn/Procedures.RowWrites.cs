@@ -54,6 +54,14 @@ namespace SqlServerStandIn
                 replaceByKeys(c, "UdtTateguIkatsuShiageHiroiInf", "SHIAGE_KBN", "NAIGAI_KBN", "TYPE_BETSU_FLG", "KAI_CD", "TYPE_CD");
                 return new CallResult();
             };
+            // 仕上リストの追加：送られた仕上リスト行とその規格行を足し（同じ仕上リストNoの行は置き換える）、材料の行も足す
+            own["WriteShiageListTsuika"] = c =>
+            {
+                writeKikaku(c, tableRows(c, "UdtShiageListInf"));
+                replaceByKeys(c, "UdtShiageListInf", "SHIAGE_LIST_NO");
+                replaceByKeys(c, "UdtSaimokuInf", store.Table(c.Database, "UdtSaimokuInf").Columns.Select(column => column.Name).ToArray());
+                return new CallResult();
+            };
             // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
             // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
             own["WriteBuiBetsuShukeiShiageList_Update"] = c =>

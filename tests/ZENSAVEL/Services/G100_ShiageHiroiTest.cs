@@ -115,6 +115,35 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal(new[] { "1", "2" }, hiroi.HiroiList.OrderBy(h => h.SHIAGE_MEISAI_NO).Select(h => h.SHIAGE_CD));
         }
 
+        /// <summary>
+        /// 仕上リストの追加は、前の仕上リスト行と規格行を残して足す
+        /// </summary>
+        [Fact]
+        public void AppendedShiageListRowsAreAddedToTheList()
+        {
+            WsQueryBukenBase buken = NewBuken();
+            UdtShiageHeyaInf room = Assert.Single(WriteRooms(program, buken, null, "事務室"));
+            string status = null;
+            Action<int> append = no => program.Call<object>("G100_ShiageHiroi.svc/ReWriteShiageListData", new
+            {
+                buken.DBConnection, buken.BukenName,
+                ShiageList = new[] { new UdtShiageListInf { SHIAGE_LIST_NO = no, BUI_CD_KBN = 1, SHIAGE_CD = no.ToString() } },
+                KikakuList = new[] { new UdtShiageListKikakuInf { SHIAGE_LIST_NO = no, EDA_NO = 1 } },
+                RoomInf = new { Room = room },
+            }, out status);
+            append(1);
+            append(2);
+            Assert.Equal("SUCCESS", status);
+
+            var hiroi = program.Call<WsQueryShiageHiroiInfoResult>("G100_ShiageHiroi.svc/GetShiageHiroiData", new WsQueryShiageHiroiInfo
+            {
+                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", RowLockMode = 1,
+                DstKey = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO } },
+            }, out status);
+            Assert.Equal(new int?[] { 1, 2 }, hiroi.ShiageList.Select(l => l.SHIAGE_LIST_NO).OrderBy(no => no));
+            Assert.Equal(new int?[] { 1, 2 }, hiroi.KikakuList.Select(k => k.SHIAGE_LIST_NO).OrderBy(no => no));
+        }
+
         [Fact]
         public void ShotFolderIsCreatedAndShotFileIsRead()
         {
