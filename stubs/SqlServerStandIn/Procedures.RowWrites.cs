@@ -62,6 +62,8 @@ namespace SqlServerStandIn
                 replaceByKeys(c, "UdtSaimokuInf", store.Table(c.Database, "UdtSaimokuInf").Columns.Select(column => column.Name).ToArray());
                 return new CallResult();
             };
+            // システムマスタの取込み：取り込まなかったマスタは空の表で来るので、行のある表のマスタだけを置き換える
+            own["WriteSystemMaster"] = c => run(tablesWhere(c, t => t.Value.Rows.Count > 0));
             // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
             // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
             own["WriteBuiBetsuShukeiShiageList_Update"] = c =>

@@ -50,6 +50,8 @@ namespace ZENSAVEL.Tests.Services
             }
 
             program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new { DBConnection = connection, TaniMasterInf = new UdtMstTaniInf[0] }, out status);
+            // 取り込まないマスタ（用途）はそのまま
+            program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = connection, YotoMasterInf = new[] { new UdtMstYotoInf { YOTO_NO = 9, YOTO_NM = "倉庫" } } }, out status);
             Assert.Null(program.Call<string>("S500_SystemMasterManagement.svc/DecompSystemMaster", new
             {
                 DBConnection = connection,
@@ -58,6 +60,7 @@ namespace ZENSAVEL.Tests.Services
             }, out status));
             List<UdtMstTaniInf> read = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = connection }, out status);
             Assert.Equal(new[] { "01:m", "02:本" }, read.Select(u => u.TANI_CD + ":" + u.TANI_NM));
+            Assert.Equal("倉庫", Assert.Single(program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = connection }, out status)).YOTO_NM);
             Assert.Empty(Directory.GetFiles(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"), "TANI.*"));
         }
     }
