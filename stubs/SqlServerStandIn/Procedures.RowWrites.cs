@@ -9,13 +9,13 @@ namespace SqlServerStandIn
     internal sealed partial class Procedures
     {
         /// <summary>
-        /// 科目別集計の鏡（集計コード区分1～6）
-        /// </summary>
-        /// <summary>
         /// 仕上リストの規格行の表（仕上リストNo で仕上リスト行に付く）
         /// </summary>
         private const string KIKAKU = "UdtShiageListKikakuInf";
 
+        /// <summary>
+        /// 科目別集計の鏡（集計コード区分1～6）
+        /// </summary>
         private static readonly string[] KAGAMI_KEYS = Enumerable.Range(1, 6).Select(i => "SHUKEI_CD_KBN_" + i).ToArray();
 
         partial void addOwnRowWrites()
@@ -39,6 +39,15 @@ namespace SqlServerStandIn
             {
                 replaceByKeys(c, "UdtBuiShukeiTateInf", "TYPE_BETSU_FLG", "NAIGAI_KBN", "SHIAGE_KBN", "BUI_CD_KBN", "SHIAGE_CD", "YOKOJIKU_NO", "SHIAGE_HEYA_NO", "SHIAGE_MEISAI_NO");
                 return new CallResult();
+            };
+            // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
+            // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
+            own["WriteBuiBetsuShukeiShiageList_Update"] = c =>
+            {
+                List<Dictionary<string, object>> before = matching(c, "UdtShiageListInf");
+                CallResult written = run(tablesWhere(c, t => !t.Key.Equals(KIKAKU, StringComparison.OrdinalIgnoreCase)));
+                writeKikaku(c, before.Concat(tableRows(c, "UdtShiageListInf")));
+                return written;
             };
             // 木材のシーケンスNo：送られた部屋・本体・塗装の行を、同じ部屋No（・明細枝番）の行と置き換える。空の表は何も変えない
             own["WriteMokuzaiSeq"] = c =>
@@ -64,15 +73,6 @@ namespace SqlServerStandIn
             };
             // システムマスタの取込み：取り込まなかったマスタは空の表で来るので、行のある表のマスタだけを置き換える
             own["WriteSystemMaster"] = c => run(tablesWhere(c, t => t.Value.Rows.Count > 0));
-            // 部位別仕上一覧の更新：仕上リスト行・材料は一覧どおり（部位・仕上コードの行を置き換える）、
-            // 規格行はその部位・仕上コードの（前の・送られた）仕上リスト行のものだけを置き換える
-            own["WriteBuiBetsuShukeiShiageList_Update"] = c =>
-            {
-                List<Dictionary<string, object>> before = matching(c, "UdtShiageListInf");
-                CallResult written = run(tablesWhere(c, t => !t.Key.Equals(KIKAKU, StringComparison.OrdinalIgnoreCase)));
-                writeKikaku(c, before.Concat(tableRows(c, "UdtShiageListInf")));
-                return written;
-            };
         }
 
         #region 行を失わない書込み
@@ -81,14 +81,13 @@ namespace SqlServerStandIn
         /// テーブル値パラメータ parameter の行で、キーの列（keys）の値が同じ行を置き換える。
         /// 更新区分 D の行は、同じキーの行を消すだけ。送られた行のないキーの行はそのまま
         /// </summary>
-        private Table replaceByKeys(Call call, string parameter, params string[] keys)
+        private void replaceByKeys(Call call, string parameter, params string[] keys)
         {
             Type record;
             Table table = store.Table(call.Database, call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
             List<Dictionary<string, object>> rows = tableRows(call, parameter);
             removeByKeys(table, rows, keys);
             table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));
-            return table;
         }
 
         /// <summary>
