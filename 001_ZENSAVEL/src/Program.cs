@@ -92,7 +92,12 @@ namespace ZENSAVEL
                     binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
                     binding.ReaderQuotas.MaxDepth = 256;
 
-                    ServiceEndpoint endpoint = serviceHost.AddServiceEndpoint(contract, binding, "");
+                    // 要求の本文は RequestEncodingBindingElement で読む（読めない本文でもプロセスが終わらない）
+                    CustomBinding requestBinding = new CustomBinding(binding);
+                    MessageEncodingBindingElement encoding = requestBinding.Elements.Find<MessageEncodingBindingElement>();
+                    requestBinding.Elements[requestBinding.Elements.IndexOf(encoding)] = new RequestEncodingBindingElement(encoding);
+
+                    ServiceEndpoint endpoint = serviceHost.AddServiceEndpoint(contract, requestBinding, "");
                     endpoint.Behaviors.Add(new WebHttpBehavior
                     {
                         DefaultOutgoingResponseFormat = WebMessageFormat.Json,
@@ -168,8 +173,9 @@ namespace ZENSAVEL
     /// 各呼出しにIISと同じ実行環境を与える
     /// ・HttpContext.Current（Server.MapPath はアプリケーションフォルダを返す）
     /// ・KServiceBase が OutgoingMessageProperties に設定したヘッダーを応答に反映する
+    /// ・操作の外で起きた例外（読めない要求）にも、操作の例外と同じ障害応答（HTTP 500）を返す
     /// </summary>
-    public class CallContextBehavior : IEndpointBehavior, ICallContextInitializer
+    public class CallContextBehavior : IEndpointBehavior, ICallContextInitializer, IErrorHandler
     {
         /// <summary>
         /// アプリケーションフォルダ
@@ -185,6 +191,8 @@ namespace ZENSAVEL
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)
         {
+            endpointDispatcher.ChannelDispatcher.ErrorHandlers.Add(this);
+
             foreach (DispatchOperation operation in endpointDispatcher.DispatchRuntime.Operations)
             {
                 operation.CallContextInitializers.Add(this);
@@ -232,6 +240,127 @@ namespace ZENSAVEL
         }
 
         #endregion
+
+        #region IErrorHandler
+
+        public bool HandleError(Exception error)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// 障害がまだなければ、Mono が操作の例外に作るのと同じ障害（InternalServiceFault と例外の詳細）にする。
+        /// 操作の外の例外に Mono が作る障害はコードに名前空間がなく、書くときの例外でプロセスが終わるため
+        /// </summary>
+        public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+        {
+            if (fault == null)
+            {
+                FaultCode code = new FaultCode("InternalServiceFault", "http://schemas.microsoft.com/ws/2005/05/addressing/none");
+                fault = Message.CreateMessage(version, code, error.Message, new ExceptionDetail(error), null);
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// 要求の本文を読む符号化（元の符号化 WebMessageEncoder を包む）。
+    /// 読めない本文（空の本文など）は本文のないメッセージにする（IIS の WCF も本文のない要求はそうした）。
+    /// Mono の WebMessageEncoder は読めない本文で例外を投げ、それは要求を受けるスレッドで起きるため、応答なくプロセスが終わる
+    /// </summary>
+    public class RequestEncodingBindingElement : MessageEncodingBindingElement
+    {
+        private readonly MessageEncodingBindingElement encoding;
+
+        public RequestEncodingBindingElement(MessageEncodingBindingElement encoding)
+        {
+            this.encoding = encoding;
+        }
+
+        public override MessageVersion MessageVersion
+        {
+            get { return encoding.MessageVersion; }
+            set { encoding.MessageVersion = value; }
+        }
+
+        public override BindingElement Clone()
+        {
+            return new RequestEncodingBindingElement((MessageEncodingBindingElement)encoding.Clone());
+        }
+
+        public override MessageEncoderFactory CreateMessageEncoderFactory()
+        {
+            return new RequestEncoderFactory(new RequestEncoder(encoding.CreateMessageEncoderFactory().Encoder));
+        }
+    }
+
+    /// <summary>
+    /// RequestEncoder を作る
+    /// </summary>
+    public class RequestEncoderFactory : MessageEncoderFactory
+    {
+        private readonly MessageEncoder encoder;
+
+        public RequestEncoderFactory(MessageEncoder encoder)
+        {
+            this.encoder = encoder;
+        }
+
+        public override MessageEncoder Encoder { get { return encoder; } }
+
+        public override MessageVersion MessageVersion { get { return encoder.MessageVersion; } }
+    }
+
+    /// <summary>
+    /// 要求の本文を元の符号化で読み、読めなければ本文のないメッセージにする。応答は元の符号化で書く
+    /// </summary>
+    public class RequestEncoder : MessageEncoder
+    {
+        private readonly MessageEncoder encoder;
+
+        public RequestEncoder(MessageEncoder encoder)
+        {
+            this.encoder = encoder;
+        }
+
+        public override string ContentType { get { return encoder.ContentType; } }
+
+        public override string MediaType { get { return encoder.MediaType; } }
+
+        public override MessageVersion MessageVersion { get { return encoder.MessageVersion; } }
+
+        public override bool IsContentTypeSupported(string contentType)
+        {
+            return encoder.IsContentTypeSupported(contentType);
+        }
+
+        public override Message ReadMessage(Stream stream, int maxSizeOfHeaders, string contentType)
+        {
+            try
+            {
+                return encoder.ReadMessage(stream, maxSizeOfHeaders, contentType);
+            }
+            catch (InvalidOperationException)
+            {
+                return Message.CreateMessage(MessageVersion, (string)null);
+            }
+        }
+
+        public override Message ReadMessage(ArraySegment<byte> buffer, BufferManager bufferManager, string contentType)
+        {
+            return encoder.ReadMessage(buffer, bufferManager, contentType);
+        }
+
+        public override void WriteMessage(Message message, Stream stream)
+        {
+            encoder.WriteMessage(message, stream);
+        }
+
+        public override ArraySegment<byte> WriteMessage(Message message, int maxMessageSize, BufferManager bufferManager, int messageOffset)
+        {
+            return encoder.WriteMessage(message, maxMessageSize, bufferManager, messageOffset);
+        }
     }
 
     /// <summary>
