@@ -80,7 +80,7 @@ namespace ZENSAVEL
         }
 
         /// <summary>
-        /// [F100_***.mdfファイル]の[***]部の抜粋取得
+        /// [DB接頭語(DB_PREFIX)***.mdfファイル]の[***]部の抜粋取得
         /// </summary>
         /// <param name="folderTypeInf">Dataフォルダ情報</param>
         /// <returns>[***]部文字列配列</returns>
@@ -103,20 +103,20 @@ namespace ZENSAVEL
 
             DirectoryInfo di = new DirectoryInfo(systemFolder);
             // Only the top folder is searched, and an empty folder gives an empty list with OK.
-            FileInfo[] fileList = di.GetFiles("*.mdf");
+            FileInfo[] fileList = di.GetFiles(Properties.Settings.Default.DB_PREFIX + "*.mdf");
             ObservableCollection<VmCodeNamePair<string, string>> result = new ObservableCollection<VmCodeNamePair<string, string>>();
 
             string str = "";
             foreach (FileInfo fi in fileList)
             {
                 //取り出し
-                str = fi.Name.Substring("F100_".Length, fi.Name.Length - ("F100_".Length + "*.mdf".Length - 1));
+                str = fi.Name.Substring(Properties.Settings.Default.DB_PREFIX.Length, fi.Name.Length - (Properties.Settings.Default.DB_PREFIX.Length + "*.mdf".Length - 1));
 
                 // Code keeps the prefix so it matches the file name without its extension, while
                 // Name shows only the part after the prefix.
                 result.Add(new VmCodeNamePair<string, string>()
                 {
-                    Code = "F100_" + str,
+                    Code = Properties.Settings.Default.DB_PREFIX + str,
                     Name = str
                 });
             }

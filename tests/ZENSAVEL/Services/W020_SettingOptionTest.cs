@@ -39,22 +39,24 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// フォルダの F100_*.mdf の名前を一覧にする
+        /// 名称マスタフォルダの DB接頭語（F90_）の .mdf を、接頭語つきのコードと接頭語を除いた名前で一覧にする（接頭語のないファイルは除く）
         /// </summary>
         [Fact]
         public void DatabaseNamesOfFolder()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"), name = Guid.NewGuid().ToString("N").Substring(0, 8);
+            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "F100_" + name + "A.mdf"), "{}");
-            File.WriteAllText(Path.Combine(folder, "F100_" + name + "B.mdf"), "{}");
+            foreach (string file in new[] { "F90_名称ﾏｽﾀ基本.mdf", "F90_MEI2.mdf", "M3.mdf" })
+            {
+                File.WriteAllText(Path.Combine(folder, file), "{}");
+            }
 
             string status;
             List<VmCodeNamePair<string, string>> names = program.Call<List<VmCodeNamePair<string, string>>>("W020_SettingOption.svc/ReadDBName",
-                new { Type = 4, InstanceName = "LOCAL" }, out status);
+                new { Type = 3, InstanceName = "LOCAL" }, out status);
             Assert.Equal("OK", status);
-            Assert.Equal(new[] { name + "A", name + "B" }, names.Select(n => n.Name).Where(n => n.StartsWith(name)).OrderBy(n => n));
-            Assert.Contains(names, n => n.Code == "F100_" + name + "A");
+            Assert.Contains(names, n => n.Code == "F90_名称ﾏｽﾀ基本" && n.Name == "名称ﾏｽﾀ基本");
+            Assert.Contains(names, n => n.Code == "F90_MEI2" && n.Name == "MEI2");
         }
     }
 }
