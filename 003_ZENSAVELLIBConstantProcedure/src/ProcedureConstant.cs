@@ -2816,15 +2816,12 @@ namespace ZENSAVEL_LIB.Constant.Procedure
         }
         #endregion
         #region 躯体開口リスト取得
-        /// <summary>
-        /// Returns the same record type as ReadRCV10TateguList.
-        /// </summary>
         public static class ReadTateguList
         {
             /// <summary>
             /// 出力Type
             /// </summary>
-            public static readonly Type OUTPUT_TYPE = typeof(UdtRcTateguKaikoV10Inf);
+            public static readonly Type OUTPUT_TYPE = typeof(UdtTateguList);
         }
         #endregion
         #region RC躯体開口V9更新

@@ -18,7 +18,8 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// RCの物件一覧が読め、取り込んだV10の建具2件が物件に書かれる
+        /// RCの物件一覧が読め、取り込んだV10の建具2件が物件に書かれる。
+        /// RCの物件DB（RC_物件名）の建具は、記号と寸法がV10の形で読める
         /// </summary>
         [Fact]
         public void ImportedV10FittingsAreWrittenToTheProject()
@@ -47,6 +48,13 @@ namespace ZENSAVEL.Tests.Services
             List<UdtRcTateguKaikoV10Inf> fittings = program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10",
                 new { DBConnection = connection, BukenName = name }, out status);
             Assert.Equal(new[] { "AW1", "SD1" }, fittings.Select(x => x.TATEGU_KIGO_CD));
+
+            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", new { DBConnection = connection, FileName = "RC_" + name + ".101",
+                FileInfo = V8Files.Bytes(V8Files.Archive("RC_" + name, "{ \"UdtTateguList\": [ { \"KEY\": 1, \"SEQ\": 1, \"KIGO\": \"AW1\", \"SUNPO_W\": 1800, \"SUNPO_H\": 1200, \"SUNPO_A\": 10, \"SUNPO_B\": 20 } ] }")) }, out status);
+            UdtRcTateguKaikoV10Inf rc = Assert.Single(program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_RCTateguTorikomi.svc/GetRCTateguV10",
+                new { DBConnection = connection, BukenName = name }, out status));
+            Assert.Equal("Success", status);
+            Assert.Equal(new object[] { "AW1", 1800, 1200, 10, 20 }, new object[] { rc.TATEGU_KIGO_CD, rc.HABA, rc.TAKASA, rc.ZOGEN_HABA, rc.ZOGEN_TAKASA });
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 他システムの物件一覧と、物件のRC建具（建具リスト）を読む
+        /// 他システムの物件一覧と、他システムの物件DB（F90_物件名）の建具一覧（記号・寸法）を読む
         /// </summary>
         [Fact]
         public void ProjectsAndFittingsOfOtherSystem()
@@ -28,13 +28,14 @@ namespace ZENSAVEL.Tests.Services
             Assert.NotNull(program.Call<List<UdtBukenKanriFromRC>>("Z020_OtherSystemKyotsu.svc/GetFNBukenList", new { TabukenDBConnection = connection }, out status));
             Assert.Equal("SUCCESS", status);
 
-            program.Call<object>("Q010_RCTateguTorikomi.svc/SetRCTategu", new { DBConnection = connection, BukenName = buken, ShoriKbn = 1, RcTateguV9KaikoList = new object[0],
-                RcTateguV10KaikoList = new[] { new UdtRcTateguKaikoV10Inf { KEY = 1, SEQ = 1, TATEGU_KIGO_CD = "AW1", TATEGU_KEIJO_TYPE = 2 } } }, out status);
+            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", new { DBConnection = connection, FileName = "F90_" + buken + ".101",
+                FileInfo = V8Files.Bytes(V8Files.Archive("F90_" + buken, "{ \"UdtTateguList\": [ { \"KEY\": 1, \"SEQ\": 1, \"KIGO\": \"AW1\", \"TATEGU_KEIJO_TYPE\": 2, \"SUNPO_W\": 1800, \"SUNPO_H\": 1200 } ] }")) }, out status);
 
             List<UdtTateguList> fittings = program.Call<List<UdtTateguList>>("Z020_OtherSystemKyotsu.svc/ReadFNTategu",
                 new { FNDBConnectionInfo = connection, FNBuken = new { BUKEN_NM = buken } }, out status);
             Assert.Equal("SUCCESS", status);
-            Assert.Equal(2, Assert.Single(fittings).TATEGU_KEIJO_TYPE);
+            UdtTateguList fitting = Assert.Single(fittings);
+            Assert.Equal(new object[] { "AW1", 2, 1800, 1200 }, new object[] { fitting.KIGO, fitting.TATEGU_KEIJO_TYPE, fitting.SUNPO_W, fitting.SUNPO_H });
         }
     }
 }
