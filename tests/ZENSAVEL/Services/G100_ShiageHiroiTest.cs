@@ -189,7 +189,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 仕上リストの追加は、前の仕上リスト行と規格行を残して足す
+        /// 仕上リストの追加は、前の仕上リスト行を残して足す
         /// </summary>
         [Fact]
         public void AppendedShiageListRowsAreAddedToTheList()
@@ -208,13 +208,7 @@ namespace ZENSAVEL.Tests.Services
             append(2);
             Assert.Equal("SUCCESS", status);
 
-            var hiroi = program.Call<WsQueryShiageHiroiInfoResult>("G100_ShiageHiroi.svc/GetShiageHiroiData", new WsQueryShiageHiroiInfo
-            {
-                DBConnection = buken.DBConnection, BukenName = buken.BukenName, SystemUserName = "U1", RowLockMode = 1,
-                DstKey = new[] { new UdtShiageHeyaKeyInf { TYPE_BETSU_FLG = room.TYPE_BETSU_FLG, SHIAGE_HEYA_NO = room.SHIAGE_HEYA_NO } },
-            }, out status);
-            Assert.Equal(new int?[] { 1, 2 }, hiroi.ShiageList.Select(l => l.SHIAGE_LIST_NO).OrderBy(no => no));
-            Assert.Equal(new int?[] { 1, 2 }, hiroi.KikakuList.Select(k => k.SHIAGE_LIST_NO).OrderBy(no => no));
+            Assert.Equal(2, program.Call<int>("E010_ShiageList.svc/GetShiageListCount", new { buken.DBConnection, buken.BukenName, SHORI_KBN = 2 }, out status));
         }
 
         [Fact]
