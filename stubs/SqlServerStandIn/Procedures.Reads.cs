@@ -29,6 +29,8 @@ namespace SqlServerStandIn
             own["ReadShiageListB2"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfRooms(c)));
             own["ReadShiageListB1BuiShiageList"] = c => result(c.Procedure.Output, shiageListOfBuiShiage(c));
             own["ReadShiageListB2BuiShiageList"] = c => result(c.Procedure.Output, kikakuOf(c, shiageListOfBuiShiage(c)));
+            // 部位別集計：部位・仕上コード（BUI_CD_KBN, SHIAGE_CD）の仕上リストの行（ReadBuiBetsuShukeiShiageB1List）の規格
+            own["ReadBuiBetsuShukeiShiageB2List"] = c => result(c.Procedure.Output, kikakuOf(c, matching(c, "UdtShiageListInf")));
             // 仕上リストの印刷：部位コードが BUI_CD_S～BUI_CD_E（NULL は端なし）の仕上リストの行
             own["ReadShiagePrintList"] = c => result(c.Procedure.Output, store.Table(c.Database, "UdtShiageListInf").Rows
                 .Where(row => between(valueOf(row, "BUI_CD_KBN"), valueOf(c.Scalars, "BUI_CD_S"), valueOf(c.Scalars, "BUI_CD_E"))));

@@ -253,7 +253,8 @@ namespace SqlServerStandIn
         };
 
         /// <summary>
-        /// 処理区分の列を、送られた行（UdtMstComOptionInf）の値で共通オプションの今の行に書く（WriteKihonInf と同じく）
+        /// 処理区分の列を、送られた行（UdtMstComOptionInf）の値で共通オプションの今の行に書く（WriteKihonInf と同じく）。
+        /// 行がなければ（新しい物件）、その列だけの行を作る
         /// </summary>
         private CallResult writeComOption(Call call)
         {
@@ -261,6 +262,7 @@ namespace SqlServerStandIn
             if (!COM_OPTION_COLUMNS.TryGetValue(Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN") ?? 0), out columns)) return run(call);
             Table option = store.Table(call.Database, "UdtMstComOptionInf");
             Dictionary<string, object> sent = tableRows(call, option.Name).FirstOrDefault() ?? new Dictionary<string, object>();
+            if (option.Rows.Count == 0) option.Rows.Add(option.NewRow(new Dictionary<string, object>()));
             foreach (Dictionary<string, object> row in option.Rows)
             {
                 foreach (string column in columns) row[column] = valueOf(sent, column);

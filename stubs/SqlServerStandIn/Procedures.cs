@@ -92,6 +92,8 @@ namespace SqlServerStandIn
                 { "sp_detach_db", c => { store.Detach(c.Text("dbname")); return new CallResult(); } },
                 // データベースがなければ戻り値 1
                 { "ReadDatabaseCheck", c => new CallResult { Status = store.Exists(c.Text("DB_MEISHO")) ? 0 : 1 } },
+                // 修復：データベースがアタッチされていれば戻り値 1（アタッチしない）
+                { "CheckDB", c => new CallResult { Status = store.Exists(c.Text("DB_MEISHO")) ? 1 : 0 } },
                 // 利用者マスタの行に、利用中の識別文字列（WriteRiyoInf の行）を添える
                 { "ReadUser", readUser },
                 // 基本情報の行の、パラメータと同名の列を書き換える

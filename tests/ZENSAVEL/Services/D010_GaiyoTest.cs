@@ -60,6 +60,28 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("名称DB", option.COM_MEISHO_MST_DB);
         }
 
+        /// <summary>
+        /// 共通オプションの行がない新しい物件でも、集計方法と概要のコメントが書かれる
+        /// </summary>
+        [Fact]
+        public void OptionsAreWrittenOnNewProject()
+        {
+            string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
+            program.Call<object>("D010_Gaiyo.svc/UpdateShiageKbnSetei", new { DBConnection = connection, BukenName = buken,
+                ShiageKbnSetei = new UdtShiageKbnSeteiInf[0], COM_NAIBU_SHIAGE_SHUKEI_KBN = 1, COM_SHIAGE_DEF_NAIBU = 2, COM_GAIBU_SHIAGE_SHUKEI_KBN = 3 }, out status);
+            Assert.Equal("SUCCESS", status);
+            UdtMstComOptionInf option = readComOption(buken);
+            Assert.Equal(new int?[] { 1, 2, 3 }, new[] { option.COM_NAIBU_SHIAGE_SHUKEI_KBN, option.COM_SHIAGE_DEF_NAIBU, option.COM_GAIBU_SHIAGE_SHUKEI_KBN });
+
+            buken += "G";
+            program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo1Inf", new { DBConnection = connection, BukenName = buken,
+                Gaiyo1Inf = new UdtGaiyo1Inf { GYO_NO = 1 }, UdtMstComOptionInf = new { COM_GAIYO_TITLE_1 = "工区", COM_GAIYO_COMMENT_1 = "A工区" } }, out status);
+            Assert.Equal("SUCCESS", status);
+            option = readComOption(buken);
+            Assert.Equal("工区", option.COM_GAIYO_TITLE_1);
+            Assert.Equal("A工区", option.COM_GAIYO_COMMENT_1);
+        }
+
         private void writeComOption(string buken)
         {
             string status;

@@ -105,6 +105,31 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
+        /// 物件の修復は、アタッチ済みの物件ではそのままにし、デタッチされた物件（フォルダに .mdf/.ldf）はアタッチして読めるようにする
+        /// </summary>
+        [Fact]
+        public void RepairAttachesOnlyDetachedBuken()
+        {
+            string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string folder = CreateBuken(program, buken);
+            program.Call<object>("W060_MemoryFormulaSetting.svc/WriteMemoryShikiInf", new { DBConnection = connection, BukenName = buken,
+                MemoryShikiInf = new[] { new UdtMstMemoryShikiInf { MEMORY_SHIKI_NO = 1, MEMORY_SHIKI_KIGO = "A", KEISAN_SHIKI = "1+2" } } }, out status);
+            var taisho = new { BUKEN_NM = buken, BUKEN_FOLDER = folder };
+            program.Call<object>("Z010_BukenUtility.svc/RepairBuken", new { DBConnection = connection, TaishoBukenInf = taisho }, out status);
+            Assert.Equal("OK", status);
+
+            // セーブデータへ動かして（デタッチ）、ファイルを物件フォルダへ戻す
+            program.Call<object>("Z010_BukenUtility.svc/DeleteBukenDB", new { DBConnection = connection, FunctionFlg = true, TaishoBukenInf = taisho }, out status);
+            Assert.Equal("OK", status);
+            string saveData = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TRASH", "F90_" + buken);
+            foreach (string ext in new[] { ".mdf", ".ldf" }) File.Move(saveData + ext, Path.Combine(folder, "F90_" + buken + ext));
+            program.Call<object>("Z010_BukenUtility.svc/RepairBuken", new { DBConnection = connection, TaishoBukenInf = taisho }, out status);
+            Assert.Equal("OK", status);
+            Assert.Equal("1+2", Assert.Single(program.Call<List<UdtMstMemoryShikiInf>>("W060_MemoryFormulaSetting.svc/ReadMemoryShikiList",
+                new { DBConnection = connection, BukenName = buken }, out status)).KEISAN_SHIKI);
+        }
+
+        /// <summary>
         /// 物件DBのないフォルダからは作れない（テンプレートはあるがアタッチ先のフォルダがない）
         /// </summary>
         [Fact]
