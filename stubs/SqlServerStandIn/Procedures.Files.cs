@@ -44,8 +44,7 @@ namespace SqlServerStandIn
             Database source = call.Database, target = store.Open(name);
             foreach (string table in names.Where(source.Tables.ContainsKey))
             {
-                Table copy = store.Table(target, table);
-                copy.Rows = source.Tables[table].Rows.Select(row => copy.NewRow(row)).ToList();
+                store.Table(target, table).SetRows(source.Tables[table].Rows);
             }
             target.File = Path.Combine(folder, name + ".mdf");
             store.Save(target);

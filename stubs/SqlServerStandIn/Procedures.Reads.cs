@@ -96,11 +96,10 @@ namespace SqlServerStandIn
         private CallResult readKamokuBetsuShukeiPrintList(Call call)
         {
             Table kagami = store.Table(call.Database, "UdtKamokuKagamiInf");
-            List<string> codes = Enumerable.Range(1, 6).Select(i => "SHUKEI_CD_KBN_" + i).ToList();
             return result(call.Procedure.Output, store.Table(call.Database, "UdtKamokuBetsuShukeiInf").Rows.Select(row =>
             {
                 var line = new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase);
-                Dictionary<string, object> mirror = kagami.Rows.FirstOrDefault(k => codes.All(code => Equals(valueOf(k, code), valueOf(row, code))));
+                Dictionary<string, object> mirror = kagami.Rows.FirstOrDefault(k => KAGAMI_KEYS.All(code => Equals(valueOf(k, code), valueOf(row, code))));
                 if (mirror != null)
                 {
                     foreach (string column in new[] { "NAIGAI_SHUKEI_FLG", "SHIAGE_SHUKEI_FLG", "SHUKEI_SAIKASO_NM" }) line[column] = valueOf(mirror, column);

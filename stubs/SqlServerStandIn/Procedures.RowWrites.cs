@@ -83,8 +83,7 @@ namespace SqlServerStandIn
         /// </summary>
         private void replaceByKeys(Call call, string parameter, params string[] keys)
         {
-            Type record;
-            Table table = store.Table(call.Database, call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
+            Table table = tableOf(call, parameter);
             List<Dictionary<string, object>> rows = tableRows(call, parameter);
             removeByKeys(table, rows, keys);
             table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));

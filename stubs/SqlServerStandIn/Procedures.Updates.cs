@@ -36,8 +36,7 @@ namespace SqlServerStandIn
             // V8の学習マスタの行を、同じ列の学習マスタ（UdtMstGakushuInf）の行にする
             own["WriteV8GakushuMaster"] = c =>
             {
-                Table gakushu = store.Table(c.Database, "UdtMstGakushuInf");
-                gakushu.Rows = tableRows(c, "UdtMstV8GakushuInf").Select(row => gakushu.NewRow(row)).ToList();
+                store.Table(c.Database, "UdtMstGakushuInf").SetRows(tableRows(c, "UdtMstV8GakushuInf"));
                 return new CallResult();
             };
         }
@@ -52,7 +51,7 @@ namespace SqlServerStandIn
             var used = new HashSet<int?>(matching(call, "UdtShiageHeyaInf").Select(room => valueOf(room, "HEYA_NO") as int?));
             int no = Convert.ToInt32(valueOf(call.Scalars, "COM_HEYANO_INIT") ?? 1);
             while (used.Contains(no)) no++;
-            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", no } } });
+            return suchi(call, no);
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace SqlServerStandIn
                 { "WriteKamokuShukeiRecHaita", writeKamokuShukeiRecHaita },
                 { "ReadMokuzaiHeyaTreeList", readMokuzaiHeyaTreeList },
                 // 物件管理情報：フォルダの物件一覧、物件ごとの書込み
-                { "ReadBukenList", c => { Table kanri = store.Table(c.Database, "UdtMstBukenKanriInf"); return result(c.Procedure.Output, kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))); } },
+                { "ReadBukenList", c => result(c.Procedure.Output, matching(c, "UdtMstBukenKanriInf")) },
                 { "WriteBukenHenshu", writeBukenHenshu },
                 // アタッチしているデータベースとそのファイル（物件名・物件フォルダの列）
                 { "ReadDatabaseList", c => result(c.Procedure.Output, store.Databases.Select(d => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
@@ -143,12 +143,8 @@ namespace SqlServerStandIn
                 // 物件管理（共通基本DB COM_KIHON_INF_DB）の物件の更新日時を今にする
                 { "WriteUpdateDateTime", c => { Table kanri = store.Table(store.Open(c.Text("COM_KIHON_INF_DB")), "UdtMstBukenKanriInf");
                     foreach (var row in kanri.Rows.Where(row => kanri.Matches(row, c.Scalars))) row["UPDATE_DT"] = DateTime.Now; return new CallResult(); } },
-                // 建具本体・規格・廻り・廻り規格の書込み、本体キーでの廻りの読込み
+                // 建具本体・規格・廻り・廻り規格の書込み
                 { "WriteTateguHontaiMawari", writeTateguHontaiMawari },
-                { "ReadTateguMawariList", readByTateguHontaiKeys },
-                { "ReadTateguMawariKikakuList", readByTateguHontaiKeys },
-                { "ReadTateguIkatsuMawariList", readByTateguHontaiKeys },
-                { "ReadTateguIkatsuMawariKikakuList", readByTateguHontaiKeys },
                 // 建具廻りの一括削除：建具（TYPE_BETSU_FLG 0）・型別建具（1）の廻りと廻り規格を、フラグの立つほうだけ消す
                 { "WriteTateguMawariIkatsu", writeTateguMawariIkatsu },
                 // 仕上リストの行数
@@ -165,19 +161,22 @@ namespace SqlServerStandIn
                 // 排他の解除（Z010_GyomuCommon）：処理区分 2 は全部、ほかは利用者名・物件名（空でないもの）の合う排他
                 { "WriteHaitaClear", writeHaitaClear },
                 // 物件（BUKEN_DB）を排他中の利用者
-                { "ReadBukenEditList", c => { Table haita = store.Table(c.Database, "HaitaSeigyo"); return result(c.Procedure.Output, haita.Rows.Where(row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB")))
-                    .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } })); } },
+                { "ReadBukenEditList", c => haitaUsers(c, row => Equals(valueOf(row, "DN_NM"), c.Text("BUKEN_DB"))) },
                 // 排他中の利用者と物件の全部（W120 のログイン一覧）
-                { "ReadHaitaSeigyoInf", c => result(c.Procedure.Output, store.Table(c.Database, "HaitaSeigyo").Rows
-                    .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } }).ToList()) },
+                { "ReadHaitaSeigyoInf", c => haitaUsers(c, row => true) },
             };
             // 仕上部屋キー（UdtShiageHeyaKeyInf）の行に合う部屋の行だけを読む
             foreach (string name in new[] { "ReadShiageHiroiList", "ReadHeyaKeijo", "ReadHashiraGataList", "ReadMemoryShikiBukenList", "ReadShot", "ReadShotZahyo" })
             {
-                own[name] = c => readByRoomKeys(c, c.Procedure.Output);
+                own[name] = c => readByKeys(c, c.Procedure.Output, "UdtShiageHeyaKeyInf");
             }
             // 部屋キーの部屋：呼出し側は部屋の行（UdtShiageHeyaInf）として読む
-            own["ReadShiageHeyaShuKeyList"] = c => readByRoomKeys(c, catalogue.Record("UdtShiageHeyaInf"));
+            own["ReadShiageHeyaShuKeyList"] = c => readByKeys(c, catalogue.Record("UdtShiageHeyaInf"), "UdtShiageHeyaKeyInf");
+            // 建具本体キー（UdtTateguHontaiKeyInf）の行に合う廻り・廻り規格の行だけを読む
+            foreach (string name in new[] { "ReadTateguMawariList", "ReadTateguMawariKikakuList", "ReadTateguIkatsuMawariList", "ReadTateguIkatsuMawariKikakuList" })
+            {
+                own[name] = c => readByKeys(c, c.Procedure.Output, "UdtTateguHontaiKeyInf");
+            }
             // V8→V9移行：V8のデータベースの表を移行先（…_DBV9、なければ接続先）へ写す
             own.Add("WriteV8To9Buken", c => copyTables(c, c.Text("BUKEN_DB_V8"), null, null));
             own.Add("WriteV8To9MeishoMaster", c => copyTables(c, c.Text("MEISHO_MST_DBV8") ?? c.Text("BUKEN_DB_V8"), c.Text("MEISHO_MST_DBV9"), null));
@@ -283,15 +282,12 @@ namespace SqlServerStandIn
             foreach (var parameter in call.Tables)
             {
                 if (readOnly) break;
-                Type record;
-                if (!procedure.Tables.TryGetValue(parameter.Key, out record)) record = catalogue.Record(parameter.Key);
-                Table table = store.Table(call.Database, record != null ? record.Name : parameter.Key);
+                Table table = tableOf(call, parameter.Key);
                 if (table.Typed && table.Columns.Count != parameter.Value.Columns.Count)
                 {
                     Console.Error.WriteLine("{0} @{1}: {2} columns sent, {3} has {4}", name, parameter.Key, parameter.Value.Columns.Count, table.Name, table.Columns.Count);
                 }
-                List<Dictionary<string, object>> rows = parameter.Value.Rows.Select(row => table.NewRow(row.Select((value, i) =>
-                    new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), value)))).ToList();
+                List<Dictionary<string, object>> rows = tableRows(call, parameter.Key);
                 if (delete)
                 {
                     table.Rows.RemoveAll(row => table.Matches(row, call.Scalars) && rows.Any(key => table.Matches(row, key)));
@@ -322,8 +318,7 @@ namespace SqlServerStandIn
 
             // OUTPUT_TYPE：その型の表から条件に合う行
             if (procedure.Output == null) return new CallResult();
-            Table output = store.Table(call.Database, procedure.Output.Name);
-            return result(procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars)));
+            return result(procedure.Output, matching(call, procedure.Output.Name));
         }
 
         /// <summary>
@@ -347,12 +342,11 @@ namespace SqlServerStandIn
         private CallResult readUser(Call call)
         {
             Database database = call.Database;
-            Table users = store.Table(database, "UdtMstUserInf"), uses = store.Table(database, RIYO_TABLE);
-            var rows = users.Rows.Where(user => users.Matches(user, call.Scalars)).Select(user =>
+            Table uses = store.Table(database, RIYO_TABLE);
+            var rows = matching(call, "UdtMstUserInf").Select(user =>
             {
                 var row = new Dictionary<string, object>(user, StringComparer.OrdinalIgnoreCase);
-                object name;
-                user.TryGetValue("USER_NM", out name);
+                object name = valueOf(user, "USER_NM");
                 Dictionary<string, object> use = uses.Rows.FirstOrDefault(r => name != null && uses.Matches(r, new Dictionary<string, object> { { "USER_NM", name } }));
                 if (use != null) row["SHIKIBETSU_MOJIRETSU"] = use["SHIKIBETSU_MOJIRETSU"];
                 return row;
@@ -398,8 +392,7 @@ namespace SqlServerStandIn
             Database to = target != null ? store.Open(target) : call.Database;
             foreach (Table table in store.Open(source).Tables.Values.Where(t => names == null || names.Any(n => t.Name.StartsWith(n, StringComparison.OrdinalIgnoreCase))).ToList())
             {
-                Table copy = store.Table(to, table.Name);
-                copy.Rows = table.Rows.Select(row => copy.NewRow(row)).ToList();
+                store.Table(to, table.Name).SetRows(table.Rows);
             }
             return new CallResult();
         }
@@ -412,9 +405,8 @@ namespace SqlServerStandIn
         {
             Table table = store.Table(call.Database, "UdtMstBukenKanriInf");
             int kbn = Convert.ToInt32(call.Scalars["SHORI_KBN"]);
-            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            foreach (Dictionary<string, object> row in tableRows(call, table.Name))
             {
-                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
                 string key = row["BUKEN_NO"] != null ? "BUKEN_NO" : "BUKEN_NM";
                 table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
                 if (kbn == 3 || kbn == 9 && "D".Equals(row["UPDATE_CD"])) continue;
@@ -431,7 +423,7 @@ namespace SqlServerStandIn
         {
             var names = SYSTEM_MASTER_TABLES.Where(f => call.Scalars.ContainsKey(f.Key) && Convert.ToBoolean(call.Scalars[f.Key] ?? false)).Select(f => f.Value).ToList();
             string buken = call.Text("BUKEN_DB_V8");
-            foreach (string source in buken != null ? new[] { buken } : store.Names.Where(n => n.StartsWith(V8_PREFIX, StringComparison.OrdinalIgnoreCase)).ToArray())
+            foreach (string source in buken != null ? new[] { buken } : store.Databases.Select(d => d.Name).Where(n => n.StartsWith(V8_PREFIX, StringComparison.OrdinalIgnoreCase)).ToArray())
             {
                 copyTables(call, source, null, names);
             }
@@ -472,37 +464,33 @@ namespace SqlServerStandIn
             var hontaiNo = new Dictionary<string, object>();
             var edaNo = new Dictionary<string, object>();
             var written = new List<Dictionary<string, object>>();
-            Func<Dictionary<string, object>, string, object> value = (row, column) => { object v; return row.TryGetValue(column, out v) ? v : null; };
-            Func<Dictionary<string, object>, string> kari = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "KARI_TATEGU_HONTAI_NO");
-            Func<Dictionary<string, object>, string> kariEda = row => value(row, "TYPE_BETSU_FLG") + "/" + value(row, "TATEGU_HONTAI_NO") + "/" + value(row, "KARI_TATEGU_MAWARI_EDA_NO");
+            Func<Dictionary<string, object>, string> kari = row => valueOf(row, "TYPE_BETSU_FLG") + "/" + valueOf(row, "KARI_TATEGU_HONTAI_NO");
+            Func<Dictionary<string, object>, string> kariEda = row => valueOf(row, "TYPE_BETSU_FLG") + "/" + valueOf(row, "TATEGU_HONTAI_NO") + "/" + valueOf(row, "KARI_TATEGU_MAWARI_EDA_NO");
             foreach (string name in new[] { "UdtTateguHontaiInf", "UdtTateguHontaiKikakuInf", "UdtTateguMawariInf", "UdtTateguMawariKikakuInf" })
             {
                 Table table = store.Table(database, name);
-                TableValue sent;
-                if (!call.Tables.TryGetValue(name, out sent)) continue;
-                foreach (object[] values in sent.Rows)
+                foreach (Dictionary<string, object> row in tableRows(call, name))
                 {
-                    Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
-                    string code = Convert.ToString(value(row, "UPDATE_CD"));
+                    string code = Convert.ToString(valueOf(row, "UPDATE_CD"));
                     if (code == "Z") continue;
-                    var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", value(row, "TYPE_BETSU_FLG") } };
-                    if (value(row, "TATEGU_HONTAI_NO") == null && hontaiNo.ContainsKey(kari(row))) row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)];
+                    var key = new Dictionary<string, object> { { "TYPE_BETSU_FLG", valueOf(row, "TYPE_BETSU_FLG") } };
+                    if (valueOf(row, "TATEGU_HONTAI_NO") == null && hontaiNo.ContainsKey(kari(row))) row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)];
                     if (name == "UdtTateguHontaiInf" && code == "I")
                     {
-                        row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_HONTAI_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                        row["TATEGU_HONTAI_NO"] = hontaiNo[kari(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(valueOf(r, "TATEGU_HONTAI_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
                     }
                     key["TATEGU_HONTAI_NO"] = row["TATEGU_HONTAI_NO"];
                     if (name == "UdtTateguMawariInf" && code == "I")
                     {
-                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(value(r, "TATEGU_MAWARI_EDA_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
+                        row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)] = table.Rows.Where(r => table.Matches(r, key)).Select(r => Convert.ToInt32(valueOf(r, "TATEGU_MAWARI_EDA_NO") ?? 0)).DefaultIfEmpty(0).Max() + 1;
                     }
-                    if (name == "UdtTateguMawariKikakuInf" && value(row, "TATEGU_MAWARI_EDA_NO") == null && edaNo.ContainsKey(kariEda(row)))
+                    if (name == "UdtTateguMawariKikakuInf" && valueOf(row, "TATEGU_MAWARI_EDA_NO") == null && edaNo.ContainsKey(kariEda(row)))
                     {
                         row["TATEGU_MAWARI_EDA_NO"] = edaNo[kariEda(row)];
                     }
                     foreach (string column in new[] { "TATEGU_MAWARI_EDA_NO", "EDA_NO" })
                     {
-                        if (table.Find(column) != null) key[column] = value(row, column);
+                        if (table.Find(column) != null) key[column] = valueOf(row, column);
                     }
                     table.Rows.RemoveAll(r => table.Matches(r, key));
                     if (name == "UdtTateguHontaiInf" && code != "D") written.Add(new Dictionary<string, object>(row, StringComparer.OrdinalIgnoreCase));
@@ -517,21 +505,16 @@ namespace SqlServerStandIn
                     }
                 }
             }
-            TableValue order;
-            if (call.Tables.TryGetValue("UdtTateguHontaiNarabiJunInf", out order))
+            Table hontai = store.Table(database, "UdtTateguHontaiInf");
+            foreach (Dictionary<string, object> key in tableRows(call, "UdtTateguHontaiNarabiJunInf"))
             {
-                Table hontai = store.Table(database, "UdtTateguHontaiInf"), narabi = store.Table(database, "UdtTateguHontaiNarabiJunInf");
-                foreach (object[] values in order.Rows)
-                {
-                    Dictionary<string, object> key = narabi.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(narabi.Columns[i].Name, v)));
-                    foreach (Dictionary<string, object> row in hontai.Rows.Where(r => hontai.Matches(r, key.Where(k => k.Key != "NARABI_JUN").ToDictionary(k => k.Key, k => k.Value)))) row["NARABI_JUN"] = key["NARABI_JUN"];
-                }
+                foreach (Dictionary<string, object> row in hontai.Rows.Where(r => hontai.Matches(r, key.Where(k => k.Key != "NARABI_JUN").ToDictionary(k => k.Key, k => k.Value)))) row["NARABI_JUN"] = key["NARABI_JUN"];
             }
             return result(call.Procedure.Output, written);
         }
 
         /// <summary>
-        /// 本体キー（テーブル値パラメータ UdtTateguHontaiKeyInf）のどれかと、スカラー値に合う行
+        /// 建具（TYPE_BETSU_FLG 0）・型別建具（1）の廻りと廻り規格を、削除フラグの立つほうだけ消す
         /// </summary>
         private CallResult writeTateguMawariIkatsu(Call call)
         {
@@ -544,14 +527,6 @@ namespace SqlServerStandIn
             return new CallResult();
         }
 
-        private CallResult readByTateguHontaiKeys(Call call)
-        {
-            Table output = store.Table(call.Database, call.Procedure.Output.Name), keys = store.Table(call.Database, "UdtTateguHontaiKeyInf");
-            List<Dictionary<string, object>> sent = call.Tables["UdtTateguHontaiKeyInf"].Rows
-                .Select(values => keys.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(keys.Columns[i].Name, v)))).ToList();
-            return result(call.Procedure.Output, output.Rows.Where(row => output.Matches(row, call.Scalars) && sent.Any(key => output.Matches(row, key))));
-        }
-
         /// <summary>
         /// 処理区分 1:追加、2:更新 は送られた行と同じログインID（なければユーザー名）の行を置き換え、3:削除 は消す。
         /// 追加でログインIDがなければ次の番号
@@ -559,9 +534,8 @@ namespace SqlServerStandIn
         private CallResult writeLoginUser(Call call)
         {
             Table table = store.Table(call.Database, "UdtMstUserInf");
-            foreach (object[] values in call.Tables.Values.SelectMany(t => t.Rows))
+            foreach (Dictionary<string, object> row in tableRows(call, table.Name))
             {
-                Dictionary<string, object> row = table.NewRow(values.Select((v, i) => new KeyValuePair<string, object>(table.Columns[i].Name, v)));
                 string key = row["LOGIN_ID"] != null ? "LOGIN_ID" : "USER_NM";
                 table.Rows.RemoveAll(r => table.Matches(r, new Dictionary<string, object> { { key, row[key] } }));
                 if (Convert.ToInt32(call.Scalars["SHORI_KBN"]) == 3) continue;
@@ -591,18 +565,16 @@ namespace SqlServerStandIn
         private CallResult writeProofError(Call call)
         {
             Table table = store.Table(call.Database, "UdtProofErrorInf");
-            List<Dictionary<string, object>> rows = call.Tables.Values.SelectMany(t => t.Rows).Select(row => table.NewRow(row.Select((value, i) =>
-                new KeyValuePair<string, object>(table.Columns[i].Name, value)))).ToList();
+            List<Dictionary<string, object>> rows = tableRows(call, table.Name);
             // 送られた行と同じキーの行を消し、エラーコードのある行（キーだけの行でない）を足す
-            table.Rows.RemoveAll(old => rows.Any(row => PROOF_ERROR_KEYS.All(key => Equals(valueOf(old, key), valueOf(row, key)))));
+            removeByKeys(table, rows, PROOF_ERROR_KEYS);
             table.Rows.AddRange(rows.Where(row => valueOf(row, "ERROR_CD") != null));
             return new CallResult();
         }
 
         private CallResult readError(Call call)
         {
-            int count = store.Table(call.Database, "UdtProofErrorInf").Rows.Count(row => valueOf(row, "ERROR_CD") != null);
-            return result(catalogue.Record("UdtNumericInf"), new[] { new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "SUCHI", count } } });
+            return suchi(call, store.Table(call.Database, "UdtProofErrorInf").Rows.Count(row => valueOf(row, "ERROR_CD") != null));
         }
 
         /// <summary>
@@ -650,8 +622,8 @@ namespace SqlServerStandIn
         {
             Table teikei = store.Table(call.Database, "UdtShiageHeyaTeikeiInf");
             List<Dictionary<string, object>> rooms = tableRows(call, teikei.Name);
-            int count = teikei.Rows.Count(row => teikei.Matches(row, call.Scalars)
-                && rooms.Any(room => room.ContainsKey("HEYA_NM") && teikei.Matches(row, new Dictionary<string, object> { { "HEYA_NM", room["HEYA_NM"] } })));
+            int count = matching(call, teikei.Name).Count(row =>
+                rooms.Any(room => room.ContainsKey("HEYA_NM") && teikei.Matches(row, new Dictionary<string, object> { { "HEYA_NM", room["HEYA_NM"] } })));
             return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "RECORD_COUNT", count } } });
         }
 
@@ -705,7 +677,7 @@ namespace SqlServerStandIn
         private CallResult readIshitsuShukeiTotalList(Call call)
         {
             Table hiroi = store.Table(call.Database, call.Procedure.Output.Name);
-            var totals = hiroi.Rows.Where(row => hiroi.Matches(row, call.Scalars))
+            var totals = matching(call, hiroi.Name)
                 .GroupBy(row => valueOf(row, "BUI_CD_KBN") + "/" + valueOf(row, "SHIAGE_CD"))
                 .Select(finish =>
                 {
@@ -721,8 +693,8 @@ namespace SqlServerStandIn
 
         private CallResult readShiageCdSearchList(Call call)
         {
-            Table heya = store.Table(call.Database, "UdtShiageHeyaInf"), hiroi = store.Table(call.Database, "UdtShiageHiroiInf");
-            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars) && hiroi.Rows.Any(row => hiroi.Matches(row, new Dictionary<string, object>
+            Table hiroi = store.Table(call.Database, "UdtShiageHiroiInf");
+            return result(call.Procedure.Output, matching(call, "UdtShiageHeyaInf").Where(room => hiroi.Rows.Any(row => hiroi.Matches(row, new Dictionary<string, object>
             {
                 { "BUI_CD_KBN", valueOf(call.Scalars, "BUI_CD_KBN") }, { "SHIAGE_CD", valueOf(call.Scalars, "SHIAGE_CD") },
                 { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
@@ -737,16 +709,19 @@ namespace SqlServerStandIn
             {
                 { "TYPE_BETSU_FLG", valueOf(room, "TYPE_BETSU_FLG") }, { "SHIAGE_HEYA_NO", valueOf(room, "SHIAGE_HEYA_NO") },
             };
-            return result(call.Procedure.Output, heya.Rows.Where(room => heya.Matches(room, call.Scalars)
-                && memory.Rows.Any(row => memory.Matches(row, key(room)))
+            return result(call.Procedure.Output, matching(call, heya.Name).Where(room =>
+                memory.Rows.Any(row => memory.Matches(row, key(room)))
                 && !excluded.Any(k => heya.Matches(room, k))).ToList());
         }
 
-        private CallResult readByRoomKeys(Call call, Type record)
+        /// <summary>
+        /// レコード型 record の表の、スカラー値に合い、キーのテーブル値パラメータ keyParameter の行のどれかに合う行
+        /// </summary>
+        private CallResult readByKeys(Call call, Type record, string keyParameter)
         {
             Table output = store.Table(call.Database, record.Name);
-            List<Dictionary<string, object>> keys = tableRows(call, "UdtShiageHeyaKeyInf");
-            return result(record, output.Rows.Where(row => output.Matches(row, call.Scalars) && keys.Any(key => output.Matches(row, key))));
+            List<Dictionary<string, object>> keys = tableRows(call, keyParameter);
+            return result(record, matching(call, record.Name).Where(row => keys.Any(key => output.Matches(row, key))));
         }
 
         /// <summary>
@@ -781,11 +756,11 @@ namespace SqlServerStandIn
                         numbers.TryGetValue(valueOf(row, FLG) + "/" + valueOf(row, KARI), out object no);
                         row[NO] = no;
                     }
-                    table.Rows.RemoveAll(row => rooms.Any(room => Equals(valueOf(row, FLG), valueOf(room, FLG)) && Equals(valueOf(row, NO), valueOf(room, NO))));
+                    removeByKeys(table, rooms, FLG, NO);
                 }
                 else
                 {
-                    table.Rows.RemoveAll(row => rows.Any(r => valueOf(r, key) != null && Equals(valueOf(row, key), valueOf(r, key))));
+                    removeByKeys(table, rows.Where(r => valueOf(r, key) != null), key);
                 }
                 table.Rows.AddRange(rows.Where(row => !Equals(valueOf(row, "UPDATE_CD"), "D")));
             }
@@ -809,9 +784,7 @@ namespace SqlServerStandIn
             {
                 foreach (string parameter in call.Tables.Keys)
                 {
-                    Table work = store.Table(database, subject + "." + parameter);
-                    work.Rows.Clear();
-                    work.Rows.AddRange(tableRows(call, parameter).Select(row => work.NewRow(row)));
+                    store.Table(database, subject + "." + parameter).SetRows(tableRows(call, parameter));
                 }
             }
             else
@@ -819,9 +792,7 @@ namespace SqlServerStandIn
                 string prefix = DOCKING_WORK + subject + ".";
                 foreach (Table work in database.Tables.Values.Where(t => t.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase) && t.Rows.Count > 0).ToList())
                 {
-                    Table table = store.Table(database, work.Name.Substring(prefix.Length));
-                    table.Rows.Clear();
-                    table.Rows.AddRange(work.Rows.Select(row => table.NewRow(row)));
+                    store.Table(database, work.Name.Substring(prefix.Length)).SetRows(work.Rows);
                 }
             }
             return new CallResult();
@@ -848,59 +819,51 @@ namespace SqlServerStandIn
                 table.Rows.RemoveAll(row => table.Matches(row, key));
                 table.Rows.AddRange(tableRows(call, name).Select(row => table.NewRow(row.Where(v => v.Key != MOKUZAI_HEYA_NO).Concat(key))));
             }
-            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", no } } });
+            return suchi(call, no);
         }
 
         /// <summary>
-        /// SHORI_KBN 1：開始、2：切替え（元の部屋を離す）、3：解除。先の部屋を他の利用者が使用中なら SUCHI = 1
+        /// 木材部屋の使用中：先の部屋を他の利用者が使用中なら SUCHI = 1
         /// </summary>
         private CallResult writeMokuzaiRecHaita(Call call)
         {
-            Table haita = store.Table(call.Database, MOKUZAI_HAITA_TABLE);
-            string user = call.Text("USER_NM");
-            int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
-            int used = 0;
-            if (kbn != 1)
-            {
-                haita.Rows.RemoveAll(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), valueOf(call.Scalars, "MOTO_MOKUZAI_HEYA_NO")) && Equals(valueOf(row, "USER_NM"), user));
-            }
-            if (kbn != 3)
-            {
-                object no = valueOf(call.Scalars, "SAKI_MOKUZAI_HEYA_NO");
-                Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, MOKUZAI_HEYA_NO), no));
-                if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { MOKUZAI_HEYA_NO, no }, { "USER_NM", user } }));
-                else if (!Equals(valueOf(lockRow, "USER_NM"), user)) used = 1;
-            }
-            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", used } } });
+            bool free = recHaita(call, MOKUZAI_HAITA_TABLE, MOKUZAI_HEYA_NO, new[] { valueOf(call.Scalars, "MOTO_MOKUZAI_HEYA_NO") }, new[] { valueOf(call.Scalars, "SAKI_MOKUZAI_HEYA_NO") });
+            return suchi(call, free ? 0 : 1);
         }
 
         /// <summary>
-        /// SHORI_KBN 1：開始、2：切替え（元の鏡を離す）、3：解除。鏡は集計コード1～6で見分ける。
-        /// 先の鏡をすべて使えれば（他の利用者が使用中でなければ）SUCHI = 1
+        /// 科目別集計の鏡（集計コード1～6で見分ける）の使用中：先の鏡をすべて使えれば SUCHI = 1
         /// </summary>
         private CallResult writeKamokuShukeiRecHaita(Call call)
         {
-            Table haita = store.Table(call.Database, "KamokuShukeiRecHaita");
-            Func<string, List<string>> kagami = parameter => tableRows(call, parameter)
-                .Select(row => string.Join("/", Enumerable.Range(1, 6).Select(i => valueOf(row, "SHUKEI_CD_KBN_" + i)))).ToList();
+            Func<string, object[]> kagami = parameter => tableRows(call, parameter).Select(row => (object)string.Join("/", KAGAMI_KEYS.Select(key => valueOf(row, key)))).ToArray();
+            return suchi(call, recHaita(call, "KamokuShukeiRecHaita", "KAGAMI", kagami("MOTO_UdtKamokuKagamiInf"), kagami("SAKI_UdtKamokuKagamiInf")) ? 1 : 0);
+        }
+
+        /// <summary>
+        /// 使用中（排他）の表 tableName（keyColumn, USER_NM）。SHORI_KBN 1：開始、2：切替え（元 moto を離す）、3：解除。
+        /// 先 saki のどれかを他の利用者が使用中なら false
+        /// </summary>
+        private bool recHaita(Call call, string tableName, string keyColumn, object[] moto, object[] saki)
+        {
+            Table haita = store.Table(call.Database, tableName);
             string user = call.Text("USER_NM");
             int kbn = Convert.ToInt32(valueOf(call.Scalars, "SHORI_KBN"));
-            int usable = 1;
+            bool free = true;
             if (kbn != 1)
             {
-                List<string> moto = kagami("MOTO_UdtKamokuKagamiInf");
-                haita.Rows.RemoveAll(row => moto.Contains(valueOf(row, "KAGAMI") as string) && Equals(valueOf(row, "USER_NM"), user));
+                haita.Rows.RemoveAll(row => moto.Contains(valueOf(row, keyColumn)) && Equals(valueOf(row, "USER_NM"), user));
             }
             if (kbn != 3)
             {
-                foreach (string key in kagami("SAKI_UdtKamokuKagamiInf"))
+                foreach (object key in saki)
                 {
-                    Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, "KAGAMI"), key));
-                    if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { "KAGAMI", key }, { "USER_NM", user } }));
-                    else if (!Equals(valueOf(lockRow, "USER_NM"), user)) usable = 0;
+                    Dictionary<string, object> lockRow = haita.Rows.FirstOrDefault(row => Equals(valueOf(row, keyColumn), key));
+                    if (lockRow == null) haita.Rows.Add(haita.NewRow(new Dictionary<string, object> { { keyColumn, key }, { "USER_NM", user } }));
+                    else if (!Equals(valueOf(lockRow, "USER_NM"), user)) free = false;
                 }
             }
-            return result(call.Procedure.Output, new[] { new Dictionary<string, object> { { "SUCHI", usable } } });
+            return free;
         }
 
         /// <summary>
@@ -920,6 +883,15 @@ namespace SqlServerStandIn
                 return row;
             });
             return result(call.Procedure.Output, rows.ToList());
+        }
+
+        /// <summary>
+        /// 物件の排他（HaitaSeigyo）の行のうち where に合うものの利用者名とデータベース名
+        /// </summary>
+        private CallResult haitaUsers(Call call, Func<Dictionary<string, object>, bool> where)
+        {
+            return result(call.Procedure.Output, store.Table(call.Database, "HaitaSeigyo").Rows.Where(where)
+                .Select(row => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "USER_NM", row["USER_NM"] }, { "DB_NM", row["DN_NM"] } }).ToList());
         }
 
         private CallResult deleteTablesData(Call call)
@@ -944,6 +916,14 @@ namespace SqlServerStandIn
             var table = new Table();
             table.Columns.Add(new Column("MOJI", typeof(string)));
             return result(table, rows);
+        }
+
+        /// <summary>
+        /// 数値1つの行（UdtNumericInf の SUCHI）
+        /// </summary>
+        private CallResult suchi(Call call, object value)
+        {
+            return result(call.Procedure.Output ?? catalogue.Record("UdtNumericInf"), new[] { new Dictionary<string, object> { { "SUCHI", value } } });
         }
 
         /// <summary>
@@ -975,11 +955,19 @@ namespace SqlServerStandIn
         private List<Dictionary<string, object>> tableRows(Call call, string parameter)
         {
             TableValue value;
-            Type record;
             if (!call.Tables.TryGetValue(parameter, out value)) return new List<Dictionary<string, object>>();
-            Table table = store.Table(call.Database, call.Procedure != null && call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
+            Table table = tableOf(call, parameter);
             return value.Rows.Select(row => table.NewRow(row.Select((v, i) =>
                 new KeyValuePair<string, object>(i < table.Columns.Count ? table.Columns[i].Name : "COLUMN" + (i + 1), v)))).ToList();
+        }
+
+        /// <summary>
+        /// テーブル値パラメータの行が入る表（そのレコード型の表、型がなければパラメータ名の表）
+        /// </summary>
+        private Table tableOf(Call call, string parameter)
+        {
+            Type record;
+            return store.Table(call.Database, call.Procedure != null && call.Procedure.Tables.TryGetValue(parameter, out record) ? record.Name : parameter);
         }
 
         private CallResult result(Type record, IEnumerable<Dictionary<string, object>> rows)

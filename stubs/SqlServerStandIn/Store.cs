@@ -52,6 +52,14 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
+        /// 行を、列名 → 値 の行（NewRow で作ったもの）で置き換える
+        /// </summary>
+        public void SetRows(IEnumerable<Dictionary<string, object>> rows)
+        {
+            Rows = rows.Select(row => NewRow(row)).ToList();
+        }
+
+        /// <summary>
         /// 行が条件（列名 → 値）に合うか。表にない名前と NULL の値は条件にしない
         /// </summary>
         public bool Matches(Dictionary<string, object> row, IDictionary<string, object> conditions)
@@ -115,14 +123,6 @@ namespace SqlServerStandIn
         public bool Exists(string name)
         {
             return databases.ContainsKey(name);
-        }
-
-        /// <summary>
-        /// データベース名の一覧
-        /// </summary>
-        public IEnumerable<string> Names
-        {
-            get { return databases.Keys.ToList(); }
         }
 
         /// <summary>

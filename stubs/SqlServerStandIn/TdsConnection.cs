@@ -82,7 +82,7 @@ namespace SqlServerStandIn
         /// <summary>
         /// サーバーの照合順序 Japanese_CI_AS（LCID 0x0411：コードページ 932）
         /// </summary>
-        private static readonly byte[] COLLATION = { 0x11, 0x04, 0xD0, 0x00, 0x00 };
+        internal static readonly byte[] COLLATION = { 0x11, 0x04, 0xD0, 0x00, 0x00 };
 
         /// <summary>
         /// TDS 7.4
@@ -476,7 +476,7 @@ namespace SqlServerStandIn
             else if (t == typeof(DateTime)) { Write((byte)0x2A); Write((byte)7); }
             else if (t == typeof(Guid)) { Write((byte)0x24); Write((byte)16); }
             else if (t == typeof(byte[])) { Write((byte)0xA5); Write((ushort)0xFFFF); }
-            else { Write((byte)0xE7); Write((ushort)0xFFFF); Write(new byte[] { 0x11, 0x04, 0xD0, 0x00, 0x00 }); }
+            else { Write((byte)0xE7); Write((ushort)0xFFFF); Write(TdsConnection.COLLATION); }
         }
 
         /// <summary>
