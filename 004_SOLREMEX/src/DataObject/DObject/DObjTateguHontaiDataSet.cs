@@ -11,12 +11,21 @@ namespace SOLREMEX.DataObject.DObject
     [DataContract]
     public class DObjTateguHontaiDataSet : KDataObjectBase
     {
+        /// <summary>
+        /// 建具本体情報
+        /// </summary>
         [DataMember]
         public IEnumerable<UdtTateguHontaiInf> HontaiData { get; set; }
 
+        /// <summary>
+        /// 建具本体規格情報
+        /// </summary>
         [DataMember]
         public IEnumerable<UdtTateguHontaiKikakuInf> KikakuData { get; set; }
 
+        /// <summary>
+        /// 建具廻り登録データ
+        /// </summary>
         [DataMember]
         public DObjTateguMawariDataSet MawariDataSet { get; set; }
     }

@@ -11,9 +11,15 @@ namespace SOLREMEX.DataObject.DObject
     [DataContract]
     public class DObjTateguMawariDataSet : KDataObjectBase
     {
+        /// <summary>
+        /// 建具廻り情報
+        /// </summary>
         [DataMember]
         public IEnumerable<UdtTateguMawariInf> MawariData { get; set; }
 
+        /// <summary>
+        /// 建具廻り規格情報
+        /// </summary>
         [DataMember]
         public IEnumerable<UdtTateguMawariKikakuInf> KikakuData { get; set; }
     }

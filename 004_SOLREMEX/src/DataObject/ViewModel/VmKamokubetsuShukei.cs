@@ -73,7 +73,7 @@ namespace SOLREMEX.DataObject.ViewModel
         /// <summary>
         /// Collections start null, so a binding sees no items until one is assigned.
         /// </summary>
-        private ObservableCollection<VmTree<UdtKamokuKagamiInf>> _TreeData;
+        private ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>> _TreeData;
         private ObservableCollection<VmKamokuBetsuShukeiInf> _GridData;
         private ObservableCollection<UdtKamokuBetsuShukeiComboInf> _KamokuNameList;
         private ObservableCollection<UdtKamokuBetsuShukeiComboInf> _ShukeiNameList;
@@ -459,7 +459,7 @@ namespace SOLREMEX.DataObject.ViewModel
         }
 
         [DataMemberAttribute]
-        public ObservableCollection<VmTree<UdtKamokuKagamiInf>> TreeData
+        public ObservableCollection<ZENRARIA.DataObject.ViewModel.VmTree<UdtKamokuKagamiInf>> TreeData
         {
             get { return _TreeData; }
             set
