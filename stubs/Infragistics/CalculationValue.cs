@@ -53,10 +53,5 @@ namespace Infragistics.Calculations.Engine
             }
             return Convert.ToDecimal(this.Value, CultureInfo.InvariantCulture);
         }
-
-        public override string ToString()
-        {
-            return Convert.ToString(this.Value, CultureInfo.InvariantCulture);
-        }
     }
 }

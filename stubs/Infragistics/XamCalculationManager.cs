@@ -16,7 +16,7 @@ namespace Infragistics.Calculations
         /// <summary>
         /// 0 で除算したときのエラー値
         /// </summary>
-        public const string DIV_ZERO = "#DIV/0!";
+        private const string DIV_ZERO = "#DIV/0!";
 
         private string _formula;
         private int _pos;

@@ -21,16 +21,6 @@ namespace System.ServiceProcess
     }
 
     /// <summary>
-    /// 待った状態にならないまま時間切れになった
-    /// </summary>
-    public class TimeoutException : SystemException
-    {
-        public TimeoutException(string message) : base(message)
-        {
-        }
-    }
-
-    /// <summary>
     /// 1つのサービスの状態を調べ、開始・停止する
     /// </summary>
     public class ServiceController : IDisposable

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;

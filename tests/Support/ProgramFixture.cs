@@ -35,6 +35,21 @@ namespace ZENSAVEL.Tests.Support
         public static string AppFolder { get { return sqlServer.Value.Item2; } }
 
         /// <summary>
+        /// 要求の接続情報（DBConnection）
+        /// </summary>
+        public static readonly object Connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+
+        /// <summary>
+        /// アプリケーションフォルダのシステムフォルダ（App_Data/F90_/…）を作って返す
+        /// </summary>
+        public static string SystemFolder(string name)
+        {
+            string folder = Path.Combine(AppFolder, "App_Data", "F90_", name);
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        /// <summary>
         /// SQL Server の代わり（stubs/SqlServerStandIn、初期データ seed.json）と、それを指す Web.config のアプリケーションフォルダ。
         /// 実行中に1つ、プログラムより先に起動し、終わりに止める
         /// </summary>

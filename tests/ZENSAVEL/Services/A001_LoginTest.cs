@@ -9,8 +9,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class A001_LoginTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public A001_LoginTest(ProgramFixture program)
@@ -26,29 +24,29 @@ namespace ZENSAVEL.Tests.Services
         {
             string status;
             UdtMstKihonInf kihon = program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection",
-                new { DBConnection = connection, DoStrictConnectionCheck = false }, out status);
+                new { DBConnection = ProgramFixture.Connection, DoStrictConnectionCheck = false }, out status);
             Assert.Equal("NORMALLY", status);
             Assert.Equal("C:", kihon.SERVER_DRIVE);
 
-            Assert.Contains("管理者", program.Call<List<string>>("A001_Login.svc/GetUserNameList", new { DBConnection = connection }, out status));
+            Assert.Contains("管理者", program.Call<List<string>>("A001_Login.svc/GetUserNameList", new { DBConnection = ProgramFixture.Connection }, out status));
 
             string m1 = Guid.NewGuid().ToString("N"), m2 = Guid.NewGuid().ToString("N");
             UdtMstUserInf user = program.Call<UdtMstUserInf>("A001_Login.svc/CheckUser",
-                new { DBConnection = connection, UserName = "管理者", Password = "", MacAddress = m1 }, out status);
+                new { DBConnection = ProgramFixture.Connection, UserName = "管理者", Password = "", MacAddress = m1 }, out status);
             Assert.Equal("NORMALLY", status);
             Assert.Equal("", user.PASSWORD);
             Assert.Equal("1", user.LOGIN_ID);
 
             Assert.Null(program.Call<UdtMstUserInf>("A001_Login.svc/CheckUser",
-                new { DBConnection = connection, UserName = "管理者", Password = "", MacAddress = m2 }, out status));
+                new { DBConnection = ProgramFixture.Connection, UserName = "管理者", Password = "", MacAddress = m2 }, out status));
             Assert.Equal("ERROR_CONFLICT_USER_USING", status);
 
-            program.Call<object>("A001_Login.svc/Logout", new { DBConnection = connection, UserName = "管理者", MacAddress = m1 }, out status);
+            program.Call<object>("A001_Login.svc/Logout", new { DBConnection = ProgramFixture.Connection, UserName = "管理者", MacAddress = m1 }, out status);
             Assert.Equal("NORMALLY", status);
 
             Assert.NotNull(program.Call<UdtMstUserInf>("A001_Login.svc/CheckUser",
-                new { DBConnection = connection, UserName = "管理者", Password = "", MacAddress = m2 }, out status));
-            program.Call<object>("A001_Login.svc/Logout", new { DBConnection = connection, UserName = "管理者", MacAddress = m2 }, out status);
+                new { DBConnection = ProgramFixture.Connection, UserName = "管理者", Password = "", MacAddress = m2 }, out status));
+            program.Call<object>("A001_Login.svc/Logout", new { DBConnection = ProgramFixture.Connection, UserName = "管理者", MacAddress = m2 }, out status);
         }
 
         /// <summary>
@@ -59,7 +57,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string status;
             Assert.Null(program.Call<UdtMstUserInf>("A001_Login.svc/CheckUser",
-                new { DBConnection = connection, UserName = "管理者", Password = "x", MacAddress = "M" }, out status));
+                new { DBConnection = ProgramFixture.Connection, UserName = "管理者", Password = "x", MacAddress = "M" }, out status));
             Assert.Equal("ERROR_UNAUTHORIZED_USER", status);
 
             program.Call<object>("A001_Login.svc/StartService", "LOCAL\\NOSUCH\tSTART", out status);

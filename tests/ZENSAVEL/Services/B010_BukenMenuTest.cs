@@ -12,8 +12,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class B010_BukenMenuTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public B010_BukenMenuTest(ProgramFixture program)
@@ -24,7 +22,7 @@ namespace ZENSAVEL.Tests.Services
         private void register(string buken, string folder)
         {
             string status;
-            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = connection, ShoriKubun = 1,
+            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = ProgramFixture.Connection, ShoriKubun = 1,
                 UdtMstBukenKanriInf = new UdtMstBukenKanriInf { BUKEN_NM = buken, BUKEN_FOLDER = folder } }, out status);
         }
 
@@ -41,16 +39,16 @@ namespace ZENSAVEL.Tests.Services
 
             string status;
             List<UdtBukenInf> list = program.Call<List<UdtBukenInf>>("B010_BukenMenu.svc/GetBukenList",
-                new { DBConnection = connection, BukenFolder = folder, UserName = "管理者" }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenFolder = folder, UserName = "管理者" }, out status);
             Assert.Equal("OK", status);
             Assert.Equal(new[] { "P1" + id, "P2" + id }, list.Select(b => b.BUKEN_NM).OrderBy(n => n));
 
             list = program.Call<List<UdtBukenInf>>("B010_BukenMenu.svc/GetBukenList",
-                new { DBConnection = connection, BukenFolder = folder, UserName = "管理者", BukenName = "P1" + id }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenFolder = folder, UserName = "管理者", BukenName = "P1" + id }, out status);
             Assert.Equal(new[] { "P1" + id }, list.Select(b => b.BUKEN_NM));
 
             list = program.Call<List<UdtBukenInf>>("B010_BukenMenu.svc/GetBukenList",
-                new { DBConnection = connection, BukenFolder = folder, UserName = "管理者", BukenName = "P3" + id }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenFolder = folder, UserName = "管理者", BukenName = "P3" + id }, out status);
             Assert.Equal("OK", status);
             Assert.Equal("G" + id, list.Single().BUKEN_FOLDER);
         }
@@ -62,19 +60,19 @@ namespace ZENSAVEL.Tests.Services
         public void CollectionRecordsVersionAndFolderDelete()
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
-            program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo1Inf", new { DBConnection = connection, BukenName = buken,
+            program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo1Inf", new { DBConnection = ProgramFixture.Connection, BukenName = buken,
                 Gaiyo1Inf = new UdtGaiyo1Inf { BUKEN_NO = 1, GYO_NO = 1, KOJI_NM = "工事A" }, UdtMstComOptionInf = new { } }, out status);
 
             WsFNCollection collection = program.Call<WsFNCollection>("B010_BukenMenu.svc/ReadCollectionBukenRecords",
-                new { DBConnection = connection, TaishoBukenInf = new { BUKEN_NO = 1, BUKEN_NM = buken } }, out status);
+                new { DBConnection = ProgramFixture.Connection, TaishoBukenInf = new { BUKEN_NO = 1, BUKEN_NM = buken } }, out status);
             Assert.Equal("OK", status);
             Assert.Equal("工事A", collection.Gaiyo1Inf.Single().KOJI_NM);
             Assert.NotNull(collection.BuiShiryoComInf);
             Assert.NotNull(collection.BuiShiryoSuryoInf);
 
-            Assert.NotNull(program.Call<UdtStringInf>("B010_BukenMenu.svc/GetSqlServerVersion", new { DBConnection = connection }, out status).MOJI);
+            Assert.NotNull(program.Call<UdtStringInf>("B010_BukenMenu.svc/GetSqlServerVersion", new { DBConnection = ProgramFixture.Connection }, out status).MOJI);
             Assert.Equal("OK", status);
-            Assert.True(program.Call<UdtDataCapacity>("B010_BukenMenu.svc/ReadHDDVolume", connection, out status).AKI_YORYO > 0);
+            Assert.True(program.Call<UdtDataCapacity>("B010_BukenMenu.svc/ReadHDDVolume", ProgramFixture.Connection, out status).AKI_YORYO > 0);
             Assert.Equal("OK", status);
 
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

@@ -7,8 +7,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class B010_InputOptionCodeTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public B010_InputOptionCodeTest(ProgramFixture program)
@@ -23,13 +21,13 @@ namespace ZENSAVEL.Tests.Services
         public void OptionCodeIsWrittenToTheBaseInformation()
         {
             string status;
-            UdtMstKihonInf before = program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", new { DBConnection = connection }, out status);
+            UdtMstKihonInf before = program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", new { DBConnection = ProgramFixture.Connection }, out status);
 
-            program.Call<object>("B010_InputOptionCode.svc/UpdateKihoninf", new { DBConnection = connection, OptionCode = 7 }, out status);
+            program.Call<object>("B010_InputOptionCode.svc/UpdateKihoninf", new { DBConnection = ProgramFixture.Connection, OptionCode = 7 }, out status);
             Assert.Equal("OK", status);
-            Assert.Equal(7, program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", new { DBConnection = connection }, out status).KIHON_INF_OPT);
+            Assert.Equal(7, program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", new { DBConnection = ProgramFixture.Connection }, out status).KIHON_INF_OPT);
 
-            program.Call<object>("B010_InputOptionCode.svc/UpdateKihoninf", new { DBConnection = connection, OptionCode = before.KIHON_INF_OPT }, out status);
+            program.Call<object>("B010_InputOptionCode.svc/UpdateKihoninf", new { DBConnection = ProgramFixture.Connection, OptionCode = before.KIHON_INF_OPT }, out status);
         }
     }
 }

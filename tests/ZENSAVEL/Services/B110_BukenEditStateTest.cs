@@ -23,17 +23,14 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void UserHoldingTheProjectIsListedUntilReleased()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status = null;
             Func<List<UdtBukenHenshushaRet>> editors = () => program.Call<List<UdtBukenHenshushaRet>>("B110_BukenEditState.svc/GetBukenEditStateList",
-                new { DBConnection = connection, BukenName = buken }, out status);
-            Action<int> control = haitaKbn => program.Call<UdtHaitaStatus>("Z010_ExclusionUtility.svc/ExclusionControl",
-                new { DBConnection = connection, HaitaKbn = haitaKbn, UserNm = "U1", BukenNm = buken, CheckKaihoKbn = 0 }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
 
-            control(1);
+            Z010_ExclusionUtilityTest.Control(program, buken, 1, "U1");
             Assert.Equal(new[] { "U1:" + buken }, editors().Select(e => e.USER_NM + ":" + e.DB_NM));
             Assert.Equal("OK", status);
-            control(2);
+            Z010_ExclusionUtilityTest.Control(program, buken, 2, "U1");
             Assert.Empty(editors());
         }
     }

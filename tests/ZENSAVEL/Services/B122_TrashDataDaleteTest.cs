@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using SOLREMEX.DataObject.WebService;
 using Xunit;
 using ZENSAVEL.Tests.Support;
@@ -23,24 +22,22 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void TrashedDatabaseFilesAreDeleted()
         {
-            string trash = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TRASH");
+            string trash = ProgramFixture.SystemFolder("TRASH");
             string name = "F90_T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Directory.CreateDirectory(trash);
             foreach (string extension in new[] { ".mdf", ".ldf" })
             {
                 File.WriteAllText(Path.Combine(trash, name + extension), "");
                 File.SetAttributes(Path.Combine(trash, name + extension), FileAttributes.ReadOnly);
             }
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
 
             string status;
-            program.Call<object>("B122_TrashDataDalete.svc/DeleteTrashFiles", new { DBConnection = connection, DeleteFiles = new[] { name } }, out status);
+            program.Call<object>("B122_TrashDataDalete.svc/DeleteTrashFiles", new { DBConnection = ProgramFixture.Connection, DeleteFiles = new[] { name } }, out status);
             Assert.Equal("OK", status);
             Assert.False(File.Exists(Path.Combine(trash, name + ".mdf")));
             Assert.False(File.Exists(Path.Combine(trash, name + ".ldf")));
             Assert.DoesNotContain(program.Call<WsTrashFileInf>("Z010_TrashFile.svc/GetTrashFileList", "LOCAL", out status).SaveBukenList, b => b.FileName == name);
 
-            program.Call<object>("B122_TrashDataDalete.svc/DeleteTrashFiles", new { DBConnection = connection, DeleteFiles = new[] { name } }, out status);
+            program.Call<object>("B122_TrashDataDalete.svc/DeleteTrashFiles", new { DBConnection = ProgramFixture.Connection, DeleteFiles = new[] { name } }, out status);
             Assert.Equal("NG", status);
         }
     }

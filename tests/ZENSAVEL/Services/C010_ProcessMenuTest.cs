@@ -20,17 +20,16 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void MissingDatabasesAreFlagged()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), missing = "F90_" + buken, status = null;
             Func<string, string, int> check = (meisho, shiage) => program.Call<int>("C010_ProcessMenu.svc/MeishoMasterCheck",
-                new { DBConnection = connection, BukenName = buken, MeishoMasterDBName = meisho, ShiageListFileDBName = shiage }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, MeishoMasterDBName = meisho, ShiageListFileDBName = shiage }, out status);
 
             Assert.Equal(0, check("F90_ＦＮ基本情報", "F90_ＦＮ基本情報"));
             Assert.Equal("SUCCESS", status);
             Assert.Equal(2, check("F90_ＦＮ基本情報", missing + "_L"));
             Assert.Equal(3, check(missing + "_M", missing + "_L"));
 
-            program.Call<object>("C010_ProcessMenu.svc/GetEditCheckInf", new { DBConnection = connection, BukenName = buken }, out status);
+            program.Call<object>("C010_ProcessMenu.svc/GetEditCheckInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
         }
     }

@@ -23,11 +23,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void ReplacedSymbolIsRead()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status = null;
             Func<string, string, string[], object> call = (operation, kigo, kais) => program.Call<object>("C100_TateguKigoBatchReplaceResult.svc/" + operation, new
             {
-                DBConnection = connection, BukenName = buken, TateguKigoBatchReplaceList = kais
+                DBConnection = ProgramFixture.Connection, BukenName = buken, TateguKigoBatchReplaceList = kais
                     .Select(kai => new UdtTateguIkatsuShiageHiroiInf { TATEGU_KIGO_CD = kigo, SHIAGE_KBN = 1, KAI_CD = kai }),
             }, out status);
             string[] floors = { "1F", "2F" };
@@ -40,7 +39,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal(false, call("CheckTateguIkatsuShiageHiroiList", "AW2", floors));
 
             Func<string, List<UdtTateguIkatsuShiageHiroiInf>> read = kigo => program.Call<List<UdtTateguIkatsuShiageHiroiInf>>(
-                "C100_TateguKigoBatchReplace.svc/ReadTateguKigoBatchReplaceList", new { DBConnection = connection, BukenName = buken, TateguKigo = kigo }, out status);
+                "C100_TateguKigoBatchReplace.svc/ReadTateguKigoBatchReplaceList", new { DBConnection = ProgramFixture.Connection, BukenName = buken, TateguKigo = kigo }, out status);
             Assert.Equal(2, read("AW2").Count);
             Assert.Empty(read("AW1"));
             // 一覧にない階の行は変わらない

@@ -23,11 +23,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void SymbolsAndTheRowsUsingOneAreListed()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             program.Call<object>("C100_TateguKigoBatchReplaceResult.svc/WriteTateguKigoBatchReplaceList", new
             {
-                DBConnection = connection, BukenName = buken, TateguKigoBatchReplaceList = new[]
+                DBConnection = ProgramFixture.Connection, BukenName = buken, TateguKigoBatchReplaceList = new[]
                 {
                     new UdtTateguIkatsuShiageHiroiInf { TATEGU_KIGO_CD = "AW1", SHIAGE_KBN = 1, NAIGAI_KBN = 1, KAI_CD = "1F" },
                     new UdtTateguIkatsuShiageHiroiInf { TATEGU_KIGO_CD = "AW1", SHIAGE_KBN = 1, NAIGAI_KBN = 1, KAI_CD = "2F" },
@@ -36,12 +35,12 @@ namespace ZENSAVEL.Tests.Services
             }, out status);
 
             List<UdtTateguKigoInfo> symbols = program.Call<List<UdtTateguKigoInfo>>("C100_TateguKigoBatchReplace.svc/ReadTateguKigoList",
-                new { DBConnection = connection, BukenName = buken }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(new[] { "AW1", "SD1" }, symbols.Select(s => s.TATEGU_KIGO_CD).OrderBy(s => s));
 
             List<UdtTateguIkatsuShiageHiroiInf> rows = program.Call<List<UdtTateguIkatsuShiageHiroiInf>>("C100_TateguKigoBatchReplace.svc/ReadTateguKigoBatchReplaceList",
-                new { DBConnection = connection, BukenName = buken, TateguKigo = "AW1", ShiageKubun = 1 }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, TateguKigo = "AW1", ShiageKubun = 1 }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(new[] { "1F", "2F" }, rows.Select(r => r.KAI_CD).OrderBy(s => s));
         }

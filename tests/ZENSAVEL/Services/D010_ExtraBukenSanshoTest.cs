@@ -21,18 +21,17 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void OtherSystemProjectsAreReadByKnownNamesOnly()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
             Assert.NotNull(program.Call<List<UdtExtraBukenListInf>>("D010_ExtraBukenSansho.svc/ReadExtraBukenList",
-                new { DBConnection = connection, EXTRA_SYSTEM_NAME = "RC" }, out status));
+                new { DBConnection = ProgramFixture.Connection, EXTRA_SYSTEM_NAME = "RC" }, out status));
             Assert.Equal("Success", status);
 
             Assert.Null(program.Call<List<UdtExtraBukenListInf>>("D010_ExtraBukenSansho.svc/ReadExtraBukenList",
-                new { DBConnection = connection, EXTRA_SYSTEM_NAME = "rc" }, out status));
+                new { DBConnection = ProgramFixture.Connection, EXTRA_SYSTEM_NAME = "rc" }, out status));
             Assert.Null(status);
 
             Assert.NotNull(program.Call<List<UdtGaiyo1Inf>>("D010_ExtraBukenSansho.svc/GetGaiyo1Inf",
-                new { DBConnection = connection, EXTRA_SYSTEM_NAME = "RC", BUKEN_NO = 1, BUKEN_NM = "R1" }, out status));
+                new { DBConnection = ProgramFixture.Connection, EXTRA_SYSTEM_NAME = "RC", BUKEN_NO = 1, BUKEN_NM = "R1" }, out status));
             Assert.Equal("Success", status);
         }
     }

@@ -23,17 +23,16 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void RegisteredCostItemsAreRead()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
-            program.Call<object>("D010_ShukeiPattern.svc/UpdateGaiyo3Kamoku", new { DBConnection = connection, BukenName = buken, UdtMstComOptionInf = new { },
+            program.Call<object>("D010_ShukeiPattern.svc/UpdateGaiyo3Kamoku", new { DBConnection = ProgramFixture.Connection, BukenName = buken, UdtMstComOptionInf = new { },
                 Gaiyo3KamokuInf = new[] { new UdtGaiyo3KamokuInf { GYO_NO = 1, SHUKEI_CD_KBN_1 = 10 }, new UdtGaiyo3KamokuInf { GYO_NO = 2, SHUKEI_CD_KBN_1 = 20 } } }, out status);
             Assert.Equal("SUCCESS", status);
 
-            List<UdtGaiyo3KamokuInf> items = program.Call<List<UdtGaiyo3KamokuInf>>("D010_ShukeiPattern.svc/GetGaiyo3Kamoku", new { DBConnection = connection, BukenName = buken }, out status);
+            List<UdtGaiyo3KamokuInf> items = program.Call<List<UdtGaiyo3KamokuInf>>("D010_ShukeiPattern.svc/GetGaiyo3Kamoku", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(new int?[] { 10, 20 }, items.OrderBy(i => i.GYO_NO).Select(i => i.SHUKEI_CD_KBN_1));
 
-            program.Call<List<UdtGaiyo3KamokuInf>>("D010_ShukeiPattern.svc/GetGaiyo3KamokuSakusei", new { DBConnection = connection, BukenName = buken, ShukeiPatternKbn = 1 }, out status);
+            program.Call<List<UdtGaiyo3KamokuInf>>("D010_ShukeiPattern.svc/GetGaiyo3KamokuSakusei", new { DBConnection = ProgramFixture.Connection, BukenName = buken, ShukeiPatternKbn = 1 }, out status);
             Assert.Equal("SUCCESS", status);
         }
     }

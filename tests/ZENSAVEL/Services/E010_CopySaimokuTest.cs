@@ -23,12 +23,11 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void CopyRunsForEachKnownCaller()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             // 仕上（ひろい区分 1）と木材（4）の細目
             program.Call<object>("E010_ShiageList.svc/WriteShiageList", new
             {
-                DBConnection = connection, BukenName = buken, ShiageListInf = new UdtShiageListInf[0], ShiageListKikakuInf = new UdtShiageListKikakuInf[0],
+                DBConnection = ProgramFixture.Connection, BukenName = buken, ShiageListInf = new UdtShiageListInf[0], ShiageListKikakuInf = new UdtShiageListKikakuInf[0],
                 ShiageListSaimokuInf = new[] { 1, 4 }.Select(kbn => new UdtShiageListSaimokuInf
                 {
                     UPDATE_CD = "I", HIROI_KBN = kbn, SHIAGE_KBN = 1, NAIGAI_KBN = 2, SAIMOKU_BUI_CD = "1", SAIMOKU = kbn * 10,
@@ -38,14 +37,14 @@ namespace ZENSAVEL.Tests.Services
             {
                 Assert.True(program.Call<bool>("E010_CopySaimoku.svc/WriteSaimokuCopyInf", new
                 {
-                    DBConnection = connection, BukenName = buken, FuncType = funcType, SaimokuCopyInf = 1,
+                    DBConnection = ProgramFixture.Connection, BukenName = buken, FuncType = funcType, SaimokuCopyInf = 1,
                     CopyMotoShiageKbn = 1, CopySakiShiageKbn = 2, CopyMotoNaigaiKbn = 2, CopySakiNaigaiKbn_Naibu = true, BuiCodeKbn = 1,
                 }, out status));
                 Assert.Equal("NORMAL_END", status);
             }
-            List<UdtShiageListSaimokuInf> read = program.Call<List<UdtShiageListSaimokuInf>>("E010_ShiageList.svc/ReadSaimokuList", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 1, BUI_CD_KBN = 1 }, out status);
+            List<UdtShiageListSaimokuInf> read = program.Call<List<UdtShiageListSaimokuInf>>("E010_ShiageList.svc/ReadSaimokuList", new { DBConnection = ProgramFixture.Connection, BukenName = buken, SHORI_KBN = 1, BUI_CD_KBN = 1 }, out status);
             Assert.Equal(new[] { "1:2:10", "1:2:40", "2:2:10", "2:2:40" }, read.Select(r => r.SHIAGE_KBN + ":" + r.NAIGAI_KBN + ":" + r.SAIMOKU).OrderBy(r => r, StringComparer.Ordinal));
-            Assert.False(program.Call<bool>("E010_CopySaimoku.svc/WriteSaimokuCopyInf", new { DBConnection = connection, BukenName = buken, FuncType = 4 }, out status));
+            Assert.False(program.Call<bool>("E010_CopySaimoku.svc/WriteSaimokuCopyInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken, FuncType = 4 }, out status));
             Assert.Null(status);
         }
     }

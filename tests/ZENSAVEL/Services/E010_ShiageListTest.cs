@@ -22,11 +22,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void RegisteredNamesAreCounted()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             program.Call<object>("E010_ShiageList.svc/WriteShiageList", new
             {
-                DBConnection = connection, BukenName = buken,
+                DBConnection = ProgramFixture.Connection, BukenName = buken,
                 ShiageListInf = new[]
                 {
                     new UdtShiageListInf { UPDATE_CD = "I", SHIAGE_LIST_NO = 1, SHIAGE_CD = "A01", SHIAGE_NM_JODAN = "床A" },
@@ -36,10 +35,10 @@ namespace ZENSAVEL.Tests.Services
             }, out status);
             Assert.Equal("SUCCESS", status);
 
-            Assert.Equal(2, program.Call<int>("E010_ShiageList.svc/GetShiageListCount", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 2 }, out status));
+            Assert.Equal(2, program.Call<int>("E010_ShiageList.svc/GetShiageListCount", new { DBConnection = ProgramFixture.Connection, BukenName = buken, SHORI_KBN = 2 }, out status));
             Assert.Equal("SUCCESS", status);
 
-            program.Call<WsShiageListData>("E010_ShiageList.svc/GetShiageListData", new { DBConnection = connection, BukenName = buken, ShiageKubunList = new object[0] }, out status);
+            program.Call<WsShiageListData>("E010_ShiageList.svc/GetShiageListData", new { DBConnection = ProgramFixture.Connection, BukenName = buken, ShiageKubunList = new object[0] }, out status);
             Assert.Equal("SUCCESS", status);
         }
     }

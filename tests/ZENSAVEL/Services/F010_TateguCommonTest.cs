@@ -25,7 +25,7 @@ namespace ZENSAVEL.Tests.Services
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             F010_TateguKigoInputTest.WriteBodies(program, buken, F010_TateguKigoInputTest.NewBody(1, "AW1"), F010_TateguKigoInputTest.NewBody(2, "AW2"), F010_TateguKigoInputTest.NewBody(3, "SD1"));
 
-            var request = new { DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken };
+            var request = new { DBConnection = ProgramFixture.Connection, BukenName = buken };
             Assert.Equal(3, program.Call<List<UdtTateguHontaiInf>>("F010_TateguCommon.svc/GetTateguHontaiList", request, out status).Count);
             Assert.Equal("READ_SUCCESSED", status);
             Assert.Equal(3, program.Call<List<UdtTateguHontaiInf>>("F010_TateguCommon.svc/GetTateguHontaiListIkatsu", request, out status).Count);

@@ -23,11 +23,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenBodyAndSurroundingAreReadBack()
         {
-            var connection = F010_TateguKigoInputTest.Connection;
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             WsQueryTateguWriteResult wrote = program.Call<WsQueryTateguWriteResult>("F010_TateguHiroi.svc/WriteTateguData", new
             {
-                DBConnection = connection, BukenName = buken, NeedWroteResult = true,
+                DBConnection = ProgramFixture.Connection, BukenName = buken, NeedWroteResult = true,
                 Hontai = new[] { new UdtTateguHontaiInf { UPDATE_CD = "I", KARI_TATEGU_HONTAI_NO = 1, TYPE_BETSU_FLG = false, TATEGU_KIGO_CD = "AW1", HABA = 1.8m, TAKASA = 2m, TATEGU_MENSEKI = 3.6m, KASHO = 1 } },
                 Mawari = new[] { new UdtTateguMawariInf { UPDATE_CD = "I", KARI_TATEGU_HONTAI_NO = 1, KARI_TATEGU_MAWARI_EDA_NO = 1, TYPE_BETSU_FLG = false, SHIAGE_NM_JODAN = "額縁", KEISAN_SHIKI = "1+2", SU = 3m } },
             }, out status);
@@ -36,13 +35,13 @@ namespace ZENSAVEL.Tests.Services
             Assert.NotNull(no);
             Assert.Equal(no, wrote.MawariList.Single().TATEGU_HONTAI_NO);
 
-            WsQueryTateguHontaiResult hontai = program.Call<WsQueryTateguHontaiResult>("F010_TateguHiroi.svc/GetTateguHontaiData", new { DBConnection = connection, BukenName = buken }, out status);
+            WsQueryTateguHontaiResult hontai = program.Call<WsQueryTateguHontaiResult>("F010_TateguHiroi.svc/GetTateguHontaiData", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(3.6m, hontai.HontaiList.Single().TATEGU_MENSEKI);
 
             WsQueryTateguMawariResult mawari = program.Call<WsQueryTateguMawariResult>("F010_TateguHiroi.svc/GetTateguMawariData", new
             {
-                DBConnection = connection, BukenName = buken, OrgKey = new UdtTateguHontaiKeyInf[0],
+                DBConnection = ProgramFixture.Connection, BukenName = buken, OrgKey = new UdtTateguHontaiKeyInf[0],
                 DstKey = new[] { new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = no } },
             }, out status);
             Assert.Equal("SUCCESS", status);

@@ -24,10 +24,10 @@ namespace ZENSAVEL.Tests.Services
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             Assert.NotNull(program.Call<List<UdtTateguKaibetsuSuryoInf>>("F010_TateguKaibetsuSuryo.svc/GetTateguKaibetsuSuryo",
-                new { DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, TypeBetsuFlag = false, NaigaiKubun = 1 }, out status));
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, TypeBetsuFlag = false, NaigaiKubun = 1 }, out status));
             Assert.Equal("SUCCESS", status);
             Assert.NotNull(program.Call<List<UdtTateguHontaiInf>>("F010_TateguKaibetsuSuryo.svc/GetTateguKaibetsuSuryoDelete",
-                new { DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken }, out status));
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status));
             Assert.Equal("SUCCESS", status);
         }
     }

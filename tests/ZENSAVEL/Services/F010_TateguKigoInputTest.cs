@@ -10,8 +10,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class F010_TateguKigoInputTest
     {
-        internal static readonly object Connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public F010_TateguKigoInputTest(ProgramFixture program)
@@ -25,7 +23,7 @@ namespace ZENSAVEL.Tests.Services
         internal static string WriteBodies(ProgramFixture program, string buken, params UdtTateguHontaiInf[] bodies)
         {
             string status;
-            program.Call<object>("F010_TateguKigoInput.svc/WriteTateguKigoList", new { DBConnection = Connection, BukenName = buken, Hontai = bodies }, out status);
+            program.Call<object>("F010_TateguKigoInput.svc/WriteTateguKigoList", new { DBConnection = ProgramFixture.Connection, BukenName = buken, Hontai = bodies }, out status);
             return status;
         }
 
@@ -44,7 +42,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("OK", WriteBodies(program, buken, NewBody(1, "AW1"), NewBody(2, "AW2")));
             Assert.Equal("OK", WriteBodies(program, buken, new UdtTateguHontaiInf { UPDATE_CD = "U", TATEGU_HONTAI_NO = 2, TATEGU_KIGO_CD = "AW3", KASHO = 1, TYPE_BETSU_FLG = false }));
 
-            List<UdtTateguHontaiInf> list = program.Call<List<UdtTateguHontaiInf>>("F010_TateguCommon.svc/GetTateguHontaiList", new { DBConnection = Connection, BukenName = buken }, out status);
+            List<UdtTateguHontaiInf> list = program.Call<List<UdtTateguHontaiInf>>("F010_TateguCommon.svc/GetTateguHontaiList", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal(new[] { "1:AW1", "2:AW3" }, list.Select(b => b.TATEGU_HONTAI_NO + ":" + b.TATEGU_KIGO_CD).OrderBy(s => s));
         }
     }

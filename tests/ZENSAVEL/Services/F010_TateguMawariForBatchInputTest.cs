@@ -24,10 +24,9 @@ namespace ZENSAVEL.Tests.Services
         internal static string AddSurrounding(ProgramFixture program, string buken, string name, params int[] bodies)
         {
             string status;
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             program.Call<object>("F010_TateguMawariForBatchInput.svc/WriteTateguMawariData", new
             {
-                DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken,
+                DBConnection = ProgramFixture.Connection, BukenName = buken,
                 HontaiKeyList = bodies.Select(no => new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = no }),
                 Mawari = new[] { new UdtTateguMawariInf { UPDATE_CD = "I", KARI_TATEGU_MAWARI_EDA_NO = 1, SHIAGE_NM_JODAN = name, ZAIRYO_KBN = 1, SU = 2, KASHO = 1 } },
                 KikakuMawari = new UdtTateguMawariKikakuInf[0],
@@ -43,8 +42,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             F010_TateguKigoInputTest.WriteBodies(program, buken, F010_TateguKigoInputTest.NewBody(1, "AW1"), F010_TateguKigoInputTest.NewBody(2, "AW2"));
-            string temp = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP");
-            Directory.CreateDirectory(temp);
+            string temp = ProgramFixture.SystemFolder("TEMP");
             int logs = Directory.GetFiles(temp, "*建具拾い一括入力.log").Length;
 
             Assert.Equal("NORMAL", AddSurrounding(program, buken, "額縁", 1, 2));
@@ -52,7 +50,7 @@ namespace ZENSAVEL.Tests.Services
 
             WsQueryTateguMawariResult read = program.Call<WsQueryTateguMawariResult>("F010_TateguMawariForBatchUpdate.svc/GetTateguMawariData", new
             {
-                DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
+                DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
                 HontaiKeyList = new[] { 1, 2 }.Select(no => new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = no }),
             }, out status);
             Assert.Equal("NORMAL", status);

@@ -27,7 +27,7 @@ namespace ZENSAVEL.Tests.Services
 
             WsQueryTateguMawariResult read = program.Call<WsQueryTateguMawariResult>("F010_TateguMawariForBatchUpdate.svc/GetTateguMawariData", new
             {
-                DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
+                DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
                 HontaiKeyList = new[] { new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 1 } },
             }, out status);
             Assert.Equal("NORMAL", status);

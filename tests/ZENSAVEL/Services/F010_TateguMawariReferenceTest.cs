@@ -30,14 +30,14 @@ namespace ZENSAVEL.Tests.Services
 
             WsQueryTateguReferenceResult result = program.Call<WsQueryTateguReferenceResult>("F010_TateguMawariReference.svc/GetTateguReferenceData", new
             {
-                DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, ShoriKubun = 1,
+                DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKubun = 1,
                 ExceptHontaiKey = new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 2 },
             }, out status);
             Assert.Equal("NORMAL", status);
             Assert.Equal("AW1", result.HontaiList.Single().TATEGU_KIGO_CD);
             Assert.Equal(new[] { "水切", "額縁" }, result.MawariList.Select(m => m.SHIAGE_NM_JODAN).OrderBy(n => n));
 
-            program.Call<object>("F010_TateguSort.svc/ExecuteSortingTateguList", new { DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, SortJokenKbn = 1, TypeBetsuKbn = 0 }, out status);
+            program.Call<object>("F010_TateguSort.svc/ExecuteSortingTateguList", new { DBConnection = ProgramFixture.Connection, BukenName = buken, SortJokenKbn = 1, TypeBetsuKbn = 0 }, out status);
             Assert.Equal("NORMAL", status);
         }
     }

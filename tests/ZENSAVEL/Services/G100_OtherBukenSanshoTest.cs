@@ -23,14 +23,13 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void GetBukenListListsTheProjectsOfTheFolder()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string folder = "G" + Guid.NewGuid().ToString("N").Substring(0, 8), status;
             foreach (string buken in new[] { "P1", "P2" })
             {
-                program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = connection, ShoriKubun = 1,
+                program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = ProgramFixture.Connection, ShoriKubun = 1,
                     UdtMstBukenKanriInf = new UdtMstBukenKanriInf { BUKEN_NM = buken + folder, BUKEN_FOLDER = folder } }, out status);
             }
-            List<UdtBukenInf> list = program.Call<List<UdtBukenInf>>("G100_OtherBukenSansho.svc/GetBukenList", new { DBConnection = connection, BukenFolder = folder }, out status);
+            List<UdtBukenInf> list = program.Call<List<UdtBukenInf>>("G100_OtherBukenSansho.svc/GetBukenList", new { DBConnection = ProgramFixture.Connection, BukenFolder = folder }, out status);
             Assert.Equal("OK", status);
             Assert.Equal(new[] { "P1" + folder, "P2" + folder }, list.Select(b => b.BUKEN_NM).OrderBy(n => n));
         }

@@ -100,8 +100,7 @@ namespace ZENSAVEL.Tests.Services
             WsQueryBukenBase buken = NewBuken();
             buken.BukenName = G100_KakuninShiageListTest.WriteShiageList(program).BukenName;
             // インストールで作られるログフォルダ
-            string logFolder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "LOG");
-            Directory.CreateDirectory(logFolder);
+            string logFolder = ProgramFixture.SystemFolder("LOG");
 
             UdtShiageHeyaInf room = Assert.Single(WriteRooms(program, buken, new DObjLogInfo { ClassName = "G100", EventName = "部屋追加" }, "事務室"));
             Assert.Equal("事務室", room.HEYA_NM);

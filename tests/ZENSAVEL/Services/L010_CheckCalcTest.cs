@@ -27,7 +27,7 @@ namespace ZENSAVEL.Tests.Services
         {
             var buken = new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
                 BukenName = "L010" + Guid.NewGuid().ToString("N"),
             };
             string status;

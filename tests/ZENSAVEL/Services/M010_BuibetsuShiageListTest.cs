@@ -23,13 +23,12 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void UpdatedShiageListIsReadBackByPartAndFinishCode()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "M010" + Guid.NewGuid().ToString("N");
             string status = null;
             // 規格行は仕上リストNoで仕上リスト行に付き、別の部位の更新では変わらない（部位 4 の仕上には規格がない）
             Action<int, int> write = (bui, no) => program.Call<object>("M010_BuibetsuShiageList.svc/WriteBuiBetsuShukeiShiageList_Update", new
             {
-                DBConnection = connection,
+                DBConnection = ProgramFixture.Connection,
                 BukenName = buken,
                 BuiCdKbn = bui,
                 ShiageCd = "F01",
@@ -42,13 +41,13 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("OK", status);
 
             WsBuiShiageListResult result = program.Call<WsBuiShiageListResult>("M010_BuibetsuShiageList.svc/GetBuibetsuShiageList",
-                new { DBConnection = connection, BukenName = buken, BUI_CD_KBN = 3, SHIAGE_CD = "F01" }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, BUI_CD_KBN = 3, SHIAGE_CD = "F01" }, out status);
             Assert.Equal("OK", status);
             UdtShiageListInf row = Assert.Single(result.ShiageListInf);
             Assert.Equal("床仕上", row.SHIAGE_NM_JODAN);
             Assert.Equal("規格1", Assert.Single(result.ShiageListKikakuInf).KIKAKU_NM_JODAN);
             result = program.Call<WsBuiShiageListResult>("M010_BuibetsuShiageList.svc/GetBuibetsuShiageList",
-                new { DBConnection = connection, BukenName = buken, BUI_CD_KBN = 4, SHIAGE_CD = "F01" }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, BUI_CD_KBN = 4, SHIAGE_CD = "F01" }, out status);
             Assert.Empty(result.ShiageListKikakuInf);
         }
     }

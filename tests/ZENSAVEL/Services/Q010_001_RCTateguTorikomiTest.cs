@@ -25,15 +25,14 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrappedRequestsReadTheBaseInformationAndTheProjectFittings()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
             UdtMstKihonInf kihon = program.Call<UdtMstKihonInf>("Q010_001_RCTateguTorikomi.svc/GetKihonInf",
-                new { DBConnection = connection }, out status);
+                new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal("Success", status);
             Assert.Equal("C:", kihon.SERVER_DRIVE);
 
             Assert.Empty(program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10",
-                new { DBConnection = connection, BukenName = "Q010" + Guid.NewGuid().ToString("N") }, out status));
+                new { DBConnection = ProgramFixture.Connection, BukenName = "Q010" + Guid.NewGuid().ToString("N") }, out status));
             Assert.Equal("Success", status);
 
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

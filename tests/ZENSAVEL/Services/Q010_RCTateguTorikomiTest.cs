@@ -24,15 +24,14 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void ImportedV10FittingsAreWrittenToTheProject()
         {
-            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string status;
-            Assert.NotNull(program.Call<List<object>>("Q010_RCTateguTorikomi.svc/GetBukenList", new { DBConnection = connection }, out status));
+            Assert.NotNull(program.Call<List<object>>("Q010_RCTateguTorikomi.svc/GetBukenList", new { DBConnection = ProgramFixture.Connection }, out status));
             Assert.Equal("Success", status);
 
             program.Call<object>("Q010_RCTateguTorikomi.svc/SetRCTategu", new
             {
-                DBConnection = connection,
+                DBConnection = ProgramFixture.Connection,
                 BukenName = name,
                 ShoriKbn = 1,
                 TypeBetsuFlg = false,
@@ -46,13 +45,13 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("Success", status);
 
             List<UdtRcTateguKaikoV10Inf> fittings = program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_001_RCTateguTorikomi.svc/GetRCTateguV10",
-                new { DBConnection = connection, BukenName = name }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = name }, out status);
             Assert.Equal(new[] { "AW1", "SD1" }, fittings.Select(x => x.TATEGU_KIGO_CD));
 
-            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", new { DBConnection = connection, FileName = "RC_" + name + ".101",
-                FileInfo = V8Files.Bytes(V8Files.Archive("RC_" + name, "{ \"UdtTateguList\": [ { \"KEY\": 1, \"SEQ\": 1, \"KIGO\": \"AW1\", \"SUNPO_W\": 1800, \"SUNPO_H\": 1200, \"SUNPO_A\": 10, \"SUNPO_B\": 20 } ] }")) }, out status);
+            program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", new { DBConnection = ProgramFixture.Connection, FileName = "RC_" + name + ".101",
+                FileInfo = V8Files.Archive("RC_" + name, "{ \"UdtTateguList\": [ { \"KEY\": 1, \"SEQ\": 1, \"KIGO\": \"AW1\", \"SUNPO_W\": 1800, \"SUNPO_H\": 1200, \"SUNPO_A\": 10, \"SUNPO_B\": 20 } ] }") }, out status);
             UdtRcTateguKaikoV10Inf rc = Assert.Single(program.Call<List<UdtRcTateguKaikoV10Inf>>("Q010_RCTateguTorikomi.svc/GetRCTateguV10",
-                new { DBConnection = connection, BukenName = name }, out status));
+                new { DBConnection = ProgramFixture.Connection, BukenName = name }, out status));
             Assert.Equal("Success", status);
             Assert.Equal(new object[] { "AW1", 1800, 1200, 10, 20 }, new object[] { rc.TATEGU_KIGO_CD, rc.HABA, rc.TAKASA, rc.ZOGEN_HABA, rc.ZOGEN_TAKASA });
         }

@@ -25,7 +25,7 @@ namespace ZENSAVEL.Tests.Services
         {
             var query = new
             {
-                DBConnection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
                 BukenName = "T" + Guid.NewGuid().ToString("N").Substring(0, 8),
                 SystemUserName = "管理者",
             };

@@ -23,12 +23,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void OutputV9CSVBukenFileReturnsTheFittingFilesArchived()
         {
-            // インストールにあるテンポラリフォルダ（設定の ROOT_PATH・DB_PREFIX・DIR_TEMP）
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             string status;
             byte[] archive = program.Call<byte[]>("R410_OutputBukenCSVFile.svc/OutputV9CSVBukenFile", new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
                 BukenName = "R410" + Guid.NewGuid().ToString("N"),
             }, out status);
             Assert.Equal("OK", status);

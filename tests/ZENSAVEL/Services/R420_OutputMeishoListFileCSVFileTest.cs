@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Xunit;
 using ZENSAVEL.Tests.Support;
 
@@ -21,12 +20,10 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void OutputV9CSVFileReturnsTheNameAndListFilesArchived()
         {
-            // インストールにあるテンポラリフォルダ（設定の ROOT_PATH・DB_PREFIX・DIR_TEMP）
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TEMP"));
             string status;
             byte[] archive = program.Call<byte[]>("R420_OutputMeishoListFileCSVFile.svc/OutputV9CSVFile", new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
                 BukenName = "R420" + Guid.NewGuid().ToString("N"),
                 MeishoMasterDBName = "F90_MEISHO",
                 ShiageListFileDBName = "F90_LIST",

@@ -9,8 +9,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class R440_OutputSystemMasterCSVFileTest
     {
-        private static readonly object Connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public R440_OutputSystemMasterCSVFileTest(ProgramFixture program)
@@ -24,16 +22,15 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void UnitMasterIsReturnedAsCompressedV8Tsv()
         {
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"));
             string status;
             program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new
             {
-                DBConnection = Connection,
+                DBConnection = ProgramFixture.Connection,
                 TaniMasterInf = new[] { new { TANI_CD = "01", TANI_NM = "ｍ２" }, new { TANI_CD = "02", TANI_NM = "個所" } },
             }, out status);
 
             byte[] file = program.Call<byte[]>("R440_OutputSystemMasterCSVFile.svc/OutputV9CSVFile",
-                new { DBConnection = Connection, ShoriKbn = 1, MstFileNm = "TANI", MstTableNm = "単位ﾏｽﾀｰ" }, out status);
+                new { DBConnection = ProgramFixture.Connection, ShoriKbn = 1, MstFileNm = "TANI", MstTableNm = "単位ﾏｽﾀｰ" }, out status);
 
             Assert.Equal("SUCCESS", status);
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());

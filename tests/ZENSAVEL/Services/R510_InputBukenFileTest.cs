@@ -23,19 +23,19 @@ namespace ZENSAVEL.Tests.Services
         public void V8BukenFileBecomesV9Buken()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string root = V8Files.Folder("");
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_NEW_BUKEN");
-            string bukenFolder = V8Files.Folder("BUKEN");
+            string root = ProgramFixture.SystemFolder("");
+            V8Files.EmptyDb(ProgramFixture.SystemFolder("DB"), "F90_NEW_BUKEN");
+            string bukenFolder = ProgramFixture.SystemFolder("BUKEN");
             File.WriteAllBytes(Path.Combine(root, name + ".tmp"),
                 V8Files.Archive("F80_" + name, "{ \"UdtMstCompassOptionInf\": [ { \"OPTION_NO\": 1, \"CMPS_DATA_TYPE_KBN\": 7 } ] }"));
 
             string status;
-            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", new { DBConnection = V8Files.Connection, BukenName = name }, out status);
+            program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", new { DBConnection = ProgramFixture.Connection, BukenName = name }, out status);
             Assert.Equal("Complete", status);
 
             program.Call<object>("R510_InputBukenFile.svc/ImportV8Buken", new
             {
-                DBConnection = V8Files.Connection,
+                DBConnection = ProgramFixture.Connection,
                 BukenName = name,
                 BukenFolder = bukenFolder,
                 V8FileName = "F80_" + name + ".lzh",
@@ -48,7 +48,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.False(File.Exists(Path.Combine(root, "F80_" + name + ".mdf")));
 
             UdtMstCompassOptionInf option = program.Call<UdtMstCompassOptionInf>("R100_CompassStandardTextFile.svc/GetCompassOptionInf",
-                new { DBConnection = V8Files.Connection, BukenName = name }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = name }, out status);
             Assert.Equal(7, option.CMPS_DATA_TYPE_KBN);
         }
 
@@ -59,19 +59,19 @@ namespace ZENSAVEL.Tests.Services
         public void RegisteredNameIsCheckedAgainstDbFiles()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var check = new { DBConnection = V8Files.Connection, BukenName = name };
+            var check = new { DBConnection = ProgramFixture.Connection, BukenName = name };
             string status;
             program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf",
-                new { DBConnection = V8Files.Connection, ShoriKubun = 1, UdtMstBukenKanriInf = new { BUKEN_NM = name, BUKEN_FOLDER = V8Files.Folder("DATA") } }, out status);
+                new { DBConnection = ProgramFixture.Connection, ShoriKubun = 1, UdtMstBukenKanriInf = new { BUKEN_NM = name, BUKEN_FOLDER = ProgramFixture.SystemFolder("DATA") } }, out status);
 
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("Non", status);
 
-            V8Files.EmptyDb(V8Files.Folder("DATA"), "F90_" + name);
+            V8Files.EmptyDb(ProgramFixture.SystemFolder("DATA"), "F90_" + name);
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("CompleteBuken", status);
 
-            V8Files.EmptyDb(V8Files.Folder("DB"), "F90_" + name);
+            V8Files.EmptyDb(ProgramFixture.SystemFolder("DB"), "F90_" + name);
             program.Call<object>("R510_InputBukenFile.svc/CheckBukenName", check, out status);
             Assert.Equal("CompleteMenseki", status);
         }

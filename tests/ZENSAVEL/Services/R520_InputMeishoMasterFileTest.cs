@@ -25,9 +25,9 @@ namespace ZENSAVEL.Tests.Services
         public void V8MeishoMasterBecomesV9Master()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            V8Files.Folder("");
-            string meishoFolder = V8Files.Folder("MEI");
-            var master = new { DBConnection = V8Files.Connection, MasterName = name };
+            ProgramFixture.SystemFolder("");
+            string meishoFolder = ProgramFixture.SystemFolder("MEI");
+            var master = new { DBConnection = ProgramFixture.Connection, MasterName = name };
 
             string status;
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", master, out status);
@@ -35,10 +35,10 @@ namespace ZENSAVEL.Tests.Services
 
             program.Call<object>("R520_InputMeishoMasterFile.svc/WriteV8ToV9MeishoMaster", new
             {
-                DBConnection = V8Files.Connection,
+                DBConnection = ProgramFixture.Connection,
                 V8MasterDbName = "F80_" + name + ".lzh",
                 V9MasterDbName = "F90_" + name,
-                FileInfo = V8Files.Bytes(V8Files.Archive("F80_" + name, "{ \"UdtMstShumokuNmInf\": [ { \"SHUMOKU_NM\": \"建築\" } ] }")),
+                FileInfo = V8Files.Archive("F80_" + name, "{ \"UdtMstShumokuNmInf\": [ { \"SHUMOKU_NM\": \"建築\" } ] }"),
             }, out status);
             Assert.Equal("OK", status);
             Assert.True(File.Exists(Path.Combine(meishoFolder, "F90_" + name + ".mdf")));
@@ -46,7 +46,7 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", master, out status);
             Assert.Equal("OK", status);
             IEnumerable<UdtMstShumokuNmInf> names = program.Call<List<UdtMstShumokuNmInf>>("Z010_DataLoader.svc/GetShumokuNmInf",
-                new { DBConnection = V8Files.Connection, MeishoMasterName = "F90_" + name, ShoriKbn = 2 }, out status);
+                new { DBConnection = ProgramFixture.Connection, MeishoMasterName = "F90_" + name, ShoriKbn = 2 }, out status);
             Assert.Equal(new[] { "建築" }, names.Select(x => x.SHUMOKU_NM));
         }
     }

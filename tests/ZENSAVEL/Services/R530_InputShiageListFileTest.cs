@@ -22,11 +22,11 @@ namespace ZENSAVEL.Tests.Services
         public void V8ShiageListBecomesV9ShiageList()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            V8Files.Folder("");
-            string tokushuFolder = V8Files.Folder("LIST");
+            ProgramFixture.SystemFolder("");
+            string tokushuFolder = ProgramFixture.SystemFolder("LIST");
             var request = new
             {
-                DBConnection = V8Files.Connection,
+                DBConnection = ProgramFixture.Connection,
                 V8MasterDbName = "F80_" + name + ".lzh",
                 V9MasterDbName = "F90_" + name,
                 FileInfo = new[] { 1, 2, 3 },
@@ -41,15 +41,15 @@ namespace ZENSAVEL.Tests.Services
                 request.DBConnection,
                 request.V8MasterDbName,
                 request.V9MasterDbName,
-                FileInfo = V8Files.Bytes(V8Files.Archive("F80_" + name, "{ \"UdtShiageListInf\": [ { \"SHIAGE_CD\": \"A1\" } ] }")),
+                FileInfo = V8Files.Archive("F80_" + name, "{ \"UdtShiageListInf\": [ { \"SHIAGE_CD\": \"A1\" } ] }"),
             }, out status);
             Assert.Equal("OK", status);
             Assert.True(File.Exists(Path.Combine(tokushuFolder, "F90_" + name + ".mdf")));
 
-            program.Call<object>("R530_InputShiageListFile.svc/CheckMasterFile", new { DBConnection = V8Files.Connection, MasterName = name }, out status);
+            program.Call<object>("R530_InputShiageListFile.svc/CheckMasterFile", new { DBConnection = ProgramFixture.Connection, MasterName = name }, out status);
             Assert.Equal("OK", status);
             int check = program.Call<int>("C010_ProcessMenu.svc/MeishoMasterCheck",
-                new { DBConnection = V8Files.Connection, MeishoMasterDBName = "F90_NONE", ShiageListFileDBName = "F90_" + name }, out status);
+                new { DBConnection = ProgramFixture.Connection, MeishoMasterDBName = "F90_NONE", ShiageListFileDBName = "F90_" + name }, out status);
             Assert.Equal(1, check);
         }
     }

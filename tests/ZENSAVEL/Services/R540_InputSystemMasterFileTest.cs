@@ -27,19 +27,19 @@ namespace ZENSAVEL.Tests.Services
         public void V8UnitsReplaceSystemMasterUnits()
         {
             string name = "F80_T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string systemFolder = V8Files.Folder("MST");
+            string systemFolder = ProgramFixture.SystemFolder("MST");
             var upload = new
             {
-                DBConnection = V8Files.Connection,
+                DBConnection = ProgramFixture.Connection,
                 FileName = name + ".101",
-                FileInfo = V8Files.Bytes(V8Files.Archive(name, "{ \"UdtMstTaniInf\": [ { \"TANI_CD\": \"81\", \"TANI_NM\": \"ｍ\" } ] }")),
+                FileInfo = V8Files.Archive(name, "{ \"UdtMstTaniInf\": [ { \"TANI_CD\": \"81\", \"TANI_NM\": \"ｍ\" } ] }"),
             };
             // 担当者学習マスタ（Shift_JIS の TSV：仕上名、振替科目）を圧縮したもの
             string tsv = Path.Combine(Path.GetTempPath(), "G" + name + ".tsv");
             File.WriteAllText(tsv, "ﾓﾙﾀﾙ\t左官\r\n", System.Text.Encoding.GetEncoding(932));
             DBOperationUtility.Compression(tsv, null, tsv + ".101", 1);
-            var uploaded = new { DBConnection = V8Files.Connection, Uploaded = new[] { upload.FileName }, IsImportTani = true,
-                GakushuFileName = "G" + name + ".101", GakushuFileInfo = V8Files.Bytes(File.ReadAllBytes(tsv + ".101")) };
+            var uploaded = new { DBConnection = ProgramFixture.Connection, Uploaded = new[] { upload.FileName }, IsImportTani = true,
+                GakushuFileName = "G" + name + ".101", GakushuFileInfo = File.ReadAllBytes(tsv + ".101") };
 
             string status;
             program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);
@@ -49,9 +49,9 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("R540_InputSystemMasterFile.svc/WriteV8ToV9SystemMaster", uploaded, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Empty(Directory.GetFiles(systemFolder, name + ".*"));
-            List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = V8Files.Connection }, out status);
+            List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal(new[] { "81" }, units.Select(x => x.TANI_CD));
-            List<UdtMstGakushuInf> learned = program.Call<List<UdtMstGakushuInf>>("S190_GakushuMaster.svc/GetGakushuMasterInf", new { DBConnection = V8Files.Connection }, out status);
+            List<UdtMstGakushuInf> learned = program.Call<List<UdtMstGakushuInf>>("S190_GakushuMaster.svc/GetGakushuMasterInf", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal(new[] { "ﾓﾙﾀﾙ:左官" }, learned.Select(x => x.SHIAGE_NM + ":" + x.FURIKAE_KAMOKU));
 
             program.Call<object>("R540_InputSystemMasterFile.svc/FileCopyV8ToV9SystemMaster", upload, out status);

@@ -22,10 +22,9 @@ namespace ZENSAVEL.Tests.Services
         public void EmptyV8DbIsAttachedAsTemporaryBukenDb()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string dataFolder = V8Files.Folder("DATA");
-            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            string bukenFolder = V8Files.Folder("BUKEN");
-            var taking = new { V8DBConnectionInfo = connection, V9DBConnectionInfo = connection, DbName = name, BukenFolder = bukenFolder };
+            string dataFolder = ProgramFixture.SystemFolder("DATA");
+            string bukenFolder = ProgramFixture.SystemFolder("BUKEN");
+            var taking = new { V8DBConnectionInfo = ProgramFixture.Connection, V9DBConnectionInfo = ProgramFixture.Connection, DbName = name, BukenFolder = bukenFolder };
 
             string status;
             Assert.Equal(0, program.Call<int>("R550_BukenDB.svc/BukenTakingCpoyV8BukenDB", taking, out status));

@@ -32,20 +32,19 @@ namespace ZENSAVEL.Tests.Services
             {
                 File.WriteAllText(Path.Combine(bcp, table + ".fssexp"), "", Encoding.GetEncoding("Shift_JIS"));
             }
-            DBOperationUtility.Compression(null, Directory.GetFiles(bcp), Path.Combine(V8Files.Folder("DB"), name), 2);
-            string meishoFolder = V8Files.Folder("MEI");
-            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            var taking = new { V8DBConnectionInfo = connection, V9DBConnectionInfo = connection, DbName = name, YobidashiShubetsu = 1 };
+            DBOperationUtility.Compression(null, Directory.GetFiles(bcp), Path.Combine(ProgramFixture.SystemFolder("DB"), name), 2);
+            string meishoFolder = ProgramFixture.SystemFolder("MEI");
+            var taking = new { V8DBConnectionInfo = ProgramFixture.Connection, V9DBConnectionInfo = ProgramFixture.Connection, DbName = name, YobidashiShubetsu = 1 };
 
             string status;
-            Assert.Equal(0, -1 + 1 * program.Call<int>("R560_MasterDB.svc/MasterTakingCopyV8MasterDB", taking, out status) + 1);
+            Assert.Equal(0, program.Call<int>("R560_MasterDB.svc/MasterTakingCopyV8MasterDB", taking, out status));
             Assert.Equal("COMPLETION", status);
             Assert.Equal(0, program.Call<int>("R560_MasterDB.svc/MasterTakingCreateV9MasterDB", taking, out status));
             Assert.Equal("COMPLETION", status);
             Assert.True(File.Exists(Path.Combine(meishoFolder, "F90_" + name + ".mdf")));
-            Assert.False(File.Exists(Path.Combine(V8Files.Folder("DB"), "F80_名称ﾏｽﾀ基本.mdf")));
+            Assert.False(File.Exists(Path.Combine(ProgramFixture.SystemFolder("DB"), "F80_名称ﾏｽﾀ基本.mdf")));
             Assert.Equal(2, program.Call<int>("C010_ProcessMenu.svc/MeishoMasterCheck",
-                new { DBConnection = connection, MeishoMasterDBName = "F90_" + name, ShiageListFileDBName = "F90_NONE" }, out status));
+                new { DBConnection = ProgramFixture.Connection, MeishoMasterDBName = "F90_" + name, ShiageListFileDBName = "F90_NONE" }, out status));
         }
     }
 }

@@ -28,15 +28,14 @@ namespace ZENSAVEL.Tests.Services
         public void V8SystemDbIsTakenIntoSystemMaster()
         {
             string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            File.WriteAllText(Path.Combine(V8Files.Folder("DB"), "F80_" + name + ".mdf"), "{ \"UdtMstYotoInf\": [] }");
-            string mdfFolder = V8Files.Folder("MST");
+            File.WriteAllText(Path.Combine(ProgramFixture.SystemFolder("DB"), "F80_" + name + ".mdf"), "{ \"UdtMstYotoInf\": [] }");
+            string mdfFolder = ProgramFixture.SystemFolder("MST");
             string bcp = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(bcp);
             File.WriteAllText(Path.Combine(bcp, "UdtMstYotoInf.fssexp"), "\t1\t住宅\r\n\t2\t事務所\r\n", Encoding.GetEncoding("Shift_JIS"));
             DBOperationUtility.Compression(Path.Combine(bcp, "UdtMstYotoInf.fssexp"), null, Path.Combine(mdfFolder, "F80_" + name), 1);
-            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            var taking = new { V8DBConnectionInfo = connection, V9DBConnectionInfo = connection, DbName = "F80_" + name, SelectTableName = new[] { "UdtMstYotoInf" } };
-            var dbInf = new { DBConnection = connection, V8To9SystemMasterSelectInf = new { YOTO_MST_FLG = true }, DB_INF = new[] { new { DBName = "F80_" + name } } };
+            var taking = new { V8DBConnectionInfo = ProgramFixture.Connection, V9DBConnectionInfo = ProgramFixture.Connection, DbName = "F80_" + name, SelectTableName = new[] { "UdtMstYotoInf" } };
+            var dbInf = new { DBConnection = ProgramFixture.Connection, V8To9SystemMasterSelectInf = new { YOTO_MST_FLG = true }, DB_INF = new[] { new { DBName = "F80_" + name } } };
 
             string status;
             Assert.Equal(0, program.Call<int>("R580_SystemMasterDB.svc/SystemMasterTakingCpoyV8SystemDB", taking, out status));
@@ -46,7 +45,7 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("MASTER_TAKING_START", status);
             Assert.Equal(0, program.Call<int>("R580_SystemMasterDB.svc/WriteV8To9MeishoMaster", dbInf, out status));
             Assert.False(File.Exists(Path.Combine(mdfFolder, "F80_" + name + ".mdf")));
-            List<UdtMstYotoInf> uses = program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = connection }, out status);
+            List<UdtMstYotoInf> uses = program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal(new[] { "住宅", "事務所" }, uses.Select(x => x.YOTO_NM));
 
             Assert.Equal(0, program.Call<int>("R580_SystemMasterDB.svc/SystemMasterTaking", taking, out status));

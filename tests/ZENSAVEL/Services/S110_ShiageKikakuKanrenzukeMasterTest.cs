@@ -22,15 +22,14 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void SavedSpecLinksAreReadByFinish()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             var links = new[] { 5, 6 }.Select(kikaku => new UdtMstShiageKikakuKanrenzukeInf { SHIAGE_NM_KAMOKU_CD_KBN = 1, SHIAGE_NM_CD_KBN = 11, KIKAKU_NM_KAMOKU_CD_KBN = 1, KIKAKU_CD_KBN = kikaku });
 
             string status;
-            Assert.True(program.Call<bool>("S110_ShiageKikakuKanrenzukeMaster.svc/WriteShiageKikakuKanrenzukeList", new { DBConnection = connection, ShiageKikakuKanrenzukeInf = links }, out status));
+            Assert.True(program.Call<bool>("S110_ShiageKikakuKanrenzukeMaster.svc/WriteShiageKikakuKanrenzukeList", new { DBConnection = ProgramFixture.Connection, ShiageKikakuKanrenzukeInf = links }, out status));
             Assert.Equal("FN_P001", status);
 
             List<UdtMstShiageKikakuKanrenzukeInf> read = program.Call<List<UdtMstShiageKikakuKanrenzukeInf>>(
-                "S110_ShiageKikakuKanrenzukeMaster.svc/GetShiageKikakuKanrenzukeList", new { DBConnection = connection, KamokuCodeKbn = 1, ShiageMeishoCodeKbn = 11 }, out status);
+                "S110_ShiageKikakuKanrenzukeMaster.svc/GetShiageKikakuKanrenzukeList", new { DBConnection = ProgramFixture.Connection, KamokuCodeKbn = 1, ShiageMeishoCodeKbn = 11 }, out status);
             Assert.Equal("FN_P001", status);
             Assert.Equal(new int?[] { 5, 6 }, read.Select(l => l.KIKAKU_CD_KBN).OrderBy(c => c));
         }

@@ -23,15 +23,14 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void RegisteredPartNamesAreListed()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), master = "F90_M" + buken;
             var names = new[] { new UdtMstBuiNmInf { BUI_CD_KBN = 1, BUI_NM = "床" }, new UdtMstBuiNmInf { BUI_CD_KBN = 2, BUI_NM = "壁" } };
 
             string status;
-            program.Call<object>("S110_ShiageMeishoMaster.svc/WriteBuiMeisho", new { DBConnection = connection, BukenName = buken, ShoriKbn = 1, MeishoMasterName = master, BuiNmInf = names }, out status);
+            program.Call<object>("S110_ShiageMeishoMaster.svc/WriteBuiMeisho", new { DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKbn = 1, MeishoMasterName = master, BuiNmInf = names }, out status);
             Assert.Equal("NORMAL", status);
 
-            List<UdtMstBuiNmInf> read = program.Call<List<UdtMstBuiNmInf>>("Z010_DataLoader.svc/GetBuiNmInf", new { DBConnection = connection, MeishoMasterName = master, ShoriKbn = 2 }, out status);
+            List<UdtMstBuiNmInf> read = program.Call<List<UdtMstBuiNmInf>>("Z010_DataLoader.svc/GetBuiNmInf", new { DBConnection = ProgramFixture.Connection, MeishoMasterName = master, ShoriKbn = 2 }, out status);
             Assert.Equal(new[] { "1:床", "2:壁" }, read.Select(n => n.BUI_CD_KBN + ":" + n.BUI_NM).OrderBy(s => s));
         }
     }

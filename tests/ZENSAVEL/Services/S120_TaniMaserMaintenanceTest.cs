@@ -23,7 +23,6 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenUnitsAreReadBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var units = new[]
             {
@@ -33,11 +32,11 @@ namespace ZENSAVEL.Tests.Services
 
             string status;
             Assert.True(program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList",
-                new { DBConnection = connection, BukenName = buken, TaniMasterInf = units }, out status));
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, TaniMasterInf = units }, out status));
             Assert.Equal("_0", status);
 
             List<UdtMstTaniInf> read = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList",
-                new { DBConnection = connection, BukenName = buken }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("_0", status);
             Assert.Equal(new[] { "01:m", "02:m2" }, read.Select(u => u.TANI_CD + ":" + u.TANI_NM).OrderBy(s => s));
         }

@@ -22,14 +22,13 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenUsesAreReadBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             var uses = new[] { new UdtMstYotoInf { YOTO_NO = 1, YOTO_NM = "事務所" }, new UdtMstYotoInf { YOTO_NO = 2, YOTO_NM = "住宅" } };
 
             string status;
-            Assert.True(program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = connection, YotoMasterInf = uses }, out status));
+            Assert.True(program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = ProgramFixture.Connection, YotoMasterInf = uses }, out status));
             Assert.Equal("_0", status);
 
-            List<UdtMstYotoInf> read = program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = connection }, out status);
+            List<UdtMstYotoInf> read = program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal("_0", status);
             Assert.Equal(new[] { "1:事務所", "2:住宅" }, read.Select(u => u.YOTO_NO + ":" + u.YOTO_NM).OrderBy(s => s));
         }

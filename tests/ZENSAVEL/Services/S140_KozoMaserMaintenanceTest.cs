@@ -22,14 +22,13 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenStructuresAreReadBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             var structures = new[] { new UdtMstKozoInf { KOZO_NO = 1, KOZO_NM = "RC造" }, new UdtMstKozoInf { KOZO_NO = 2, KOZO_NM = "S造" } };
 
             string status;
-            Assert.True(program.Call<bool>("S140_KozoMaserMaintenance.svc/WriteKozoList", new { DBConnection = connection, KozoMasterInf = structures }, out status));
+            Assert.True(program.Call<bool>("S140_KozoMaserMaintenance.svc/WriteKozoList", new { DBConnection = ProgramFixture.Connection, KozoMasterInf = structures }, out status));
             Assert.Equal("_0", status);
 
-            List<UdtMstKozoInf> read = program.Call<List<UdtMstKozoInf>>("S140_KozoMaserMaintenance.svc/GetKozoList", new { DBConnection = connection }, out status);
+            List<UdtMstKozoInf> read = program.Call<List<UdtMstKozoInf>>("S140_KozoMaserMaintenance.svc/GetKozoList", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal("_0", status);
             Assert.Equal(new[] { "1:RC造", "2:S造" }, read.Select(u => u.KOZO_NO + ":" + u.KOZO_NM).OrderBy(s => s));
         }

@@ -21,18 +21,17 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenShapeDrawingTablesAreReadBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status;
             Assert.True(program.Call<bool>("S170_SugatazuMasterMaintenance.svc/WriteSugatazuMasterInf", new
             {
-                DBConnection = connection,
+                DBConnection = ProgramFixture.Connection,
                 SugatazuHontaiInf = new[] { new UdtMstSugatazuHontaiInf { KAMOKU_CD_KBN = 1, SHIAGE_NM_JODAN = "片開戸" } },
                 SugatazuHontaiKikakuInf = new[] { new UdtMstSugatazuHontaiKikakuInf { NARABI_JUN = 1, KIKAKU_NM_JODAN = "W900" } },
                 SugatazuMawariInf = new[] { new UdtMstSugatazuMawariInf { NARABI_JUN = 1, KAMOKU_CD_KBN = 2, TANI_CD = "01", TATEGU_BAISU = 2.5m } },
                 SugatazuMawariKikakuInf = new[] { new UdtMstSugatazuMawariKikakuInf { KAMOKU_CD_KBN = 2, KIKAKU_NM_JODAN = "t=15" } },
             }, out status));
 
-            var query = new { DBConnection = connection };
+            var query = new { DBConnection = ProgramFixture.Connection };
             Assert.Equal("片開戸", Assert.Single(program.Call<List<UdtMstSugatazuHontaiInf>>("S170_SugatazuMasterMaintenance.svc/GetSugatazuHontaiInf", query, out status)).SHIAGE_NM_JODAN);
             Assert.Equal("_0", status);
             Assert.Equal("W900", Assert.Single(program.Call<List<UdtMstSugatazuHontaiKikakuInf>>("S170_SugatazuMasterMaintenance.svc/GetSugatazuHontaiKikakuInf", query, out status)).KIKAKU_NM_JODAN);

@@ -22,7 +22,6 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void AddedRelationIsReadByItsKey()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var relation = new UdtMstTateguKanrenInf
             {
@@ -31,12 +30,12 @@ namespace ZENSAVEL.Tests.Services
             };
 
             string status;
-            program.Call<object>("S180_TateguKanrenMasterMaintenance.svc/WriteTateguKanrenInf", new { DBConnection = connection, BukenName = buken, TateguKanrenMasterInf = new[] { relation } }, out status);
+            program.Call<object>("S180_TateguKanrenMasterMaintenance.svc/WriteTateguKanrenInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken, TateguKanrenMasterInf = new[] { relation } }, out status);
             Assert.Equal("success", status);
 
             List<UdtMstTateguKanrenInf> read = program.Call<List<UdtMstTateguKanrenInf>>("S180_TateguKanrenMasterMaintenance.svc/GetTateguKanrenInf", new
             {
-                DBConnection = connection, BukenName = buken,
+                DBConnection = ProgramFixture.Connection, BukenName = buken,
                 GlassFlag = false, NaigaiKbn = 1, KamokuCodeKbn = 3, ShukeiCode = 4, TateguKeijoType = 5, HabakiKetujoFlag = false,
             }, out status);
             Assert.Equal("success", status);

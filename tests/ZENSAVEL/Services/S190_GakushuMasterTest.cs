@@ -22,14 +22,13 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WrittenLearnedRowsAreReadBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             var rows = new[] { new UdtMstGakushuInf { SHIAGE_NM = "モルタル", FURIKAE_KAMOKU = "左官" }, new UdtMstGakushuInf { SHIAGE_NM = "ボード", FURIKAE_KAMOKU = "内装" } };
 
             string status;
-            Assert.True(program.Call<bool>("S190_GakushuMaster.svc/WriteGakushuMasterInf", new { DBConnection = connection, ShoriKbn = 1, GakushuMasterInf = rows }, out status));
+            Assert.True(program.Call<bool>("S190_GakushuMaster.svc/WriteGakushuMasterInf", new { DBConnection = ProgramFixture.Connection, ShoriKbn = 1, GakushuMasterInf = rows }, out status));
             Assert.Equal("OK", status);
 
-            List<UdtMstGakushuInf> read = program.Call<List<UdtMstGakushuInf>>("S190_GakushuMaster.svc/GetGakushuMasterInf", new { DBConnection = connection }, out status);
+            List<UdtMstGakushuInf> read = program.Call<List<UdtMstGakushuInf>>("S190_GakushuMaster.svc/GetGakushuMasterInf", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal("OK", status);
             Assert.Equal(new[] { "ボード:内装", "モルタル:左官" }, read.Select(r => r.SHIAGE_NM + ":" + r.FURIKAE_KAMOKU).OrderBy(s => s, System.StringComparer.Ordinal));
         }

@@ -11,8 +11,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class S400_MasterManagementTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         /// <summary>
         /// フォルダ種別：マスタ管理の正規マスタ
         /// </summary>
@@ -31,9 +29,6 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void RenamedMasterIsListedAndDownloadedCompressed()
         {
-            string root = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_");
-            Directory.CreateDirectory(Path.Combine(root, "MST"));
-            Directory.CreateDirectory(Path.Combine(root, "TEMP"));
             string name = "M" + Guid.NewGuid().ToString("N").Substring(0, 8), newName = name + "B";
             string source = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(source);
@@ -42,15 +37,14 @@ namespace ZENSAVEL.Tests.Services
             Assert.True(DBOperationUtility.Compression(Path.Combine(source, "F90_" + name), null, Path.Combine(source, "upload"), 0));
 
             string status;
-            // 送信は DataContractJsonSerializer と同じくバイト列を数値の配列で
-            int[] upload = File.ReadAllBytes(Path.Combine(source, "upload")).Select(b => (int)b).ToArray();
+            byte[] upload = File.ReadAllBytes(Path.Combine(source, "upload"));
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/CopyMasterFile",
-                new { DBConnection = connection, MasterName = "F90_" + name, FileType = ".301", SplitCount = 0, FileInfo = upload }, out status));
+                new { DBConnection = ProgramFixture.Connection, MasterName = "F90_" + name, FileType = ".301", SplitCount = 0, FileInfo = upload }, out status));
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
-                new { DBConnection = connection, FuncType = 5, MasterName = name, FolderType = MASTER_SEIKI }, out status));
+                new { DBConnection = ProgramFixture.Connection, FuncType = 5, MasterName = name, FolderType = MASTER_SEIKI }, out status));
 
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
-                new { DBConnection = connection, FuncType = 1, MasterName = name, NewMasterName = newName, FolderType = MASTER_SEIKI }, out status));
+                new { DBConnection = ProgramFixture.Connection, FuncType = 1, MasterName = name, NewMasterName = newName, FolderType = MASTER_SEIKI }, out status));
             Assert.Equal("NORMAL_RESULT", status);
 
             List<Dictionary<string, string>> list = program.Call<List<Dictionary<string, string>>>("S400_MasterManagement.svc/GetMasterFileList",
@@ -58,9 +52,9 @@ namespace ZENSAVEL.Tests.Services
             Assert.Contains("F90_" + newName, list.Select(pair => pair["Code"]));
 
             Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
-                new { DBConnection = connection, FuncType = 4, MasterName = newName, FolderType = MASTER_SEIKI }, out status));
+                new { DBConnection = ProgramFixture.Connection, FuncType = 4, MasterName = newName, FolderType = MASTER_SEIKI }, out status));
             byte[] download = program.Call<byte[]>("S400_MasterManagement.svc/GetMasterFile",
-                new { DBConnection = connection, FuncType = 4, MasterName = newName + ".301" }, out status);
+                new { DBConnection = ProgramFixture.Connection, FuncType = 4, MasterName = newName + ".301" }, out status);
             Assert.Equal("NORMAL_RESULT", status);
             File.WriteAllBytes(Path.Combine(source, "download"), download);
             Assert.Equal(new[] { "F90_" + newName + ".mdf", "F90_" + newName + ".ldf" }, DBOperationUtility.Decompression(Path.Combine(source, "download"), source, 0, true));

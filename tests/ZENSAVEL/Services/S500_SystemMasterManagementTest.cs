@@ -25,18 +25,16 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void UnitMasterIsExportedAsCompressedXmlAndImportedBack()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-            Directory.CreateDirectory(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"));
             string status;
             program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new
             {
-                DBConnection = connection,
+                DBConnection = ProgramFixture.Connection,
                 TaniMasterInf = new[] { new UdtMstTaniInf { TANI_CD = "01", TANI_NM = "m" }, new UdtMstTaniInf { TANI_CD = "02", TANI_NM = "本" } },
             }, out status);
 
             // FuncType 1：単位、FolderType 4：マスタフォルダ
             byte[] archive = program.Call<byte[]>("S500_SystemMasterManagement.svc/GetMasterInf",
-                new { DBConnection = connection, FuncType = 1, MasterName = "TANI.F41", FolderType = 4 }, out status);
+                new { DBConnection = ProgramFixture.Connection, FuncType = 1, MasterName = "TANI.F41", FolderType = 4 }, out status);
             Assert.Equal("NORMAL", status);
 
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -49,19 +47,19 @@ namespace ZENSAVEL.Tests.Services
                 Assert.Equal(new[] { "01:m", "02:本" }, units.Select(u => u.TANI_CD + ":" + u.TANI_NM));
             }
 
-            program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new { DBConnection = connection, TaniMasterInf = new UdtMstTaniInf[0] }, out status);
+            program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new { DBConnection = ProgramFixture.Connection, TaniMasterInf = new UdtMstTaniInf[0] }, out status);
             // 取り込まないマスタ（用途）はそのまま
-            program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = connection, YotoMasterInf = new[] { new UdtMstYotoInf { YOTO_NO = 9, YOTO_NM = "倉庫" } } }, out status);
+            program.Call<bool>("S130_YotoMaserMaintenance.svc/WriteYotoList", new { DBConnection = ProgramFixture.Connection, YotoMasterInf = new[] { new UdtMstYotoInf { YOTO_NO = 9, YOTO_NM = "倉庫" } } }, out status);
             Assert.Null(program.Call<string>("S500_SystemMasterManagement.svc/DecompSystemMaster", new
             {
-                DBConnection = connection,
-                MstTaniInf = archive.Select(b => (int)b),
+                DBConnection = ProgramFixture.Connection,
+                MstTaniInf = archive,
                 MasterMeishoList = new[] { new { ID = 1, ObjectName = "TANI", Value = 1 } },
             }, out status));
-            List<UdtMstTaniInf> read = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = connection }, out status);
+            List<UdtMstTaniInf> read = program.Call<List<UdtMstTaniInf>>("S120_TaniMaserMaintenance.svc/GetTaniList", new { DBConnection = ProgramFixture.Connection }, out status);
             Assert.Equal(new[] { "01:m", "02:本" }, read.Select(u => u.TANI_CD + ":" + u.TANI_NM));
-            Assert.Equal("倉庫", Assert.Single(program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = connection }, out status)).YOTO_NM);
-            Assert.Empty(Directory.GetFiles(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MST"), "TANI.*"));
+            Assert.Equal("倉庫", Assert.Single(program.Call<List<UdtMstYotoInf>>("S130_YotoMaserMaintenance.svc/GetYotoList", new { DBConnection = ProgramFixture.Connection }, out status)).YOTO_NM);
+            Assert.Empty(Directory.GetFiles(ProgramFixture.SystemFolder("MST"), "TANI.*"));
         }
     }
 }

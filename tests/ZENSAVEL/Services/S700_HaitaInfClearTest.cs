@@ -22,7 +22,7 @@ namespace ZENSAVEL.Tests.Services
             string status;
             Assert.True(program.Call<bool>("S700_HaitaInfClear.svc/WriteMeishoHaitaClear", new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
             }, out status));
             Assert.Equal("OK", status);
         }

@@ -24,22 +24,21 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void WriteMeishoMasterRestoreSucceeds()
         {
-            var connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
             string status, buken = "S800" + Guid.NewGuid().ToString("N").Substring(0, 8), master = "F90_M" + buken;
-            program.Call<object>("S110_ShiageMeishoMaster.svc/WriteBuiMeisho", new { DBConnection = connection, BukenName = buken, ShoriKbn = 2,
+            program.Call<object>("S110_ShiageMeishoMaster.svc/WriteBuiMeisho", new { DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKbn = 2,
                 BuiNmInf = new[] { new UdtMstBuiNmInf { BUI_CD_KBN = 1, BUI_NM = "床" } } }, out status);
 
             Assert.True(program.Call<bool>("S800_MasterRestore.svc/WriteMeishoMasterRestore", new
             {
-                DBConnection = connection,
+                DBConnection = ProgramFixture.Connection,
                 BukenName = buken,
                 MeishoMasterDBName = master,
                 ShiageListFileDBName = "F90_L" + buken,
             }, out status));
             Assert.Equal("OK", status);
-            Assert.True(File.Exists(Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI", master + ".mdf")));
+            Assert.True(File.Exists(Path.Combine(ProgramFixture.SystemFolder("MEI"), master + ".mdf")));
 
-            List<UdtMstBuiNmInf> read = program.Call<List<UdtMstBuiNmInf>>("Z010_DataLoader.svc/GetBuiNmInf", new { DBConnection = connection, MeishoMasterName = master, ShoriKbn = 2 }, out status);
+            List<UdtMstBuiNmInf> read = program.Call<List<UdtMstBuiNmInf>>("Z010_DataLoader.svc/GetBuiNmInf", new { DBConnection = ProgramFixture.Connection, MeishoMasterName = master, ShoriKbn = 2 }, out status);
             Assert.Equal(new[] { "床" }, read.Select(n => n.BUI_NM));
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
 using SOLREMEX.DataObject.ViewModel;
 using Xunit;
@@ -12,8 +11,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class W020_SettingOptionTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public W020_SettingOptionTest(ProgramFixture program)
@@ -28,11 +25,11 @@ namespace ZENSAVEL.Tests.Services
         public void WrittenComOptionIsRead()
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            program.Call<object>("W020_SettingOption.svc/WriteMstComOptionInf", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 0,
+            program.Call<object>("W020_SettingOption.svc/WriteMstComOptionInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken, SHORI_KBN = 0,
                 MstComOptionInf = new UdtMstComOptionInf { COM_HEYANO_INIT = 7, COM_GAIYO_TITLE_1 = "タイトル" } }, out status);
             Assert.Equal("OK", status);
 
-            UdtMstComOptionInf option = program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = connection, BukenName = buken }, out status);
+            UdtMstComOptionInf option = program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(7, option.COM_HEYANO_INIT);
             Assert.Equal("タイトル", option.COM_GAIYO_TITLE_1);
@@ -44,8 +41,7 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void DatabaseNamesOfFolder()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI");
-            Directory.CreateDirectory(folder);
+            string folder = ProgramFixture.SystemFolder("MEI");
             foreach (string file in new[] { "F90_名称ﾏｽﾀ基本.mdf", "F90_MEI2.mdf", "M3.mdf" })
             {
                 File.WriteAllText(Path.Combine(folder, file), "{}");

@@ -8,8 +8,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class W070_SettingGaiyoCommentTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public W070_SettingGaiyoCommentTest(ProgramFixture program)
@@ -24,11 +22,11 @@ namespace ZENSAVEL.Tests.Services
         public void WrittenCommentIsRead()
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            program.Call<object>("W070_SettingGaiyoComment.svc/WriteComOption", new { DBConnection = connection, BukenName = buken, SHORI_KBN = 1,
+            program.Call<object>("W070_SettingGaiyoComment.svc/WriteComOption", new { DBConnection = ProgramFixture.Connection, BukenName = buken, SHORI_KBN = 1,
                 UdtMstComOptionInf = new UdtMstComOptionInf { COM_GAIYO_COMMENT_1 = "X" } }, out status);
             Assert.Equal("SUCCEED", status);
 
-            Assert.Equal("X", program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = connection, BukenName = buken }, out status).COM_GAIYO_COMMENT_1);
+            Assert.Equal("X", program.Call<UdtMstComOptionInf>("Z010_DataLoader.svc/GetComOptionInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status).COM_GAIYO_COMMENT_1);
         }
     }
 }

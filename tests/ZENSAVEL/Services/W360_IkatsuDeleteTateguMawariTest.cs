@@ -28,12 +28,12 @@ namespace ZENSAVEL.Tests.Services
             F010_TateguMawariForBatchInputTest.AddSurrounding(program, buken, "額縁", 1, 2);
             Func<WsQueryTateguMawariResult> read = () => program.Call<WsQueryTateguMawariResult>("F010_TateguMawariForBatchUpdate.svc/GetTateguMawariData", new
             {
-                DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
+                DBConnection = ProgramFixture.Connection, BukenName = buken, ShoriKubun = 1, ZairyoKubun = 1,
                 HontaiKeyList = new[] { 1, 2 }.Select(no => new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = no }),
             }, out status);
             Assert.Equal(2, read().MawariList.Count());
 
-            program.Call<object>("W360_IkatsuDeleteTateguMawari.svc/WriteTateguMawariIkatsu", new { DBConnection = F010_TateguKigoInputTest.Connection, BukenName = buken,
+            program.Call<object>("W360_IkatsuDeleteTateguMawari.svc/WriteTateguMawariIkatsu", new { DBConnection = ProgramFixture.Connection, BukenName = buken,
                 TateguMawariFlg = true, TypeTateguMawariFlag = false }, out status);
             Assert.Equal("SUCCEED", status);
             Assert.Empty(read().MawariList);

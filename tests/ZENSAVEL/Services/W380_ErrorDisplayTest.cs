@@ -10,8 +10,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class W380_ErrorDisplayTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public W380_ErrorDisplayTest(ProgramFixture program)
@@ -26,12 +24,12 @@ namespace ZENSAVEL.Tests.Services
         public void ErrorsAndGaiyo3Types()
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            program.Call<bool>("L010_CheckCalc.svc/SetErrorInfo", new { DBConnection = connection, BukenName = buken, ErrorInf = new[] {
+            program.Call<bool>("L010_CheckCalc.svc/SetErrorInfo", new { DBConnection = ProgramFixture.Connection, BukenName = buken, ErrorInf = new[] {
                 new UdtProofErrorInf { DATA_ID = "1", ERROR_KEY_1 = 1, ERROR_CD = "E1" }, new UdtProofErrorInf { DATA_ID = "1", ERROR_KEY_1 = 2, ERROR_CD = "E2" } } }, out status);
-            program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo3TypeInf", new { DBConnection = connection, BukenName = buken,
+            program.Call<object>("D010_Gaiyo.svc/UpdateGaiyo3TypeInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken,
                 Gaiyo3TypeInf = new[] { new UdtGaiyo3TypeInf { TATEMONO_TYPE_NO = 1, TYPE_CD = "A" } } }, out status);
 
-            WsErrorDisplay display = program.Call<WsErrorDisplay>("W380_ErrorDisplay.svc/ReadProofErrorInf", new { DBConnection = connection, BukenName = buken }, out status);
+            WsErrorDisplay display = program.Call<WsErrorDisplay>("W380_ErrorDisplay.svc/ReadProofErrorInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCEED", status);
             Assert.Equal(new[] { "E1", "E2" }, display.ErrorList.Select(e => e.ERROR_CD).OrderBy(c => c));
             Assert.Equal("A", Assert.Single(display.Gaiyo3TypeList).TYPE_CD);

@@ -27,7 +27,7 @@ namespace ZENSAVEL.Tests.Services
             Z010_BukenUtilityTest.CreateBuken(program, buken);
 
             UdtVersionInf version = program.Call<UdtVersionInf>("W400_FileInfo.svc/ReadVersionInf",
-                new { DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw" }, BukenName = buken }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCEED", status);
             FileVersionInfo exe = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFixture.RootFolder, "001_ZENSAVEL", "bin", "ZENSAVEL.exe"));
             Assert.Equal(exe.FileMajorPart, version.CREATE_MAJOR_NO);

@@ -10,8 +10,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class Z010_BukenKanriTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public Z010_BukenKanriTest(ProgramFixture program)
@@ -28,16 +26,16 @@ namespace ZENSAVEL.Tests.Services
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string folder = Z010_BukenUtilityTest.CreateBuken(program, buken);
             Func<UdtBukenInf> read = () => program.Call<List<UdtBukenInf>>("B010_BukenMenu.svc/GetBukenList",
-                new { DBConnection = connection, BukenFolder = folder, UserName = "管理者" }, out status).Single();
+                new { DBConnection = ProgramFixture.Connection, BukenFolder = folder, UserName = "管理者" }, out status).Single();
             UdtBukenInf created = read();
 
-            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = connection, ShoriKubun = 7,
+            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenKanriInf", new { DBConnection = ProgramFixture.Connection, ShoriKubun = 7,
                 UdtMstBukenKanriInf = new { created.BUKEN_NO, BUKEN_NM = buken, BUKEN_FOLDER = folder, BIKO = "備考" } }, out status);
             Assert.Equal("SUCCEED", status);
             Assert.Equal("備考", read().BIKO);
 
             Assert.Null(created.UPDATE_DT);
-            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenUpdateDate", new { DBConnection = connection, BukenName = buken, created.BUKEN_NO,
+            program.Call<object>("Z010_BukenKanri.svc/UpdateBukenUpdateDate", new { DBConnection = ProgramFixture.Connection, BukenName = buken, created.BUKEN_NO,
                 MstComOptionInf = new { COM_KIHON_INF_DB = "F90_ＦＮ基本情報" } }, out status);
             Assert.Equal("SUCCEED", status);
             Assert.NotNull(read().UPDATE_DT);

@@ -10,8 +10,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class Z010_DataLoaderTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public Z010_DataLoaderTest(ProgramFixture program)
@@ -26,10 +24,10 @@ namespace ZENSAVEL.Tests.Services
         public void UnitsOfProject()
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Assert.True(program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new { DBConnection = connection, BukenName = buken, TaniMasterInf = new[] {
+            Assert.True(program.Call<bool>("S120_TaniMaserMaintenance.svc/WriteTaniList", new { DBConnection = ProgramFixture.Connection, BukenName = buken, TaniMasterInf = new[] {
                 new UdtMstTaniInf { TANI_CD = "m", TANI_NM = "メートル" }, new UdtMstTaniInf { TANI_CD = "m2", TANI_NM = "平米" } } }, out status));
 
-            List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("Z010_DataLoader.svc/GetTaniNmInf", new { DBConnection = connection, BukenName = buken }, out status);
+            List<UdtMstTaniInf> units = program.Call<List<UdtMstTaniInf>>("Z010_DataLoader.svc/GetTaniNmInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status);
             Assert.Equal("SUCCESS", status);
             Assert.Equal(new[] { "メートル", "平米" }, units.OrderBy(u => u.TANI_CD).Select(u => u.TANI_NM));
         }
@@ -41,7 +39,7 @@ namespace ZENSAVEL.Tests.Services
         public void UnknownShoriKbnIsError()
         {
             string status;
-            Assert.Null(program.Call<List<UdtMstShumokuNmInf>>("Z010_DataLoader.svc/GetShumokuNmInf", new { DBConnection = connection, BukenName = "X", ShoriKbn = 1 }, out status));
+            Assert.Null(program.Call<List<UdtMstShumokuNmInf>>("Z010_DataLoader.svc/GetShumokuNmInf", new { DBConnection = ProgramFixture.Connection, BukenName = "X", ShoriKbn = 1 }, out status));
             Assert.Equal("ERROR_DB_COML_PRC", status);
         }
     }

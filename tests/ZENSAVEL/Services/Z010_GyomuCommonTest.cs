@@ -1,5 +1,4 @@
 using System;
-using SOLREMEX.DataObject.UserDataType;
 using Xunit;
 using ZENSAVEL.Tests.Support;
 
@@ -8,20 +7,11 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class Z010_GyomuCommonTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public Z010_GyomuCommonTest(ProgramFixture program)
         {
             this.program = program;
-        }
-
-        private string control(string buken, string user)
-        {
-            string status;
-            return program.Call<UdtHaitaStatus>("Z010_ExclusionUtility.svc/ExclusionControl",
-                new { DBConnection = connection, HaitaKbn = 1, UserNm = user, BukenNm = buken, CheckKaihoKbn = 0 }, out status).UserName;
         }
 
         /// <summary>
@@ -31,12 +21,12 @@ namespace ZENSAVEL.Tests.Services
         public void ClearedLockIsFree()
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), user = "U" + buken;
-            Assert.Null(control(buken, user));
-            Assert.Equal(user, control(buken, "other"));
+            Assert.Null(Z010_ExclusionUtilityTest.Control(program, buken, 1, user));
+            Assert.Equal(user, Z010_ExclusionUtilityTest.Control(program, buken, 1, "other"));
 
-            program.Call<object>("Z010_GyomuCommon.svc/ClearHaita", new { DBConnection = connection, ShoriKubun = 1, UserName = user, BukenName = "" }, out status);
+            program.Call<object>("Z010_GyomuCommon.svc/ClearHaita", new { DBConnection = ProgramFixture.Connection, ShoriKubun = 1, UserName = user, BukenName = "" }, out status);
             Assert.Equal("OK", status);
-            Assert.Null(control(buken, "other"));
+            Assert.Null(Z010_ExclusionUtilityTest.Control(program, buken, 1, "other"));
         }
 
         /// <summary>
@@ -47,7 +37,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Z010_BukenUtilityTest.CreateBuken(program, buken);
-            program.Call<object>("Z010_GyomuCommon.svc/DBHosei", new { DBConnection = connection, data = buken, SystemUserName = "管理者" }, out status);
+            program.Call<object>("Z010_GyomuCommon.svc/DBHosei", new { DBConnection = ProgramFixture.Connection, data = buken, SystemUserName = "管理者" }, out status);
             Assert.Equal("OK", status);
         }
     }

@@ -24,7 +24,7 @@ namespace ZENSAVEL.Tests.Services
             string status;
             Assert.NotNull(program.Call<List<UdtMstHanyoNmInf>>("Z010_HanyoMeishoUtility.svc/GetHanyoNmInf", new
             {
-                DBConnection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false },
+                DBConnection = ProgramFixture.Connection,
                 UdtCategoryNoList = new[] { new { CATEGORY_NO = 1 } },
             }, out status));
             Assert.Equal("OK", status);

@@ -22,9 +22,8 @@ namespace ZENSAVEL.Tests.Services
         [Fact]
         public void TrashedDatabaseIsListed()
         {
-            string folder = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "TRASH");
+            string folder = ProgramFixture.SystemFolder("TRASH");
             string buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "F90_" + buken + ".mdf"), "{}");
 
             string status;

@@ -10,8 +10,6 @@ namespace ZENSAVEL.Tests.Services
     [Collection(ProgramCollection.Name)]
     public class Z999_OutputCADDataTest
     {
-        private static readonly object connection = new { InstanceName = "LOCAL", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
-
         private readonly ProgramFixture program;
 
         public Z999_OutputCADDataTest(ProgramFixture program)
@@ -23,7 +21,7 @@ namespace ZENSAVEL.Tests.Services
         {
             string status;
             UdtHaitaStatus haita = program.Call<UdtHaitaStatus>("Z999_OutputCADData.svc/" + operation,
-                new { DBConnection = connection, BukenName = buken, SystemUserName = user, CheckHeyaName = "D1", HaitaKbn = haitaKbn, CheckKaihoKbn = 0 }, out status);
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken, SystemUserName = user, CheckHeyaName = "D1", HaitaKbn = haitaKbn, CheckKaihoKbn = 0 }, out status);
             Assert.Equal("NoErr", status);
             return haita.UserName;
         }

@@ -84,20 +84,19 @@ namespace ZENSAVEL.Tests.Utility
         [Fact]
         public void ExistsDbFileLooksForThePrefixedFileUnderTheTypeFolder()
         {
-            string meisho = Path.Combine(ProgramFixture.AppFolder, "App_Data", "F90_", "MEI");
-            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string meisho = ProgramFixture.SystemFolder("MEI");
             string status;
 
-            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M1" }, out status);
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = ProgramFixture.Connection, MasterName = "M1" }, out status);
             Assert.Equal("NG", status);
 
             Directory.CreateDirectory(Path.Combine(meisho, "SUB"));
             File.WriteAllText(Path.Combine(meisho, "SUB", "f90_m1.mdf"), "");
             File.WriteAllText(Path.Combine(meisho, "M2.mdf"), "");
 
-            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M1" }, out status);
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = ProgramFixture.Connection, MasterName = "M1" }, out status);
             Assert.Equal("OK", status);
-            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = connection, MasterName = "M2" }, out status);
+            program.Call<object>("R520_InputMeishoMasterFile.svc/CheckMasterFile", new { DBConnection = ProgramFixture.Connection, MasterName = "M2" }, out status);
             Assert.Equal("NG", status);
         }
     }

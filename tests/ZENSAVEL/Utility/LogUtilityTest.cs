@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using SOLREMEX.DataObject.DObject;
 using SOLREMEX.DataObject.UserDataType;

@@ -2,7 +2,7 @@ using ZENRARIA.Utility;
 using Xunit;
 using T = ZENRARIA.Utility.CommonUtility.EFFECTIVE_TYPE;
 
-namespace ZENSAVEL.Tests.SOLREMEX
+namespace ZENSAVEL.Tests
 {
     public class EffectiveDigitTest
     {
