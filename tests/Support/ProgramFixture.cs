@@ -1,13 +1,16 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using Xunit;
 
 namespace ZENSAVEL.Tests.Support
@@ -64,13 +67,28 @@ namespace ZENSAVEL.Tests.Support
         }
 
         /// <summary>
-        /// 日付とバイト配列はクライアント（DataContractJsonSerializer）と同じ形式
+        /// 日付・バイト配列・メンバーはクライアント（DataContractJsonSerializer）と同じ形式
         /// </summary>
         public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings
         {
             DateFormatHandling = DateFormatHandling.MicrosoftDateFormat,
             Converters = { new ByteArrayConverter() },
+            ContractResolver = new ClientContractResolver(),
         };
+
+        /// <summary>
+        /// DataContract の付かない型（基底にだけ付く DObjDBConnectionInfo など）は、その型の公開メンバーを書く
+        /// （DataContract の付く基底のメンバーは DataMember のものだけ）
+        /// </summary>
+        private class ClientContractResolver : DefaultContractResolver
+        {
+            protected override IList<JsonProperty> CreateProperties(Type type, MemberSerialization memberSerialization)
+            {
+                if (type.IsDefined(typeof(DataContractAttribute), false)) return base.CreateProperties(type, memberSerialization);
+                return base.CreateProperties(type, MemberSerialization.OptOut).Where(p => !p.DeclaringType.IsDefined(typeof(DataContractAttribute), false)
+                    || p.AttributeProvider.GetAttributes(typeof(DataMemberAttribute), true).Count > 0).ToList();
+            }
+        }
 
         /// <summary>
         /// バイト配列を数値の配列で書く
