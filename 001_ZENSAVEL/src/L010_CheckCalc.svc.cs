@@ -391,17 +391,11 @@ namespace ZENSAVEL
                 });
                 if (taniList == null || shiageList == null || kikakuList == null) return null;
 
-                // 仕上リスト行に規格行（同じ仕上リストNOの先頭）を合わせ、部位ごとにチェックする
+                // 部位ごとにチェックする
                 var errors = new List<UdtProofErrorInf>();
                 foreach (var bui in shiageList.OrderBy(x => x.OUTPUT_JUN).GroupBy(x => x.BUI_CD_KBN))
                 {
-                    errors.AddRange(ShiageList.CheckShiageList(bui.Select(x => new VmShiageListInf()
-                    {
-                        BuiCodeKbn = x.BUI_CD_KBN,
-                        ShiageCode = x.SHIAGE_CD,
-                        ShiageInf = x,
-                        KikakuInf = kikakuList.Where(k => k.SHIAGE_LIST_NO == x.SHIAGE_LIST_NO).OrderBy(k => k.NARABI_JUN).FirstOrDefault(),
-                    }).ToList(), taniList));
+                    errors.AddRange(ShiageList.CheckShiageList(toShiageListInf(bui, kikakuList), taniList));
                 }
                 return errors;
             }, dba =>
@@ -913,6 +907,20 @@ namespace ZENSAVEL
         private static string hanyoName(IEnumerable<UdtMstHanyoNmInf> hanyoNm, int? kbn)
         {
             return hanyoNm?.Where(x => x.HANYO_MEISHO_KBN == kbn).Select(x => x.HANYO_NM).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 仕上リスト行に規格行（同じ仕上リストNOの先頭）を合わせます（仕上リストのチェック用）。
+        /// </summary>
+        internal static List<VmShiageListInf> toShiageListInf(IEnumerable<UdtShiageListInf> shiageList, IEnumerable<UdtShiageListKikakuInf> kikakuList)
+        {
+            return shiageList.Select(x => new VmShiageListInf()
+            {
+                BuiCodeKbn = x.BUI_CD_KBN,
+                ShiageCode = x.SHIAGE_CD,
+                ShiageInf = x,
+                KikakuInf = kikakuList.Where(k => k.SHIAGE_LIST_NO == x.SHIAGE_LIST_NO).OrderBy(k => k.NARABI_JUN).FirstOrDefault(),
+            }).ToList();
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using DRAROVO.Constant;
 using SOLREMEX.CheckCalc;
 using SOLREMEX.Constant;
 using SOLREMEX.DataObject.UserDataType;
-using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.DataObject.WebService;
 using ZENRARIA.Utility;
 using ZENSAVEL.Base;
@@ -56,14 +55,7 @@ namespace ZENSAVEL
                         success = dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS;
                     }
 
-                    // 仕上リスト行に規格行（同じ仕上リストNOの先頭）を合わせてチェックする
-                    var shiageList = result.ShiageListInf.Select(x => new VmShiageListInf()
-                    {
-                        BuiCodeKbn = x.BUI_CD_KBN,
-                        ShiageCode = x.SHIAGE_CD,
-                        ShiageInf = x,
-                        KikakuInf = result.ShiageListKikakuInf.Where(k => k.SHIAGE_LIST_NO == x.SHIAGE_LIST_NO).OrderBy(k => k.NARABI_JUN).FirstOrDefault(),
-                    }).ToList();
+                    var shiageList = L010_CheckCalc.toShiageListInf(result.ShiageListInf, result.ShiageListKikakuInf);
                     success = success && !ShiageList.CheckShiageList(shiageList, taniList).Any();
                 }
                 catch

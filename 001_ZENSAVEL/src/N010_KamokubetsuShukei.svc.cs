@@ -144,7 +144,7 @@ namespace ZENSAVEL
           {
             // The code propagation below writes into the rows, so it works on a copy and the list
             // sent in the request stays as the client posted it.
-            var kamokubetsuShukeiList = CommonUtility.DeepCopy(ws.KamokubetsuShukeiList);
+            var kamokubetsuShukeiList = ws.KamokubetsuShukeiList.DeepCopy();
             
             // 明細連動用の代入用変数
             string bui_cd = null;
@@ -287,7 +287,7 @@ namespace ZENSAVEL
                           // 新規ならば
                           if( spData2.Count == index )
                           {
-                            spData2.Add(CommonUtility.DeepCopy(afterItem[i]));
+                            spData2.Add(afterItem[i].DeepCopy());
                             spData2[index].SHUKEI_CD_KBN_1 = spData2[data.index].SHUKEI_CD_KBN_1;
                             spData2[index].SHUKEI_CD_KBN_2 = spData2[data.index].SHUKEI_CD_KBN_2;
                             spData2[index].SHUKEI_CD_KBN_3 = spData2[data.index].SHUKEI_CD_KBN_3;
@@ -324,7 +324,7 @@ namespace ZENSAVEL
                               // line is inserted before it rather than overwriting it; everything
                               // after shifts down by one, which is why heads are visited from the
                               // last index backwards.
-                              spData2.Insert(index, CommonUtility.DeepCopy(afterItem[i]));
+                              spData2.Insert(index, afterItem[i].DeepCopy());
                               spData2[index].SHUKEI_CD_KBN_1 = spData2[data.index].SHUKEI_CD_KBN_1;
                               spData2[index].SHUKEI_CD_KBN_2 = spData2[data.index].SHUKEI_CD_KBN_2;
                               spData2[index].SHUKEI_CD_KBN_3 = spData2[data.index].SHUKEI_CD_KBN_3;

@@ -54,7 +54,7 @@ namespace ZENSAVEL.Utility
 
             try
             {
-                using (SqlConnection connection = new SqlConnection(getMasterConnectionString(con)))
+                using (SqlConnection connection = new SqlConnection(getConnectionString(con, "master")))
                 using (SqlCommand command = new SqlCommand("sp_attach_db", connection))
                 {
                     command.CommandType = CommandType.StoredProcedure;
@@ -128,7 +128,7 @@ namespace ZENSAVEL.Utility
 
             try
             {
-                using (SqlConnection connection = new SqlConnection(getMasterConnectionString(con)))
+                using (SqlConnection connection = new SqlConnection(getConnectionString(con, "master")))
                 using (SqlCommand command = new SqlCommand("sp_detach_db", connection))
                 {
                     command.CommandType = CommandType.StoredProcedure;
@@ -152,11 +152,11 @@ namespace ZENSAVEL.Utility
         }
 
         /// <summary>
-        /// インスタンスのmasterDBへの接続文字列
+        /// インスタンスのDBへの接続文字列
         /// </summary>
-        private static string getMasterConnectionString(DObjDBConnectionInfo con)
+        private static string getConnectionString(DObjDBConnectionInfo con, string dbName)
         {
-            return string.Format(Settings.Default.CONNECTION_STRING, con.InstanceName, "master", con.UserName, con.Password);
+            return string.Format(Settings.Default.CONNECTION_STRING, con.InstanceName, dbName, con.UserName, con.Password);
         }
 
         #endregion
@@ -385,9 +385,8 @@ namespace ZENSAVEL.Utility
         {
             try
             {
-                using (SqlConnection source = new SqlConnection(string.Format(Settings.Default.CONNECTION_STRING,
-                    ws.V8DBConnectionInfo.InstanceName, Settings.Default.DB_PREFIX_V8 + ws.DbName, ws.V8DBConnectionInfo.UserName, ws.V8DBConnectionInfo.Password)))
-                using (SqlConnection dest = new SqlConnection(getEmptyDbConnectionString(ws)))
+                using (SqlConnection source = new SqlConnection(getConnectionString(ws.V8DBConnectionInfo, Settings.Default.DB_PREFIX_V8 + ws.DbName)))
+                using (SqlConnection dest = new SqlConnection(getConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
                 {
                     source.Open();
                     dest.Open();
@@ -440,7 +439,7 @@ namespace ZENSAVEL.Utility
             try
             {
                 string folder = SystemFolder.GetSystemFolder(type, ws.V9DBConnectionInfo.InstanceName);
-                using (SqlConnection dest = new SqlConnection(getEmptyDbConnectionString(ws)))
+                using (SqlConnection dest = new SqlConnection(getConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
                 {
                     dest.Open();
                     foreach (string tableName in ws.SelectTableName)
@@ -479,15 +478,6 @@ namespace ZENSAVEL.Utility
         }
 
         /// <summary>
-        /// 移行先DB（EmptyDBName）への接続文字列
-        /// </summary>
-        private static string getEmptyDbConnectionString(WsVer8TakingInf ws)
-        {
-            return string.Format(Settings.Default.CONNECTION_STRING,
-                ws.V9DBConnectionInfo.InstanceName, ws.EmptyDBName, ws.V9DBConnectionInfo.UserName, ws.V9DBConnectionInfo.Password);
-        }
-
-        /// <summary>
         /// 移行先テーブルへのSqlBulkCopy（列は順番で対応）
         /// </summary>
         private static SqlBulkCopy createBulkCopy(SqlConnection connection, string tableName)
@@ -498,7 +488,6 @@ namespace ZENSAVEL.Utility
             bulkCopy.BatchSize = 5000;
             return bulkCopy;
         }
-
 
         #endregion
     }

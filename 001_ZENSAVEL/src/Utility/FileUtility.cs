@@ -12,16 +12,11 @@ namespace ZENSAVEL.Utility
         /// 物件データの取込側（RunBcpInPutCommand）は圧縮ファイルをそのまま解凍するため、内容は変換しません。
         /// </summary>
         /// <param name="fileInfo">対象ファイル</param>
-        /// <param name="bufferSize">読み込み単位（バイト）</param>
+        /// <param name="bufferSize">圧縮データの最大バイト数（内容を変換しないので使わない）</param>
         /// <returns>ファイルの内容</returns>
         public static byte[] EncryptFile(FileInfo fileInfo, int bufferSize)
         {
-            using (FileStream input = new FileStream(fileInfo.FullName, FileMode.Open, FileAccess.Read, FileShare.Read, bufferSize))
-            using (MemoryStream output = new MemoryStream())
-            {
-                input.CopyTo(output, bufferSize);
-                return output.ToArray();
-            }
+            return File.ReadAllBytes(fileInfo.FullName);
         }
     }
 }
