@@ -171,13 +171,13 @@ namespace SOLREMEX.CheckCalc
             {
                 case CommonConstants.KETSUJO_SHUBETSU_HASEN:
                     // The comparison is "<=", so an area exactly at the limit is also ignored.
-                    if (menseki2 <= CommonConstants.NUMBER_O_FIVE_TEN)
+                    if (menseki2 <= HASHIRA_KETSUJO_KBN_1_VAL)
                     {
                         menseki2 = 0;
                     }
                     break;
                 case CommonConstants.KETSUJO_SHUBETSU_YUKA:
-                    if (menseki2 <= CommonConstants.NUMBER_O_ONE_TEN)
+                    if (menseki2 <= HASHIRA_KETSUJO_KBN_2_VAL)
                     {
                         menseki2 = 0;
                     }

@@ -11,12 +11,6 @@ namespace SOLREMEX
         /// <summary>2</summary>
         public const int NUMBER_TWO = 2;
 
-        /// <summary>0.1</summary>
-        public const decimal NUMBER_O_ONE_TEN = 0.1m;
-
-        /// <summary>0.5</summary>
-        public const decimal NUMBER_O_FIVE_TEN = 0.5m;
-
         /// <summary>部屋形状（角）：段差</summary>
         public const int HEYA_KEIJO2_SA_KBN = 1;
 
