@@ -139,12 +139,15 @@ namespace ZENSAVEL
 			string databaseName
 				= ZENSAVEL.Properties.Settings.Default.DB_PREFIX+ZENSAVEL.Properties.Settings.Default.DB_KIHON;
 			// データベース接続用文字列
-			string connectionString = string.Format(
+			SqlConnectionStringBuilder connectionBuilder = new SqlConnectionStringBuilder(string.Format(
 				ZENSAVEL.Properties.Settings.Default.CONNECTION_STRING,
 				query.DBConnection.InstanceName,
 				databaseName,
-				query.DBConnection.UserName,
-				query.DBConnection.Password);
+				string.Empty,
+				string.Empty));
+			connectionBuilder.UserID = query.DBConnection.UserName ?? string.Empty;
+			connectionBuilder.Password = query.DBConnection.Password ?? string.Empty;
+			string connectionString = connectionBuilder.ConnectionString;
 			
 			// データベースに接続して接続できているか確認
 			using (SqlConnection sqlConnect = new SqlConnection()) {
@@ -444,7 +447,7 @@ namespace ZENSAVEL
 				try {
 					using (System.Diagnostics.Process exep = new System.Diagnostics.Process()) {
 						exep.StartInfo.FileName = exefile;
-						exep.StartInfo.Arguments = quoteArgument(queryInstanceNamePart(connectCode))
+						exep.StartInfo.Arguments = quoteArgument(queryInstanceNamePart(connectCode) ?? ZENSAVEL.Properties.Settings.Default.DBM_DEF_INSTANCE)
 							+ " " + quoteArgument(scriptName);
 						exep.StartInfo.Verb = "RunAs";
 						exep.Start();

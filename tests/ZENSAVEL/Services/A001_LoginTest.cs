@@ -65,7 +65,7 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
-        /// 厳格な接続確認は、サーバー起動でインスタンスのサービスを停止するとタイムアウト、開始すると基本情報の1行を返す
+        /// 厳格な接続確認は、サーバー起動でインスタンスのサービスを停止するとタイムアウト、開始すると基本情報の1行を返す。インスタンス名のない接続は既定のインスタンスを開始する
         /// </summary>
         [Fact]
         public void StrictCheckFollowsTheInstanceService()
@@ -85,6 +85,10 @@ namespace ZENSAVEL.Tests.Services
             }
             Assert.Equal("NORMALLY", status);
             Assert.Equal("C:", program.Call<UdtMstKihonInf>("A001_Login.svc/CheckConnection", query, out status).SERVER_DRIVE);
+            Assert.Equal("NORMALLY", status);
+
+            // インスタンス名のない接続は既定のインスタンスのサービスを開始する
+            program.Call<object>("A001_Login.svc/StartService", "LOCAL\tSTART", out status);
             Assert.Equal("NORMALLY", status);
         }
     }
