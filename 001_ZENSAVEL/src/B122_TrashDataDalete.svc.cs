@@ -4,6 +4,7 @@ using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
+using System;
 using System.ComponentModel;
 using System.IO;
 using System.ServiceModel;
@@ -32,7 +33,11 @@ namespace ZENSAVEL
                         TrashPath = SystemFolder.GetSystemFolder(fc.FnCommonConstant.FOLDER_TYPE.TRASH, DeleteTrashFiles.DBConnection.InstanceName);
 
                         // ゴミ箱ファイル名
-                        TrashFileName = Path.Combine(TrashPath, item);
+                        TrashFileName = Path.GetFullPath(Path.Combine(TrashPath, item));
+                        if (!TrashFileName.StartsWith(Path.GetFullPath(TrashPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                        {
+                            throw new IOException("Invalid file name.");
+                        }
 
                         // ファイルパスmdf
                         FilePathMdf = Path.ChangeExtension(TrashFileName, "mdf");
