@@ -388,8 +388,7 @@ namespace ZENSAVEL
                         hontaiList.Add(mergeHontai);
                         // UPDATE_CD is changed on the shared HontaiInfo object. This matters
                         // later: tateguCheckOnHontaiSquare selects replacements through HontaiCopy
-                        // together with this flag, and after this line the flag reads "I", not
-                        // "D".
+                        // together with this flag, which from here on reads "I".
                         merge.HontaiInfo.UPDATE_CD = "I";
                         hontaiList.Add(merge.HontaiInfo);
 
@@ -502,7 +501,7 @@ namespace ZENSAVEL
             }
 
             //再取得して最新データでチェックする（hontaiList, request.MawariList, request.KikakuList）
-            var inserts = request.HontaiSquare.Where(x => x.HontaiCopy == null || x.HontaiInfo.UPDATE_CD == "D").Select(x => x.HontaiInfo).ToList();
+            var inserts = request.HontaiSquare.Where(x => x.HontaiCopy == null || x.HontaiInfo.UPDATE_CD == "I").Select(x => x.HontaiInfo).ToList();
             // Matches on type flag plus KARI_TATEGU_HONTAI_NO. A saved row with no matching
             // temporary number is dropped from the check.
             inserts = hontaiList.Where(x => inserts.Any(y => y.TYPE_BETSU_FLG == x.TYPE_BETSU_FLG && y.KARI_TATEGU_HONTAI_NO == x.KARI_TATEGU_HONTAI_NO)).ToList();
