@@ -2279,7 +2279,7 @@ namespace ZENSAVEL
 
             //解凍用フォルダパス
             string strZpathToExtract = Path.Combine(
-                strBukenPathF, DateTime.Now.ToString("yyyyMMddhhmmss"));
+                strBukenPathF, DateTime.Now.ToString("yyyyMMddhhmmss") + Guid.NewGuid().ToString("N"));
 
             //ASHUKU機能用消防物件データフォルダパス
             string strBukenPathA = SystemFolder.GetSystemFolder(
@@ -2355,7 +2355,7 @@ namespace ZENSAVEL
 
             //解凍用フォルダパス
             string strZpathToExtract = Path.Combine(
-                strBukenPathF, DateTime.Now.ToString("yyyyMMddhhmmss"));
+                strBukenPathF, DateTime.Now.ToString("yyyyMMddhhmmss") + Guid.NewGuid().ToString("N"));
 
             //ASHUKU機能用消防物件データフォルダパス
             string strBukenPathA = SystemFolder.GetSystemFolder(
@@ -2509,6 +2509,14 @@ namespace ZENSAVEL
 
             //分割ファイル１つの最大容量
             long availableZipByte = Settings.Default.ASHUKU_DATA_MAX_BYTE;
+
+            if (0 < ws.SplitCount &&
+                (!IsFileInFolder(ws.BukenFolderpath, strBukenPathF) ||
+                 !string.Equals(Path.GetExtension(ws.BukenFolderpath), ".TMP", StringComparison.OrdinalIgnoreCase)))
+            {
+                setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.FAILURE);
+                return this.returnResponse(response);
+            }
 
             try
             {
@@ -2679,5 +2687,26 @@ namespace ZENSAVEL
         }
 
         #endregion
+
+        /// <summary>ファイルパスが指定フォルダ直下にあるかどうか確認する
+        /// </summary>
+        private static bool IsFileInFolder(string filePath, string folderPath)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(filePath) || string.IsNullOrEmpty(folderPath))
+                {
+                    return false;
+                }
+
+                string dir = Path.GetDirectoryName(Path.GetFullPath(filePath));
+                string root = Path.GetFullPath(folderPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                return string.Equals(dir, root, StringComparison.OrdinalIgnoreCase);
+            }
+            catch
+            {
+                return false;
+            }
+        }
     }
 }
