@@ -42,7 +42,7 @@ namespace ZENSAVEL
                 else
                 {
                     // This stays 0 unless SHIAGE_LIST_BUI_CD holds text that parses as an integer.
-                    // It is the value sent as BUI_CD_KBN below.
+                    // It is the value sent as BUI_CD_KBN below when SHIAGE_LIST_BUI_CD is set.
                     int iBuiCdKbn = 0;  //部位集計区分：文字の場合は0にする
                     if (ws.KamokuBetsuShukeiInf.SHIAGE_LIST_BUI_CD == null)
                     {
@@ -65,7 +65,10 @@ namespace ZENSAVEL
                     db.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, ws.KamokuBetsuShukeiInf.TYPE_BETSU_FLG);
                     db.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.KamokuBetsuShukeiInf.NAIGAI_KBN);
                     db.SetParam("SHIAGE_KBN", SqlDbType.Int, ws.KamokuBetsuShukeiInf.SHIAGE_KBN);
-                    db.SetParam("BUI_CD_KBN", SqlDbType.Int, iBuiCdKbn);
+                    if (ws.KamokuBetsuShukeiInf.SHIAGE_LIST_BUI_CD != null)
+                    {
+                        db.SetParam("BUI_CD_KBN", SqlDbType.Int, iBuiCdKbn);
+                    }
                     db.SetParam("SHIAGE_CD", SqlDbType.Char, ws.KamokuBetsuShukeiInf.SHIAGE_LIST_SHIAGE_CD);
                 }
 
@@ -138,6 +141,7 @@ namespace ZENSAVEL
                 {
                     //読込み失敗の場合
                     this.setStatus(SOLREMEX.Constant.ServiceStatusConstant.M010_GET_BUIBETSU_DATA.ABNORMAL);
+                    return returnResponse(ws);
                 }
                 else
                 {
@@ -149,8 +153,8 @@ namespace ZENSAVEL
             //階構成情報の取得
             using (DataBaseAccess db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKaiKoseiList).Name, ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName, null))
             {
-                // This read's status replaces the one set after the vertical read. A success here
-                // therefore reports NORMAL even if the vertical read failed.
+                // This read's status replaces the one set after the vertical read. It is reached
+                // only when the vertical read succeeded.
                 ws.KaiKoseiInf = db.ExecProcedure<UdtKaiKoseiInf>();
 
                 if (db.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
