@@ -244,7 +244,7 @@ namespace ZENSAVEL
                     bool createData = false;
                     // Rows marked for deletion are skipped, so a deleted line is never carried
                     // into the linked detail rows.
-                    foreach(var item in ws.KamokubetsuShukeiList.Where(x=> x.UPDATE_CD != "D"))
+                    foreach(var item in kamokubetsuShukeiList.Where(x=> x.UPDATE_CD != "D"))
                     {
                       // Collects the matching head (sequence 0) and every following non-head row
                       // until the next head starts a new group; a later head with the same codes
