@@ -71,14 +71,14 @@ namespace ZENSAVEL
 
                 dba.ExecProcedure();
                 //リターンバリュー結果判定
-                if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.NORMAL_END)
+                if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.NORMAL_END)
                 {
-                    //正常終了ならステータス"Success"
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    //正常終了でなければステータス"Error"
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     //処理を抜けてレスポンス返却
                     returnResponse();
                     // Returning here means the WriteDockingComOption procedure below runs only
-                    // when WriteDockingShiageKbnSetei did not return NORMAL_END. If this return is
+                    // when WriteDockingShiageKbnSetei returned NORMAL_END. If this return is
                     // removed, both procedures run on every call, and whichever result is checked
                     // last decides the status.
                     return;
@@ -102,9 +102,8 @@ namespace ZENSAVEL
                     setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
                     //処理を抜けてレスポンス返却
                     returnResponse();
-                    // This is reached only after the first procedure ended abnormally, so a
-                    // Success here reflects the ComOption procedure alone. The first procedure's
-                    // non-normal return value is not reported to the caller.
+                    // This is reached only after the first procedure ended normally, so a
+                    // Success here reflects both procedures.
                     return;
                 }
             }

@@ -59,5 +59,21 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("O010_DockingMenu.svc/WriteComOption", saki, out status);
             Assert.Equal(5, readComOption(saki));
         }
+
+        /// <summary>
+        /// 仕上区分設定の反映（一般管理費設定あり）は、作業用の表の一般管理費も先に反映する
+        /// </summary>
+        [Fact]
+        public void ShiageKubunSettingWithComOptionAlsoAppliesTheComOption()
+        {
+            WsQueryBukenBase moto = G100_ShiageHiroiTest.NewBuken(), saki = G100_ShiageHiroiTest.NewBuken();
+            writeComOption(moto, 7);
+            writeComOption(saki, 3);
+            string status;
+            program.Call<object>("O010_DockingMenu.svc/WriteDockingWorkComOption", new WsDockingFromToDBInf { BaseMoto = moto, BaseSaki = saki }, out status);
+            program.Call<object>("O010_DockingMenu.svc/WriteShiageKubunSettingComOptionSet", saki, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal(7, readComOption(saki));
+        }
     }
 }
