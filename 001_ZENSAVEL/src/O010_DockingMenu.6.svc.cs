@@ -44,12 +44,11 @@ namespace ZENSAVEL
                 // leaves what ExecProcedure returned in calcInf.
                 retWsShiageDockingData.calcInf = prdc.ExecProcedure<UdtMstCalcOptionInf>();
 
-                // Success here returns at once, so the four reads below run only when this read
-                // does not report success. A response never carries the calculation options
-                // together with the part settings from the later reads.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // Failure here returns at once with the ERROR status, so the four reads below run
+                // only when this read reports success.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -66,12 +65,11 @@ namespace ZENSAVEL
             {
                 retWsShiageDockingData.minusInf = prdc.ExecProcedure<UdtMstMinusBuiInf>();
 
-                // This block is reached only when the calculation option read did not report
-                // success. calcInf stays set to whatever that read produced and goes out with this
-                // result.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // This block is reached only when the calculation option read reported success.
+                // A failure here returns the ERROR status at once.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -88,12 +86,11 @@ namespace ZENSAVEL
             {
                 retWsShiageDockingData.autoInf = prdc.ExecProcedure<UdtMstAutoBuiInf>();
 
-                // This block is reached only when both earlier reads did not report success. On
-                // success the response carries this list plus the earlier fields as they were
-                // left.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // This block is reached only when both earlier reads reported success. A failure
+                // here returns the ERROR status at once.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -110,11 +107,11 @@ namespace ZENSAVEL
             {
                 retWsShiageDockingData.daishoInf = prdc.ExecProcedure<UdtMstDaiShoBuiInf>();
 
-                // This block is reached only when all three earlier reads did not report success.
-                // Success here ends the method with the SUCCESS status.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // This block is reached only when all three earlier reads reported success.
+                // A failure here returns the ERROR status at once.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -132,7 +129,7 @@ namespace ZENSAVEL
             {
                 retWsShiageDockingData.shotBuiInf = prdc.ExecProcedure<UdtMstShotBuiInf>();
 
-                // This is the last read in this method. If it does not report success either,
+                // This is the last read in this method. If it does not report success,
                 // control falls through to the ERROR status below, and the response still holds
                 // every field the five reads assigned.
                 if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
@@ -288,12 +285,11 @@ namespace ZENSAVEL
             {
                 retWsShiageDockingData.shiageKbnInf = prdc.ExecProcedure<UdtShiageKbnSeteiInf>();
 
-                // Success returns at once, so the Com option read below runs only when this read
-                // does not report success. The two lists never come back together from a
-                // successful call.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // Failure returns at once with the ERROR status, so the Com option read below runs
+                // only when this read reports success.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -311,8 +307,8 @@ namespace ZENSAVEL
 
                 retWsShiageDockingData.comInfMoto = prdc.ExecProcedure<UdtMstComOptionInf>();
 
-                // This block is reached only when the finishing category read did not report
-                // success. comInfMoto then goes out alongside whatever shiageKbnInf received.
+                // This block is reached only when the finishing category read reported
+                // success. comInfMoto then goes out alongside shiageKbnInf.
                 if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
                     setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
@@ -473,11 +469,11 @@ namespace ZENSAVEL
             {
 
                 retWsShiageDockingData.tateguHontaiKikakuInf = prdc.ExecProcedure<UdtTateguHontaiKikakuInf>();
-                // Success returns at once, so the surround spec, body and surround reads below run
-                // only when this read does not report success.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // Failure returns at once with the ERROR status, so the surround spec, body and
+                // surround reads below run only when this read reports success.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -494,11 +490,11 @@ namespace ZENSAVEL
             {
 
                 retWsShiageDockingData.mawariKikakuInf = prdc.ExecProcedure<UdtTateguMawariKikakuInf>();
-                // This block is reached only when the body spec read did not report success.
-                // mawariKikakuInf then goes out with whatever tateguHontaiKikakuInf received.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // This block is reached only when the body spec read reported success.
+                // A failure here returns the ERROR status at once.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -514,10 +510,10 @@ namespace ZENSAVEL
             {
 
                 retWsShiageDockingData.tateguHontaiInf = prdc.ExecProcedure<UdtTateguHontaiInf>();
-                // This block is reached only when both spec reads did not report success.
-                if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
+                // This block is reached only when both spec reads reported success.
+                if (prdc.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
-                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.SUCCESS);
+                    setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
                     return returnResponse(retWsShiageDockingData);
                 }
             }
@@ -535,7 +531,7 @@ namespace ZENSAVEL
 
                 retWsShiageDockingData.mawariInf = prdc.ExecProcedure<UdtTateguMawariInf>();
 
-                // This is the last fitting read. If it also fails to report success, control
+                // This is the last fitting read. If it fails to report success, control
                 // reaches the ERROR status with every field the four reads assigned.
                 if (prdc.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.EXEC_SUCCESS)
                 {
@@ -545,7 +541,7 @@ namespace ZENSAVEL
             }
             //エラーハンドリング
             setStatus(ServiceStatusConstant.O010_DOCKING_MENU.ERROR);
-            // ERROR is returned only after all four fitting reads have failed to report success.
+            // ERROR is returned here only when the last fitting read fails to report success.
             return returnResponse(retWsShiageDockingData);
         }
         #endregion

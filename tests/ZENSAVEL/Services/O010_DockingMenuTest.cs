@@ -75,5 +75,27 @@ namespace ZENSAVEL.Tests.Services
             Assert.Equal("SUCCESS", status);
             Assert.Equal(7, readComOption(saki));
         }
+
+        /// <summary>
+        /// 建具ドッキングの読込みは、本体規格・廻り規格に続けて本体と廻りも返す
+        /// </summary>
+        [Fact]
+        public void TateguDockingReadReturnsBodiesAndSurroundings()
+        {
+            WsQueryBukenBase moto = G100_ShiageHiroiTest.NewBuken();
+            string status;
+            program.Call<WsQueryTateguWriteResult>("F010_TateguHiroi.svc/WriteTateguData", new
+            {
+                DBConnection = moto.DBConnection, BukenName = moto.BukenName,
+                Hontai = new[] { new UdtTateguHontaiInf { UPDATE_CD = "I", KARI_TATEGU_HONTAI_NO = 1, TYPE_BETSU_FLG = false, TATEGU_KIGO_CD = "AW1" } },
+                Mawari = new[] { new UdtTateguMawariInf { UPDATE_CD = "I", KARI_TATEGU_HONTAI_NO = 1, KARI_TATEGU_MAWARI_EDA_NO = 1, TYPE_BETSU_FLG = false, SU = 3m } },
+            }, out status);
+            Assert.Equal("SUCCESS", status);
+
+            var read = program.Call<WsShiageDockingData>("O010_DockingMenu.svc/ReadDockingTateguHiroi", new WsDockingFromToDBInf { BaseMoto = moto, BaseSaki = moto }, out status);
+            Assert.Equal("SUCCESS", status);
+            Assert.Equal("AW1", Assert.Single(read.tateguHontaiInf).TATEGU_KIGO_CD);
+            Assert.Equal(3m, Assert.Single(read.mawariInf).SU);
+        }
     }
 }
