@@ -304,6 +304,7 @@ namespace ZENSAVEL
                 this.returnResponse();
                 return;
             }
+            bool writeFailed = false;
             // NULL判定
             if (printInf.PrinfInf != null)
             {
@@ -333,18 +334,21 @@ namespace ZENSAVEL
                         // プロシージャを実行
                         da.ExecProcedure();
 
-                        // Each write block overwrites the shared status, so the caller sees only
-                        // the outcome of the last block that ran; a failure in an earlier block is
-                        // hidden when a later block succeeds.
-                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                        // Each write block sets the shared status, but once any block has failed
+                        // a later block's success does not overwrite that failure.
+                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && !writeFailed)
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.SUCCESS);
                         else
+                        {
+                            writeFailed = true;
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
+                        }
                     }
                 }
                 catch
                 {
 
+                    writeFailed = true;
                     setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
                 }
             }
@@ -369,15 +373,19 @@ namespace ZENSAVEL
                         // プロシージャを実行
                         da.ExecProcedure();
 
-                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && !writeFailed)
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.SUCCESS);
                         else
+                        {
+                            writeFailed = true;
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
+                        }
                     }
                 }
                 catch
                 {
 
+                    writeFailed = true;
                     setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
                 }
             }
@@ -402,15 +410,19 @@ namespace ZENSAVEL
                         // プロシージャを実行
                         da.ExecProcedure();
 
-                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && !writeFailed)
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.SUCCESS);
                         else
+                        {
+                            writeFailed = true;
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
+                        }
                     }
                 }
                 catch
                 {
 
+                    writeFailed = true;
                     setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
                 }
             }
@@ -418,8 +430,8 @@ namespace ZENSAVEL
             // 計算オプション情報の登録
             if (printInf.CalcOptionInf != null)
             {
-                // Calculation options are saved last, so their result decides the reported status
-                // whenever they are present.
+                // Calculation options are saved last; their success is reported only when no
+                // earlier block has failed.
                 try
                 {
                     using (var da = this.getDataBaseAccess(typeof(ProcedureConstant.WriteCalcOption).Name,
@@ -435,7 +447,7 @@ namespace ZENSAVEL
                         // プロシージャを実行
                         da.ExecProcedure();
 
-                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                        if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && !writeFailed)
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.SUCCESS);
                         else
                             setStatus(ServiceStatusConstant.P010_PRINT_CHOHYO_WRITE_PRINT_INF.FAILURE);
