@@ -43,7 +43,7 @@ namespace ZENSAVEL
             var folderInfo = new DirectoryInfo(folder);
 
             //一時ファイル保存用フォルダ作成。※thread対応
-            var tempFolderInfo = folderInfo.CreateSubdirectory(DateTime.Now.ToString("yyyyMMddHHmmss"));
+            var tempFolderInfo = folderInfo.CreateSubdirectory(DateTime.Now.ToString("yyyyMMddHHmmss") + Guid.NewGuid().ToString("N"));
 
             // Both text files are written in Shift_JIS, so characters outside that encoding are
             // not kept as they are.
