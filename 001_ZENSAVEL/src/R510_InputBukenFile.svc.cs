@@ -239,7 +239,7 @@ namespace ZENSAVEL
                     var rows = dataBaseAccess.ExecProcedure<UdtInportV8BukenCheck>();
                     var row = rows.FirstOrDefault();
 
-                    if (dataBaseAccess.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Normally || outFileList != null)
+                    if (dataBaseAccess.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Normally && row != null)
                     {
                         if ((row.USE_MOTO_HEYA_SHIAGE > 0) || (row.USE_MOTO_HEYA_SHIAGE_TYPE > 0) || (row.USE_MOTO_HEYA_MOKUZAI > 0))
                         {
