@@ -43,9 +43,8 @@ namespace ZENSAVEL
 
                     dataBaseAccess.ExecProcedure();
 
-                    // Only DATA_NOT_FOUND counts as failure; any other return value, including
-                    // non-NORMAL ones, is reported as SUCCEED.
-                    if ((SqlServerConstant.RETURN_VALUE)dataBaseAccess.ReturnValue == SqlServerConstant.RETURN_VALUE.DATA_NOT_FOUND)
+                    // Any return value other than NORMAL, including DATA_NOT_FOUND, counts as failure.
+                    if ((SqlServerConstant.RETURN_VALUE)dataBaseAccess.ReturnValue != SqlServerConstant.RETURN_VALUE.NORMAL)
                     {
                         setStatus(ServiceStatusConstant.W070_SETTING_GAIYO_COMMENT.FAILURE);
                     }
