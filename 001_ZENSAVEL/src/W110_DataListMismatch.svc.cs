@@ -141,7 +141,10 @@ namespace ZENSAVEL
                             {
                                 buken.UPDATE_CD = "U";
                                 buken.BUKEN_FOLDER = System.IO.Path.GetDirectoryName(hit.BUKEN_FOLDER);
-                                updateResultList.Add(buken);
+                                if (!updateResultList.Contains(buken))
+                                {
+                                    updateResultList.Add(buken);
+                                }
                             }
                             hit.UPDATE_CD = "U";
                         }
