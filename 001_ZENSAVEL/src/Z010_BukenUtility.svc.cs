@@ -60,6 +60,7 @@ namespace ZENSAVEL
         /// <param name="ws">物件情報</param>
         public void CopyBukenDB(WsBukenOperationInf ws)
         {
+            bool reattachNeeded = false;
             try
             {
                 // 切り離し
@@ -70,6 +71,8 @@ namespace ZENSAVEL
                     return;
                 }
 
+                reattachNeeded = true;
+
                 // 貼り付け先パスを取得する
                 string fileOgPath = Path.Combine(ws.TaishoBukenInf.BUKEN_FOLDER, Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM);
                 string newPath = Path.Combine(ws.TaishoBukenInf.BUKEN_FOLDER, Settings.Default.DB_PREFIX + ws.BukenFolderpath);
@@ -77,12 +80,15 @@ namespace ZENSAVEL
                 // 指定したフォルダに物件DBをコピーする
                 if (!DBOperationUtility.ProcAttach(ws.DBConnection, fileOgPath, newPath))
                 {
+                    reattachNeeded = false;
+                    DBOperationUtility.ProcAttach(ws.DBConnection, fileOgPath);
                     this.setStatus(ServiceStatusConstant.Z010_COPY_BUKEN_DB.ERROR);
                     this.returnResponse();
                     return;
                 }
 
                 // 元の物件DBの再アタッチ
+                reattachNeeded = false;
                 if (!DBOperationUtility.ProcAttach(ws.DBConnection, fileOgPath))
                 {
                     this.setStatus(ServiceStatusConstant.Z010_COPY_BUKEN_DB.ERROR);
@@ -103,6 +109,11 @@ namespace ZENSAVEL
             }
             catch (Exception ex)
             {
+                if (reattachNeeded)
+                {
+                    DBOperationUtility.ProcAttach(ws.DBConnection, Path.Combine(ws.TaishoBukenInf.BUKEN_FOLDER, Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM));
+                }
+
                 this.logOutputException(ex, ws.DBConnection.InstanceName);
 
                 this.setStatus(ServiceStatusConstant.Z010_COPY_BUKEN_DB.ERROR);
@@ -171,7 +182,7 @@ namespace ZENSAVEL
                 return;
             }
 
-            this.setStatus(ServiceStatusConstant.Z010_CREATE_BUKEN_DB.OK);
+            this.setStatus(ServiceStatusConstant.Z010_MOVE_BUKEN_DB.OK);
             this.returnResponse();
         }
         #endregion
@@ -1231,12 +1242,18 @@ namespace ZENSAVEL
             string workPath = null;
             var splitMax = Settings.Default.ASHUKU_DATA_MAX_BYTE;
 
+            if (ws.SplitCount != 0 && !isPathInFolder(extraDir, ws.BukenFolderpath))
+            {
+                this.setStatus(ServiceStatusConstant.Z010_SEND_BUKEN_BINARY_DATA.ERROR);
+                return this.returnResponse(tempWs);
+            }
+
             try
             {
                 // 物件フォルダの圧縮を実行
                 if (ws.SplitCount == 0)
                 {
-                    workPath = Path.Combine(extraDir, DateTime.Now.ToString("yyyyMMddhhmmss")) + ".TMP";
+                    workPath = Path.Combine(extraDir, DateTime.Now.ToString("yyyyMMddhhmmss") + Guid.NewGuid().ToString("N")) + ".TMP";
 
                     if (!Directory.Exists(ws.BukenFolderpath))
                     {
@@ -1388,13 +1405,13 @@ namespace ZENSAVEL
                 string ifcDbMei = Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM;
                 string ifcSqlKa = ws.DBConnection.UserName;
                 string ifcSqlPs = ws.DBConnection.Password;
-                string conStr = string.Format(
+                string conStr = new SqlConnectionStringBuilder(string.Format(
                                 Settings.Default.CONNECTION_STRING,
                                 ifcSetting,
                                 ifcDbMei,
-                                ifcSqlKa,
-                                ifcSqlPs
-                                );
+                                string.Empty,
+                                string.Empty
+                                )) { UserID = ifcSqlKa ?? string.Empty, Password = ifcSqlPs ?? string.Empty }.ConnectionString;
 
                 using (var conn = new SqlConnection(conStr))
                 {
@@ -1718,12 +1735,12 @@ namespace ZENSAVEL
                 string dbName = Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM;
                 string userID = ws.DBConnection.UserName;
                 string passWord = ws.DBConnection.Password;
-                string conStr = string.Format(
+                string conStr = new SqlConnectionStringBuilder(string.Format(
                     Settings.Default.CONNECTION_STRING,
                     instanceName,
                     dbName,
-                    userID,
-                    passWord);
+                    string.Empty,
+                    string.Empty)) { UserID = userID ?? string.Empty, Password = passWord ?? string.Empty }.ConnectionString;
 
                 string tmpLogDir = Path.Combine(extraPath, startTime.ToString("yyyyMMddHHmmss") + ws.TaishoBukenInf.BUKEN_NM + "_LOG");
 

@@ -65,6 +65,24 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
+        /// 使用中の名前へのコピーはエラーになり、元の物件DBはアタッチし直されて読める
+        /// </summary>
+        [Fact]
+        public void CopyToNameInUseKeepsSourceAttached()
+        {
+            string status, buken = "T" + Guid.NewGuid().ToString("N").Substring(0, 8), other = buken + "C";
+            string folder = CreateBuken(program, buken);
+            CreateBuken(program, other);
+            program.Call<object>("W060_MemoryFormulaSetting.svc/WriteMemoryShikiInf", new { DBConnection = ProgramFixture.Connection, BukenName = buken,
+                MemoryShikiInf = new[] { new UdtMstMemoryShikiInf { MEMORY_SHIKI_NO = 1, MEMORY_SHIKI_KIGO = "A", KEISAN_SHIKI = "1+2" } } }, out status);
+
+            program.Call<object>("Z010_BukenUtility.svc/CopyBukenDB", new { DBConnection = ProgramFixture.Connection, TaishoBukenInf = new { BUKEN_NM = buken, BUKEN_FOLDER = folder }, BukenFolderpath = other }, out status);
+            Assert.Equal("ERROR", status);
+            Assert.Equal("1+2", Assert.Single(program.Call<List<UdtMstMemoryShikiInf>>("W060_MemoryFormulaSetting.svc/ReadMemoryShikiList",
+                new { DBConnection = ProgramFixture.Connection, BukenName = buken }, out status)).KEISAN_SHIKI);
+        }
+
+        /// <summary>
         /// 物件DBの名前変更・圧縮と解凍・移動・セーブデータへの削除と復元（.mdf と .ldf を動かす）のあとも、同じ行が読める
         /// </summary>
         [Fact]
