@@ -107,6 +107,7 @@ namespace ZENSAVEL
             }
 
             bool isFirst = false;
+            bool isChildExpanded = false;
             foreach (VmTreeData sub in subFolders)
             {
                 VmTree<VmTreeData> tmp = new VmTree<VmTreeData>();
@@ -127,10 +128,11 @@ namespace ZENSAVEL
 
                 if (tmp.IsExpanded)
                 {
-                    this.NodeIsExpanded = true;
+                    isChildExpanded = true;
                 }
             }
             node.Children = dtTreeData;
+            this.NodeIsExpanded = isChildExpanded;
 
             if (dtTreeData.Count == 0)
             {
