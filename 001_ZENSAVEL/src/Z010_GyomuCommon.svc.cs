@@ -228,10 +228,9 @@ namespace ZENSAVEL
                                     var procPath = "SQLCMD.EXE";
                     
                                     // 起動ﾊﾟﾗﾒｰﾀ
-                                    var argument = string.Format(" -S {0} -U {1} -P {2} -d {3} -i {4}",
+                                    var argument = string.Format(" -S {0} -U {1} -d {2} -i {3}",
                                         quoteArgument(tmpInstanceName),
                                         quoteArgument(prm.DBConnection.UserName),
-                                        quoteArgument(prm.DBConnection.Password),
                                         quoteArgument(Settings.Default.DB_PREFIX + prm.data),
                                         quoteArgument(filePath));
 
@@ -240,6 +239,7 @@ namespace ZENSAVEL
                                     procStartInfo.RedirectStandardOutput = true;
                                     procStartInfo.UseShellExecute = false;
                                     procStartInfo.CreateNoWindow = true;
+                                    procStartInfo.EnvironmentVariables["SQLCMDPASSWORD"] = prm.DBConnection.Password ?? string.Empty;
 
                                     // Processオブジェクト
                                     var proc = new System.Diagnostics.Process();
@@ -258,14 +258,20 @@ namespace ZENSAVEL
                                             prm.DBConnection.Password,
                                             paramValue: prm.data))
                                         {
-                                            dba.SetParam("MAJOR_NO", SqlDbType.Int, exeVersion.FileMajorPart);
+                                            dba.SetParam("MAJOR_NO", SqlDbType.Int, major);
                                             dba.SetParam("MINOR_NO", SqlDbType.Int, exeVersion.FileMinorPart);
-                                            dba.SetParam("REVISION_NO", SqlDbType.Int, exeVersion.FilePrivatePart);
+                                            dba.SetParam("REVISION_NO", SqlDbType.Int, revision);
 
                                             dba.ExecProcedure();
                                         }
                                     }
                                     File.Delete(filePath);
+                                    if (sqlCmdErr)
+                                    {
+                                        this.setStatus(STATUS_OK_NG.NG);
+                                        this.returnResponse();
+                                        return;
+                                    }
                                 }
                             }
                         }
