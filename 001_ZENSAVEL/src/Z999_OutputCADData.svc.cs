@@ -43,6 +43,7 @@ namespace ZENSAVEL
             IEnumerable<UdtMstBuiNmInf> buiName = new List<UdtMstBuiNmInf>();
             IEnumerable<UdtCadLinkBui> linkBui = new List<UdtCadLinkBui>();
             IEnumerable<UdtShiageHeyaInf> shiageheyainf = new List<UdtShiageHeyaInf>();
+            bool isError = false;
             try
             {
                 if (data.Shuzen)
@@ -110,6 +111,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Error)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                     else
                     {
@@ -138,6 +140,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Error)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                 }
 
@@ -150,6 +153,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Error)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                 }
                 // (仕上げ部屋定型[外部])
@@ -161,6 +165,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Error)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                 }
                 // (ユーザー情報)
@@ -171,6 +176,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue == DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Error)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                 }
                 // (部位名称情報)
@@ -182,6 +188,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Normal)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                     else
                     {
@@ -211,6 +218,7 @@ namespace ZENSAVEL
                     if (accessor.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Normal)
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                        isError = true;
                     }
                     //部位名称情報とオプションマスターが1件以上あれば連携部位を抽出する
                     else if (RET != null && RET.Any() && buiName != null && buiName.Any())
@@ -237,43 +245,43 @@ namespace ZENSAVEL
                         UdtMstCalcOptionInf optKbnE2 = RET.Where(x => x.OPT_KBN == 22 && x.OPT_CD == 60).FirstOrDefault();
 
 
-                        if (int.TryParse(optKbnA1.OPT_VALUE_1, out int rangeFrstFROM) && int.TryParse(optKbnA1.OPT_VALUE_2, out int rangeScndFROM))
+                        if (int.TryParse(optKbnA1?.OPT_VALUE_1, out int rangeFrstFROM) && int.TryParse(optKbnA1?.OPT_VALUE_2, out int rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "A"));
                         }
-                        if (int.TryParse(optKbnA2.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnA2.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnA2?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnA2?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "A"));
                         }
-                        if (int.TryParse(optKbnB1.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnB1.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnB1?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnB1?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "B"));
                         }
-                        if (int.TryParse(optKbnB2.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnB2.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnB2?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnB2?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "B"));
                         }
-                        if (int.TryParse(optKbnC1.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnC1.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnC1?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnC1?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "C"));
                         }
-                        if (int.TryParse(optKbnC2.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnC2.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnC2?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnC2?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "C"));
                         }
-                        if (int.TryParse(optKbnD1.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnD1.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnD1?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnD1?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "D"));
                         }
-                        if (int.TryParse(optKbnD2.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnD2.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnD2?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnD2?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "D"));
                         }
-                        if (int.TryParse(optKbnE1.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnE1.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnE1?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnE1?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "E"));
                         }
-                        if (int.TryParse(optKbnE2.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnE2.OPT_VALUE_2, out rangeScndFROM))
+                        if (int.TryParse(optKbnE2?.OPT_VALUE_1, out rangeFrstFROM) && int.TryParse(optKbnE2?.OPT_VALUE_2, out rangeScndFROM))
                         {
                             hani.Add(new Tuple<int, int, string>(rangeFrstFROM, rangeScndFROM, "E"));
                         }
@@ -338,11 +346,16 @@ namespace ZENSAVEL
                     ZENRARIA.Utility.DataObjectUtility.SaveXmlFile<UdtDBInf>(path, "DB接続情報", UDB);
                 }
 
-                setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.NoErr);
+                if (!isError)
+                {
+                    setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.NoErr);
+                }
                 returnResponse();
             }
             catch (Exception)
             {
+                setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
+                returnResponse();
             }
         }
 
@@ -881,6 +894,7 @@ namespace ZENSAVEL
             }
             catch
             {
+                setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
                 if (IsUnderFolder(updatepath, ws.BukenFolderpath) && File.Exists(ws.BukenFolderpath))
                 {
                     File.Delete(ws.BukenFolderpath);

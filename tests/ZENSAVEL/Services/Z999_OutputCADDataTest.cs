@@ -40,6 +40,18 @@ namespace ZENSAVEL.Tests.Services
         }
 
         /// <summary>
+        /// CAD用マスターデータの出力先フォルダがなければエラー
+        /// </summary>
+        [Fact]
+        public void MissingOutputFolderIsError()
+        {
+            string status;
+            program.Call<object>("Z999_OutputCADData.svc/makeCADMstData", new { DBConnection = ProgramFixture.Connection, BukenName = "T" + Guid.NewGuid().ToString("N").Substring(0, 8),
+                path = Path.Combine(ProgramFixture.AppFolder, "missing") }, out status);
+            Assert.Equal("Error", status);
+        }
+
+        /// <summary>
         /// DB接続情報ファイルがなければエラー
         /// </summary>
         [Fact]
