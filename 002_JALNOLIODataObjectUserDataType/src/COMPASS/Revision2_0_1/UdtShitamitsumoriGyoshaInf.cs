@@ -78,6 +78,7 @@ namespace JALNOLIO.DataObject.UserDataType.COMPASS.Revision2_0_1
         {
             // Any field added to the class must also be added to this list, or copies will
             // silently keep it null.
+            _KAISHA_ID = udt._KAISHA_ID;
             _BUKEN_NO = udt._BUKEN_NO;
             _UCHIWAKE_NO = udt._UCHIWAKE_NO;
             _MOTO_TEI_KBN = udt._MOTO_TEI_KBN;
