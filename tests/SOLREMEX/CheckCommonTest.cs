@@ -1,5 +1,6 @@
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.ViewEnum;
 using Xunit;
 
 namespace ZENSAVEL.Tests.SOLREMEX
@@ -19,6 +20,21 @@ namespace ZENSAVEL.Tests.SOLREMEX
             var zahyo = new[] { new UdtShotZahyoInf { SHOT_HEN_KIGO = "ab" } };
             Assert.Equal(OK, CheckCommon.CheckShotKigo("ab", 1, zahyo));
             Assert.Equal(NG, CheckCommon.CheckShotKigo("AB", 1, zahyo));
+        }
+
+        [Fact]
+        public void ABasementOrPenthouseFloorNeedsItsNumber()
+        {
+            // 概要の階構成：B・P だけでは階にならない
+            Assert.Equal(L010_KAI_CHECK_RESULT.UNDER, CheckCommon.CheckFloor("B", null, L010_KAI_TYPE.UNDER, true));
+            Assert.Equal(L010_KAI_CHECK_RESULT.SUCCESS, CheckCommon.CheckFloor("B2", null, L010_KAI_TYPE.UNDER, true));
+            Assert.Equal(L010_KAI_CHECK_RESULT.PH, CheckCommon.CheckFloor("P", null, L010_KAI_TYPE.PH, true));
+        }
+
+        [Fact]
+        public void AFormulaWithFullWidthCharactersIsSplitAtItsOperators()
+        {
+            Assert.Equal(new[] { "ＡＢ", "+", "2" }, CheckCommon.shikiDisassembly("ＡＢ+2"));
         }
 
         [Fact]

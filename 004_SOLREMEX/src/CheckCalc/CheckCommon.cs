@@ -371,6 +371,10 @@ namespace SOLREMEX.CheckCalc
                         }
                         index++;
                     }
+                    if (index == 1)
+                    {
+                        return L010_KAI_CHECK_RESULT.UNDER;
+                    }
                     break;
                 // 一般階
                 case L010_KAI_TYPE.GROUND:
@@ -449,6 +453,10 @@ namespace SOLREMEX.CheckCalc
                         }
 
                         index++;
+                    }
+                    if (index == 1)
+                    {
+                        return L010_KAI_CHECK_RESULT.PH;
                     }
                     break;
             }
@@ -1356,10 +1364,9 @@ namespace SOLREMEX.CheckCalc
 
             while (true)
             {
-                // The loop is bounded by the Shift_JIS byte count of the formula, not by its
-                // character count. The index still advances one character at a time through
-                // Substring.
-                if (i >= enc.GetByteCount(shiki))
+                // The loop is bounded by the character count of the formula. The index advances
+                // one character at a time through Substring.
+                if (i >= shiki.Length)
                 {
                     // A trailing operand is added only here, when the end is reached. An operator
                     // already flushed everything before it, so nothing is emitted twice.
@@ -1448,8 +1455,8 @@ namespace SOLREMEX.CheckCalc
                 i += 1;
 
                 // This is a second exit check after the increment. The exit at the top of the loop
-                // normally triggers first, once i equals the byte count.
-                if (i > enc.GetByteCount(shiki))
+                // normally triggers first, once i equals the character count.
+                if (i > shiki.Length)
                 {
                     break;
                 }
