@@ -804,7 +804,7 @@ namespace SOLREMEX.CheckCalc
                         //木材-寸法高さが未入力、かつ木材-塗装形状が未入力の場合
                         if (!toso.TosoInfo.TOSO_SUNPO_TAKA.HasValue
                             && string.IsNullOrWhiteSpace(toso.TosoInfo.TOSO_KEIJO_TYPE_CD)
-                            && !toso.TosoInfo.TOSO_SUNPO_CHO.HasValue
+                            && toso.TosoInfo.TOSO_SUNPO_CHO.HasValue
                             && !IsBlankTosoMergeInf(toso, new List<EXCEPT_FIELD>() { EXCEPT_FIELD.TOSO_SUNPO }))
                         {
                             switch (naigaiKbn)
