@@ -37,13 +37,16 @@ namespace SOLREMEX.CheckCalc
                     }
 
                     // && binds tighter than ||, so this reads as (range 1 set and containing the
-                    // code) or (range 2 set and containing the code). Both bounds are inclusive,
+                    // code) or (range 2 set and containing the code) or (range 3 set and containing
+                    // the code). Both bounds are inclusive,
                     // and a range counts only when both its start and end are set. Example:
                     // Code1Start 100 and Code1End 199 match codes 100 through 199.
                     if ((item.Value.Code1Start.HasValue && item.Value.Code1End.HasValue)
                         && (item.Value.Code1Start.Value <= buiCode.Value && buiCode.Value <= item.Value.Code1End.Value)
                         || (item.Value.Code2Start.HasValue && item.Value.Code2End.HasValue
-                        && item.Value.Code2Start.Value <= buiCode.Value && buiCode.Value <= item.Value.Code2End.Value))
+                        && item.Value.Code2Start.Value <= buiCode.Value && buiCode.Value <= item.Value.Code2End.Value)
+                        || (item.Value.Code3Start.HasValue && item.Value.Code3End.HasValue
+                        && item.Value.Code3Start.Value <= buiCode.Value && buiCode.Value <= item.Value.Code3End.Value))
                     {
                         return item.Key;
                     }
@@ -77,8 +80,8 @@ namespace SOLREMEX.CheckCalc
                         continue;
                     }
 
-                    // This overload also tests a third range (Code3Start to Code3End), which
-                    // QueryBuiShukeiBunrui does not check.
+                    // This overload also tests a third range (Code3Start to Code3End), as
+                    // QueryBuiShukeiBunrui does.
                     if ((item.Value.Code1Start.HasValue && item.Value.Code1End.HasValue)
                         && (item.Value.Code1Start.Value <= buiCode.Value && buiCode.Value <= item.Value.Code1End.Value)
                         || (item.Value.Code2Start.HasValue && item.Value.Code2End.HasValue
@@ -254,6 +257,14 @@ namespace SOLREMEX.CheckCalc
                                 // 記号の前後に括弧有り得ない。
                                 // 例：(*) (/*) ----NG
                                 // 例：(-) (/-) ----NG
+
+                                // 式の最後が演算子の誤り（例：2+）
+                                if (i == shikiSrtList.Count() - 1)
+                                {
+                                    errorSrt.Add(L010_CAL_ERROR.FOUR_OPERATIONS_OPERATOR_ERROR);
+                                    fReturn = 1;
+                                    continue;
+                                }
 
                                 // ループ2回目以降（最後の1つ分は見ない）
                                 if ((i - 1) > 0)
