@@ -195,12 +195,12 @@ namespace SOLREMEX.CheckCalc
                                 {
                                     //字母带下拉情况在此判定为存在
                                     Dictionary<string, string> searchParam = new Dictionary<string, string>();
-                                    var nextGet = listAllExpanded.Where(x => x.Code == workShikiParent[iLine]).Select(x => x.Code).Distinct().ToList();
+                                    var nextGet = listAllExpanded.Where(x => x.Code == workShikiParent[iLine]).Select(x => x.Name).Where(n => listAll.Any(y => y.Code == n)).Distinct().ToList();
                                     // This is a breadth-first walk over referenced symbols, with
-                                    // searchParam recording the visited ones. If the current row's
-                                    // own symbol is met, or a symbol is met a second time, it is
-                                    // reported as a circular reference and the walk is abandoned.
-                                    // A null nextGetList ends the while loop.
+                                    // searchParam recording the visited ones. If the referenced
+                                    // symbol is met again, it is reported as a circular reference
+                                    // and the walk is abandoned. A symbol met a second time is not
+                                    // walked again. A null nextGetList ends the while loop.
                                     while (nextGet != null && nextGet.Count > 0)
                                     {
                                         List<string> nextGetList = new List<string>();
@@ -218,25 +218,16 @@ namespace SOLREMEX.CheckCalc
                                             {
                                                 if (!searchParam.ContainsKey( nameItem))
                                                 {
-                                                    nextGetList.AddRange(listAllExpanded.Where(x => x.Code == nameItem).Select(x => x.Code).Distinct().ToList());
+                                                    nextGetList.AddRange(listAllExpanded.Where(x => x.Code == nameItem).Select(x => x.Name).Where(n => listAll.Any(y => y.Code == n)).Distinct().ToList());
                                                     searchParam.Add(nameItem, null);
-                                                }
-                                                else
-                                                {
-                                                    errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_CIRCULATION_ERROR_M);
-                                                    fncResult = 1;
-                                                    lineOne.ResultSumRow = false;
-                                                    nextGetList = null;
-                                                    break;
                                                 }
                                             }
                                         }
 
                                         nextGet = nextGetList;
                                     }
-                                    // fncResult is shared by all rows, so this also skips
-                                    // substitution once any earlier row has failed.
-                                    if (fncResult == 1)
+                                    // Substitution is skipped once this row has failed.
+                                    if (lineOne.ResultSumRow == false)
                                     {
                                         continue;
                                     }
