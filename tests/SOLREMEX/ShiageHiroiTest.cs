@@ -12,6 +12,20 @@ namespace ZENSAVEL.Tests.SOLREMEX
     public class ShiageHiroiTest
     {
         [Fact]
+        public void ExteriorRoomsWhoseFloorRangesClashOnAFloorNoRowStartsOnAreDuplicates()
+        {
+            // 外部・階別：同じ部屋番号で 1〜3 階と 2〜4 階（3 階はどの行の開始階でもない）
+            var rooms = new[] { " 1: 3", " 2: 4" }.Select(x => new VmShiageRoomInf
+            {
+                Room = new UdtShiageHeyaInf { TYPE_BETSU_FLG = false, KAI_CD_S = x.Split(':')[0], KAI_CD_E = x.Split(':')[1], HEYA_NO = 1 },
+            }).ToList();
+
+            var errors = ShiageHiroi.CheckShiageHeyaInf(true, true, 2, new VmCodeNamePair<string, string>[0], rooms, null, false, null);
+
+            Assert.Equal(new int?[] { 2 }, errors.Where(x => x.ERROR_CD == L010_ERROR_CD.D11001.ToString()).Select(x => x.GYO_NO).Distinct());
+        }
+
+        [Fact]
         public void AMemoryFormulaReferencingRowsWithoutACycleIsNoCirculation()
         {
             // G → K → H・I → J（H と I が同じ J を参照するだけで循環はない）

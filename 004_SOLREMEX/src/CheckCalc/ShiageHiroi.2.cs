@@ -97,8 +97,10 @@ namespace SOLREMEX.CheckCalc
                                 // The reported row is the first row whose start floor equals the
                                 // clashing entry's Code, not necessarily the row that produced the
                                 // entry, so several clashes can point to one row and then collapse
-                                // under Distinct.
-                                var room = shiageRoom.Where(x => x.Room.KAI_CD_S == item.Name.Code).Select(x => x.Room).FirstOrDefault();
+                                // under Distinct. When no row starts on that floor, the row that
+                                // produced the entry is reported.
+                                var room = shiageRoom.Where(x => x.Room.KAI_CD_S == item.Name.Code).Select(x => x.Room).FirstOrDefault()
+                                    ?? shiageRoom.Where(x => x.Room.GYO_NO == item.Code).Select(x => x.Room).FirstOrDefault();
                                 errorInf = CheckCommon.makeErroInf(room.GYO_NO, L010_ERROR_CD.D11001.ToString(), L010_DATA_ID.D1.ToString(),
                                     room.TYPE_BETSU_FLG, room.SHIAGE_HEYA_NO, null, null, naigaiKbn.ToString(),
                                     room.KAI_CD_S, room.HEYA_NO.ToString(), room.HEYA_NM, naigaiKbn);
