@@ -12,6 +12,22 @@ namespace ZENSAVEL.Tests.SOLREMEX
     public class ShiageHiroiTest
     {
         [Fact]
+        public void AFinishCodeRunOfMoreThanFortyRowsIsReportedOnItsFirstRow()
+        {
+            // 仕上コード 1 の 41 行（先頭行だけがコードを持つ）と、続く仕上コード 2 の 1 行
+            var rows = Enumerable.Range(0, 42).Select(i => new VmShiageHiroiInf
+            {
+                ShiageCode = i == 0 ? "1" : i == 41 ? "2" : null,
+                ShiageInfo = new UdtShiageListInf { BUI_CD_KBN = 10, SHIAGE_NM_JODAN = "塗装" },
+                MeisaiInfo = new UdtShiageHiroiInf(),
+            }).ToList();
+
+            var errors = ShiageHiroi.CheckShiageHiroiMesai((int)L010_NAIGAI_KBN.GAI, rows, new UdtShiageHeyaInf { HEYA_NO = 1 }, null);
+
+            Assert.Equal(new int?[] { 1 }, errors.Where(x => x.ERROR_CD == L010_ERROR_CD.D90012.ToString()).Select(x => x.GYO_NO));
+        }
+
+        [Fact]
         public void ExteriorRoomsWhoseFloorRangesClashOnAFloorNoRowStartsOnAreDuplicates()
         {
             // 外部・階別：同じ部屋番号で 1〜3 階と 2〜4 階（3 階はどの行の開始階でもない）

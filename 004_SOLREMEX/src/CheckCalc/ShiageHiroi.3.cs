@@ -90,12 +90,14 @@ namespace SOLREMEX.CheckCalc
             //同一仕上コードが40を超える場合
             for (int j = 0; j < shiageHiroiList.Count; j = returnStart, j++)
             {
+                // The returned index is the run's last row (inclusive), so the run is j to
+                // returnStart and the next run starts at returnStart + 1.
                 returnStart = ShiageHiroiModeler.QueryShiageCdRowIndex(shiageHiroiList, j, true);
 
 
                 // Only non-blank rows in the run count toward the limit. For example, a run of 45
                 // rows with 5 blank rows counts as 40 and raises no error.
-                int shiageCodeCount = shiageHiroiList.Skip(j).Take(returnStart - j).Where(x => !ShiageHiroiModeler.IsBlankShiageList(x.ShiageInfo, x.KikakuInfo, true)).Count();
+                int shiageCodeCount = shiageHiroiList.Skip(j).Take(returnStart - j + 1).Where(x => !ShiageHiroiModeler.IsBlankShiageList(x.ShiageInfo, x.KikakuInfo, true)).Count();
                 
                 // The limit is strict: 40 rows pass and 41 raise the error. The error is reported
                 // once per run, on the run's first row.
@@ -187,7 +189,7 @@ namespace SOLREMEX.CheckCalc
 
                 //自分の行（仕上明細番号保持）を持っておき、エラーの出どころを明示する
 
-                var row = shiageHiroiList.Where(x => x.ShiageCode == item.Code).FirstOrDefault();
+                var row = shiageHiroiList.ElementAtOrDefault(item.Name - 1);
 
                 if (row == null)
                 {
@@ -198,9 +200,10 @@ namespace SOLREMEX.CheckCalc
                 {
 
 
-                    // The pair's Name is passed as the row count and its Code as the error kind.
+                    // The pair's Name is the row's 1-based position in shiageHiroiList and its
+                    // Code the error kind; the row's own line number is reported.
                     UdtProofErrorInf retErr2 = CheckCommon.makeErroInf(
-                                        item.Name,
+                                        row.MeisaiInfo.GYO_NO,
                                         item.Code,
                                         L010_DATA_ID.D9.ToString(),
                                         row.MeisaiInfo.TYPE_BETSU_FLG,
