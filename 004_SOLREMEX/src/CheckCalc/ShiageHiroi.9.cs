@@ -30,10 +30,9 @@ namespace SOLREMEX.CheckCalc
             string tateguZogenSize = null;
             //Encodingの初期設定
             Encoding encs = Encoding.GetEncoding("Shift_JIS");
-            // The empty instance is replaced by the FirstOrDefault lookups below. Only the "no
-            // colon" path can leave it in place, and only when tateguHontai is null; it is
-            // non-null then, so the "not found" error is not raised.
-            UdtTateguHontaiInf hontaiInf = new UdtTateguHontaiInf();
+            // Set by the FirstOrDefault lookups below. On the "no colon" path, when
+            // tateguHontai is null, it stays null and the "not found" error is raised.
+            UdtTateguHontaiInf hontaiInf = null;
             //寸法かどうかのフラグ
             sunpoFlg = false;
 
@@ -405,9 +404,8 @@ namespace SOLREMEX.CheckCalc
                                         {
                                             // Here tateguKeisan 0 deducts the skirting height
                                             // across the whole width. Other values deduct it only
-                                            // from the width outside the adjustment width. Under
-                                            // the unit-code path, these two branches are the other
-                                            // way round.
+                                            // from the width outside the adjustment width. The
+                                            // unit-code path does the same.
                                             if (tateguKeisan == 0)
                                             {
                                                 tateguMenseki = (tateguHaba - tateguZogenHaba) * tateguTakasa + tateguZogenHaba * tateguZogenTakasa
@@ -681,10 +679,10 @@ namespace SOLREMEX.CheckCalc
                                     case "02":
                                         if (hontaiInf.HABAKI_KETSUJO_FLG == true)
                                         {
-                                            // Unlike the part-class path, tateguKeisan 0 deducts
-                                            // only from the width outside the adjustment width
-                                            // here, and other values deduct from both.
-                                            if (tateguKeisan == 0)
+                                            // As in the part-class path, tateguKeisan 0 deducts
+                                            // from both widths here, and other values deduct
+                                            // only from the width outside the adjustment width.
+                                            if (tateguKeisan != 0)
                                             {
                                                 tateguMenseki = (tateguHaba - tateguZogenHaba) * tateguTakasa + tateguZogenHaba * tateguZogenTakasa
                                                                 - (tateguHaba - tateguZogenHaba) * (shiageHabaki / 1000);
