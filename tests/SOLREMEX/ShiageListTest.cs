@@ -1,5 +1,6 @@
 using SOLREMEX.CheckCalc;
 using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.ViewModel;
 using SOLREMEX.ViewEnum;
 using Xunit;
 
@@ -7,6 +8,21 @@ namespace ZENSAVEL.Tests.SOLREMEX
 {
     public class ShiageListTest
     {
+        [Fact]
+        public void TheFirstUnderlayRowOfACompositeMainRowNeedsAUnit()
+        {
+            var main = new UdtShiageListInf { BUI_CD_KBN = 10, SHIAGE_CD = "1", GOSEI_FLG = true, TANI_CD = "m2" };
+            var rows = new[]
+            {
+                new VmShiageListInf { ShiageCode = "1", ShiageInf = main, SaveShiageInf = main },
+                new VmShiageListInf { ShiageInf = new UdtShiageListInf { BUI_CD_KBN = 10, SHIAGE_NM_JODAN = "下地" } },
+            };
+
+            var errors = ShiageList.CheckShiageList(rows, null);
+
+            Assert.Contains(errors, x => x.ERROR_CD == L010_ERROR_CD.B10008.ToString() && x.GYO_NO == 2);
+        }
+
         [Fact]
         public void AnUnknownUnitIsReportedByTheScreenOrByTheCheckCalculationPerInteriorExterior()
         {

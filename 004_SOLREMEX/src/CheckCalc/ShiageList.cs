@@ -425,7 +425,6 @@ namespace SOLREMEX.CheckCalc
 			if (shuShiageFlg == false)
 			{
 				//下地行数(2行目以降)
-				shitajiLineNo = 0;
 				// A non-main row takes its expected unit and composite flag from its group's main
 				// row. When no main row is given, these stay "" and false, and the writeGosei
 				// checks below are skipped.
