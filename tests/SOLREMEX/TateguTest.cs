@@ -28,13 +28,14 @@ namespace ZENSAVEL.Tests.SOLREMEX
         [Fact]
         public void CheckTateguHontaiReportsTheSymbolAndSizeErrorsOfEachBody()
         {
-            var rows = new[] { Hontai(1, "AW1", null), Hontai(2, "ab", 800), Hontai(3, "A-1", 800) };
+            // 寸法エラーのない行は面積計算（WPF を使う calculateString）に進むため、各行とも幅なし
+            var rows = new[] { Hontai(1, "AW1", null), Hontai(2, "ab", null), Hontai(3, "A-1", null) };
 
             var errors = Tategu.CheckTateguHontai(false, false, rows, new VmCodeNamePair<string, string>[0], null, null, 2, null)
                 .Where(x => x.ERROR_CD != null).Select(x => x.GYO_NO + ":" + x.ERROR_CD).ToList();
 
             // 幅なし・ショット記号と同じ記号・演算子を含む記号
-            Assert.Equal(new[] { "1:C10011", "2:C10004", "3:C10005" }, errors);
+            Assert.Equal(new[] { "1:C10011", "2:C10004", "2:C10011", "3:C10005", "3:C10011" }, errors);
         }
 
         [Fact]

@@ -102,6 +102,7 @@ namespace SOLREMEX.CheckCalc
             var errorList = new List<UdtProofErrorInf>();
             foreach (var item in tateguHontaiCalc)
             {
+                sunpo = false;
                 // 画面の入力行情報に赤字エラー項目のセットをする
                 errorList.Add(createErrorKey(item));
                 #region CondCollection
@@ -321,7 +322,7 @@ namespace SOLREMEX.CheckCalc
 
                 // 規格名：1行目の未入力チェック
                 if (string.IsNullOrWhiteSpace(item.KikakuInfo.KIKAKU_NM_GEDAN) && string.IsNullOrWhiteSpace(item.KikakuInfo.KIKAKU_NM_JODAN)
-                    && TateguHiroiModeler.IsNoInputValueMawariMergeInf(item, true) && item.MawariInfo.GYO_NO == 1)
+                    && !TateguHiroiModeler.IsNoInputValueMawariMergeInf(item, true) && item.MawariInfo.GYO_NO == 1)
                 {
                     errorList.Add(createProofError(hontai, item, L010_ERROR_CD.C90004.ToString()));
                 }
@@ -819,12 +820,12 @@ namespace SOLREMEX.CheckCalc
                 {
                     if (checkShubetu == (int)TATEGU_CALC_CHECK_TYPE.CHECK)
                     {
-                        return (int)TATEGU_MAWARI_CALC_RESULT.EIJI_ERROR_KEIJO_SQUARE;
+                        return (int)TATEGU_MAWARI_CALC_RESULT.CALC_ERROR;
                     }
                     else if (checkShubetu == (int)TATEGU_CALC_CHECK_TYPE.GAMEN)
                     {
                         tw.CalcResult = false;
-                        return (int)TATEGU_MAWARI_CALC_RESULT.EIJI_ERROR_KEIJO_CIRCLE;
+                        return (int)TATEGU_MAWARI_CALC_RESULT.ERROR;
                     }
                 }
 
