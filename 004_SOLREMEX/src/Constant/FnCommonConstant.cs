@@ -1287,9 +1287,9 @@ namespace SOLREMEX.Constant
         /// <summary>番号</summary>
         public enum NUM
         {
-            N0 = 1,
+            N0 = 0,
             /// <summary>
-            /// Each member from N1 upward equals the number in its name, so (int)NUM.N40 is 40.
+            /// Each member equals the number in its name, so (int)NUM.N40 is 40.
             /// Casts between this enum and int rely on that match.
             /// </summary>
             N1 = 1,
