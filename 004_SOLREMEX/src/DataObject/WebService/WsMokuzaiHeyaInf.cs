@@ -7,6 +7,7 @@ namespace SOLREMEX.DataObject.WebService
     /// <summary>
     /// Timber take-off payload made of a tree collection and a room collection.
     /// </summary>
+    [DataContract]
     public class WsMokuzaiHeyaInf : WsQueryBukenBase
     {
         private IEnumerable<UdtMokuzaiHeyaTreeInf> _mokuzaiTree;
