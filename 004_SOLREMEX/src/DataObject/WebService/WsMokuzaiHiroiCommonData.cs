@@ -6,6 +6,7 @@ using SOLREMEX.DataObject.DObject;
 namespace SOLREMEX.DataObject.WebService
 {
     /// <summary>木材拾い出しWS処理でよく使いそうなデータの取得</summary>
+    [DataContract()]
     public class WsMokuzaiHiroiCommonData : WsQueryBukenBase
     {
         /// <summary>
