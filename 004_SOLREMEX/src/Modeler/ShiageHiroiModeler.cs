@@ -1111,7 +1111,7 @@ namespace SOLREMEX.Modeler
             //変更フラグ
             if (shot.HENKO_FLG != checkTrg.HENKO_FLG) { return true; }
 
-            return true;
+            return false;
         }
 
         /// <summary>
@@ -1156,7 +1156,7 @@ namespace SOLREMEX.Modeler
             //変更フラグ
             if (shotZahyo.HENKO_FLG != checkTrg.HENKO_FLG) { return true; }
 
-            return true;
+            return false;
         }
     }
 }
