@@ -46,6 +46,23 @@ namespace ZENSAVEL.Tests.SOLREMEX
             Assert.All(rows.Skip(3), r => Assert.Equal(1, r.KikakuInfo.TATEGU_HONTAI_NO));
         }
 
+        /// <summary>
+        /// 図面まわり寸法は規格が2行なら2行、規格がなくても1行になり、規格順は部位ごとに1から振られる
+        /// </summary>
+        [Fact]
+        public void ConvertDrawingMawariKeepsPartsWithoutSpecsAndNumbersSpecsFromOneForEachPart()
+        {
+            var partA = new UdtMstSugatazuMawariInf { NARABI_JUN = 1, KAMOKU_CD_KBN = 5, SHIAGE_NM_JODAN = "A" };
+            var partB = new UdtMstSugatazuMawariInf { NARABI_JUN = 2, KAMOKU_CD_KBN = 6, SHIAGE_NM_JODAN = "B" };
+            var kikaku = new[] { new UdtMstSugatazuMawariKikakuInf { KAMOKU_CD_KBN = 5, KIKAKU_NM_JODAN = "A1" }, new UdtMstSugatazuMawariKikakuInf { KAMOKU_CD_KBN = 5, KIKAKU_NM_JODAN = "A2" } };
+
+            var rows = TateguHiroiModeler.ConvertToMawariMerge(new[] { partB, partA }, kikaku, false, 1, null);
+
+            Assert.Equal(new[] { "A", "", "B" }, rows.Select(r => r.MawariInfo.SHIAGE_NM_JODAN));
+            Assert.Equal(new[] { "A1", "A2", "" }, rows.Select(r => r.KikakuInfo.KIKAKU_NM_JODAN));
+            Assert.Equal(new int?[] { 1, 2, 1 }, rows.Select(r => r.KikakuInfo.NARABI_JUN));
+        }
+
         [Fact]
         public void AdjustShukeiAndOrderNoFillsTheTotalCodeOnlyForTheBodysSubjectAndNumbersAfterTheBody()
         {

@@ -354,7 +354,7 @@ namespace SOLREMEX.Modeler {
             IList<VmTateguMawariMergeInf> list = new List<VmTateguMawariMergeInf>();
 
             //規格リスト紐付く図面まわり寸法リストを纏める
-            IEnumerable<VmSugatazuMawariMergeInf> m = mawari.OrderBy(x => x.NARABI_JUN).SelectMany(cel => from k in kikaku where k.KAMOKU_CD_KBN == cel.KAMOKU_CD_KBN select new VmSugatazuMawariMergeInf() { MawariInf = cel, KikakuInf = k });
+            IEnumerable<VmSugatazuMawariMergeInf> m = mawari.OrderBy(x => x.NARABI_JUN).SelectMany(cel => from k in kikaku.Where(x => x.KAMOKU_CD_KBN == cel.KAMOKU_CD_KBN).DefaultIfEmpty() select new VmSugatazuMawariMergeInf() { MawariInf = cel, KikakuInf = k });
 
             int KikakuOrder = 0;
             UdtMstSugatazuMawariInf last_mw = null;
@@ -398,7 +398,8 @@ namespace SOLREMEX.Modeler {
                     //照合用ストック
                     last_mw = mrg.MawariInf;
                     //規格順をリセット
-                    KikakuOrder = 0;
+                    KikakuOrder = 1;
+                    new_inf.KikakuInfo.NARABI_JUN = KikakuOrder;
                 }
 
                 //鋼材まわり寸法規格情報転記：規格情報がストックされている場合のみ
