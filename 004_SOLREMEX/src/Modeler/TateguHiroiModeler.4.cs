@@ -325,7 +325,7 @@ namespace SOLREMEX.Modeler {
             foreach (VmTateguMawariMergeInf item in mawari)
             {
                 // 所属科目の調整
-                if (item.MawariInfo.KAMOKU_CD_KBN == null && item.MawariInfo.BUNRUI_KBN != null)
+                if (item.MawariInfo.KAMOKU_CD_KBN == null && item.MawariInfo.BUNRUI_KBN != null && kamoku != null)
                 {
                     // The KamokuCodeKbn comparison only matches entries whose code is null,
                     // because this branch is entered only when the row's code is null; in practice
