@@ -1,5 +1,6 @@
 using System.Linq;
 using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
 using SOLREMEX.Modeler;
 using Xunit;
 
@@ -61,6 +62,24 @@ namespace ZENSAVEL.Tests.SOLREMEX
             Assert.Equal(new[] { "A", "", "B" }, rows.Select(r => r.MawariInfo.SHIAGE_NM_JODAN));
             Assert.Equal(new[] { "A1", "A2", "" }, rows.Select(r => r.KikakuInfo.KIKAKU_NM_JODAN));
             Assert.Equal(new int?[] { 1, 2, 1 }, rows.Select(r => r.KikakuInfo.NARABI_JUN));
+        }
+
+        /// <summary>
+        /// 部位の3行目の規格に新しい部位を入れると、その規格だけが削除・追加で新しい部位に付け替わり、2行目の規格は元の部位に残る
+        /// </summary>
+        [Fact]
+        public void NewPartOnALaterSpecLineReKeysOnlyTheSpecLinesFromThatRow()
+        {
+            var key = new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 1 };
+            var mawari = new[] { Mawari(1, 1, kamoku: 5) };
+            var kikaku = new[] { Kikaku(1, 1, "A1"), Kikaku(1, 2, "A2"), Kikaku(1, 3, "A3") };
+            var rows = TateguHiroiModeler.MakeMawariMerge(key, mawari, kikaku);
+            rows[2].MawariInfo.SHIAGE_NM_JODAN = "N";
+
+            var data = TateguHiroiModeler.MawariMergeToWriteData(rows, new UdtTateguHontaiInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 1 },
+                new WsQueryTateguMawariResult { MawariList = mawari, MawariKikakuList = kikaku }, true);
+
+            Assert.Equal(new[] { "D A3", "I A3" }, data.KikakuData.Select(k => k.UPDATE_CD + " " + k.KIKAKU_NM_JODAN));
         }
 
         [Fact]

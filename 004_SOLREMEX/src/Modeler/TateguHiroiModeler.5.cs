@@ -74,13 +74,14 @@ namespace SOLREMEX.Modeler
                 else
                 {
                     // This surround row is new, but its spec line still points at a stored branch.
-                    // Every spec line under a row without a branch number is re-keyed here. Each
+                    // Every spec line from this row on that sits under a row without a branch
+                    // number and still has a snapshot copy is re-keyed here. Each
                     // one queues a delete of its stored copy and is marked "Z", so the block
                     // further down inserts it again under the new parent.
                     if (item.MawariInfo.TATEGU_MAWARI_EDA_NO == null && item.KikakuInfo.TATEGU_MAWARI_EDA_NO != null)
                     {
                         //kikakuの行削除
-                        foreach (var kikaku in meisaiList.Where(meisai => meisai.MawariInfo.TATEGU_MAWARI_EDA_NO == null).ToList())
+                        foreach (var kikaku in meisaiList.Skip(meisaiList.IndexOf(item)).Where(meisai => meisai.MawariInfo.TATEGU_MAWARI_EDA_NO == null && meisai.KikakuInfoCopy != null).ToList())
                         {
                             var originalKikakuInfo = kikaku.KikakuInfoCopy;
                             kikaku.KikakuInfoCopy = null;
