@@ -68,9 +68,8 @@ namespace SOLREMEX.Utility
         {
             string value = null;
 
-            // A plain null passes this check, so the ToString call below throws
-            // NullReferenceException; only DBNull.Value yields null.
-            if ( val != DBNull.Value )
+            // A plain null and DBNull.Value both yield null.
+            if ( val != null && val != DBNull.Value )
             {
                 // Any non-null value is turned into text, so numbers and dates come back as their
                 // culture-formatted string.
