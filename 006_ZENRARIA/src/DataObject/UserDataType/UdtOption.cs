@@ -13,8 +13,7 @@ namespace ZENRARIA.DataObject.UserDataType
     {
         private int _OPTION_CODE;
         /// <summary>
-        /// Only OPTION_CODE carries DataMember; OPTION_SUB_CODE is not part of the data contract
-        /// and so is not written by DataContractSerializer.
+        /// OPTION_CODE is part of the data contract.
         /// </summary>
         [DataMember]
         public int OPTION_CODE
@@ -33,9 +32,9 @@ namespace ZENRARIA.DataObject.UserDataType
 
         private int _OPTION_SUB_CODE;
         /// <summary>
-        /// Not marked DataMember, so a DataContract copy or transfer leaves this at its default of
-        /// zero.
+        /// Marked DataMember, so a DataContract copy or transfer carries this value.
         /// </summary>
+        [DataMember]
         public int OPTION_SUB_CODE
         {
             get
