@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -54,6 +55,16 @@ namespace ZENSAVEL.Tests
                 UdtMstTaniInf read = dba.ExecProcedure<UdtMstTaniInf>().Single();
                 Assert.True(CommonUtility.CompareDataObject(tani[0], read));
             }
+        }
+
+        /// <summary>
+        /// 「\」のないローカルのサーバーは既定のインスタンスのサービス（実行中）を調べる
+        /// </summary>
+        [Fact]
+        public void LocalServerWithoutInstanceNameChecksTheDefaultInstanceService()
+        {
+            Assert.Equal(SqlServerConstant.RETURN_SERVICE_VALUE.NORMAL,
+                CheckDataBaseStatus.getDataBaseStatus("Data Source=localhost;Initial Catalog=X;User ID=sa", new StringCollection()));
         }
     }
 }

@@ -42,13 +42,15 @@ namespace DRAROVO.DataBase
             // Source=localhost\SQLEXPRESS;Initial Catalog=X;User ID=u" gives "Data
             // Source=localhost\SQLEXPRESS".
             string serverProc = connectionString.Substring(0, connectionString.Length - connectionString.Substring(endPos).Length);
-            // With no '\', istPos is -1 and serverName becomes the whole server segment, not the
-            // default instance name.
+            // With no '\', istPos is -1 and the default instance name is kept.
             int istPos = serverProc.IndexOf(EN_STR);
             string serverName = serverProc.Substring(istPos + 1);
             // The part after '\' names the Windows service. For example, "SQLEXPRESS" gives
             // "MSSQL$SQLEXPRESS".
-            instanceName = string.Format(SqlServerConstant.DBM_FMT_INSTANCE, serverName);
+            if (istPos != -1)
+            {
+                instanceName = string.Format(SqlServerConstant.DBM_FMT_INSTANCE, serverName);
+            }
 
             // SQLサーバーサービスの実行状況を確認する
             using (ServiceController serviceController = new ServiceController())
