@@ -17,10 +17,12 @@ namespace TALRARIO {
     public class DataBaseStart {
 		public ServiceConstant.RETURN_SERVICE_VALUE startDataBase(string instanceName, ServiceConstant.MODE mode)
 		{
-			// The default-instance name is overwritten on the next line, so the service name is
-			// always built from the format string: instance "SQLEXPRESS" gives "MSSQL$SQLEXPRESS".
+			// An empty or "MSSQLSERVER" instance keeps the default-instance name; otherwise the service
+			// name is built from the format string: instance "SQLEXPRESS" gives "MSSQL$SQLEXPRESS".
 			var service_name = ServiceConstant.DBM_DEF_INSTANCE;
-			service_name = string.Format(ServiceConstant.DBM_FMT_INSTANCE, instanceName);
+			if (!string.IsNullOrEmpty(instanceName) && !string.Equals(instanceName, ServiceConstant.DBM_DEF_INSTANCE, StringComparison.OrdinalIgnoreCase)) {
+				service_name = string.Format(ServiceConstant.DBM_FMT_INSTANCE, instanceName);
+			}
 
 			try {
 				switch (mode) {

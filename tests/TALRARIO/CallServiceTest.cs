@@ -8,7 +8,7 @@ namespace ZENSAVEL.Tests.TALRARIO
     public class CallServiceTest
     {
         /// <summary>
-        /// 停止・開始・再起動は成功（0）。停止中の再起動と存在しないインスタンスは失敗（3）
+        /// 停止・開始・再起動は成功（0）。停止中の再起動と存在しないインスタンスは失敗（3）。既定のインスタンスはその名前で開始できる
         /// </summary>
         [Fact]
         public void StopStartAndRebootTheInstanceService()
@@ -20,6 +20,7 @@ namespace ZENSAVEL.Tests.TALRARIO
                 Assert.Equal(0, run("SQLEXPRESS START"));
                 Assert.Equal(0, run("SQLEXPRESS REBOOT"));
                 Assert.Equal(3, run("NOSUCH START"));
+                Assert.Equal(0, run("MSSQLSERVER START"));
             }
             finally
             {
