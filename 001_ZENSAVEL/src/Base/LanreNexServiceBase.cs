@@ -93,7 +93,9 @@ namespace ZENSAVEL.Base
 
             // 接続文字列の作成
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(string.Format(
-                Settings.Default.CONNECTION_STRING, instanceName, databaseName, userName, password));
+                Settings.Default.CONNECTION_STRING, instanceName, databaseName, string.Empty, string.Empty));
+            builder.UserID = userName ?? string.Empty;
+            builder.Password = password ?? string.Empty;
             if (!string.IsNullOrEmpty(callerName))
             {
                 builder.ApplicationName = callerName;
