@@ -156,7 +156,10 @@ namespace ZENSAVEL.Utility
         /// </summary>
         private static string getConnectionString(DObjDBConnectionInfo con, string dbName)
         {
-            return string.Format(Settings.Default.CONNECTION_STRING, con.InstanceName, dbName, con.UserName, con.Password);
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(string.Format(Settings.Default.CONNECTION_STRING, con.InstanceName, dbName, string.Empty, string.Empty));
+            builder.UserID = con.UserName ?? string.Empty;
+            builder.Password = con.Password ?? string.Empty;
+            return builder.ConnectionString;
         }
 
         #endregion
