@@ -56,8 +56,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             {
                 // Nullable equality is lifted, so null to null is no change and null to 0 is a
                 // change. Setting null over an existing number raises a notice.
-                var oldValue = this._BUKEN_NO;
-                if (value != oldValue)
+                if (value != this._BUKEN_NO)
                 {
                     this._BUKEN_NO = value;
                     this.OnPropertyChanged("BUKEN_NO");
@@ -75,8 +74,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KEY;
-                if (value != oldValue)
+                if (value != this._KEY)
                 {
                     this._KEY = value;
                     this.OnPropertyChanged("KEY");
@@ -94,8 +92,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HYOJI_JUN;
-                if (value != oldValue)
+                if (value != this._HYOJI_JUN)
                 {
                     this._HYOJI_JUN = value;
                     this.OnPropertyChanged("HYOJI_JUN");
@@ -113,8 +110,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._ROW_COLOR;
-                if (value != oldValue)
+                if (value != this._ROW_COLOR)
                 {
                     this._ROW_COLOR = value;
                     this.OnPropertyChanged("ROW_COLOR");
@@ -280,8 +276,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KIGO_PRINT_FLG;
-                if (value != oldValue)
+                if (value != this._KIGO_PRINT_FLG)
                 {
                     this._KIGO_PRINT_FLG = value;
                     this.OnPropertyChanged("KIGO_PRINT_FLG");
@@ -335,8 +330,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._ATSU;
-                if (value != oldValue)
+                if (value != this._ATSU)
                 {
                     this._ATSU = value;
                     this.OnPropertyChanged("ATSU");
@@ -354,8 +348,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._SENTAN_ATSU;
-                if (value != oldValue)
+                if (value != this._SENTAN_ATSU)
                 {
                     this._SENTAN_ATSU = value;
                     this.OnPropertyChanged("SENTAN_ATSU");
@@ -373,8 +366,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KAKARI;
-                if (value != oldValue)
+                if (value != this._KAKARI)
                 {
                     this._KAKARI = value;
                     this.OnPropertyChanged("KAKARI");
@@ -457,8 +449,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_TAN_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_TAN_KEI_1)
                 {
                     this._TANPEN_UWA_TAN_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_UWA_TAN_KEI_1");
@@ -494,8 +485,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_TAN_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_TAN_KEI_2)
                 {
                     this._TANPEN_UWA_TAN_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_UWA_TAN_KEI_2");
@@ -513,8 +503,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_TAN_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_TAN_PITCH)
                 {
                     this._TANPEN_UWA_TAN_PITCH = value;
                     this.OnPropertyChanged("TANPEN_UWA_TAN_PITCH");
@@ -550,8 +539,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHUO_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHUO_KEI_1)
                 {
                     this._TANPEN_UWA_CHUO_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHUO_KEI_1");
@@ -587,8 +575,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHUO_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHUO_KEI_2)
                 {
                     this._TANPEN_UWA_CHUO_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHUO_KEI_2");
@@ -606,8 +593,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHUO_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHUO_PITCH)
                 {
                     this._TANPEN_UWA_CHUO_PITCH = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHUO_PITCH");
@@ -643,8 +629,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHURETSU_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHURETSU_KEI_1)
                 {
                     this._TANPEN_UWA_CHURETSU_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHURETSU_KEI_1");
@@ -680,8 +665,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHURETSU_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHURETSU_KEI_2)
                 {
                     this._TANPEN_UWA_CHURETSU_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHURETSU_KEI_2");
@@ -699,8 +683,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UWA_CHURETSU_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_UWA_CHURETSU_PITCH)
                 {
                     this._TANPEN_UWA_CHURETSU_PITCH = value;
                     this.OnPropertyChanged("TANPEN_UWA_CHURETSU_PITCH");
@@ -736,8 +719,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_TAN_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_TAN_KEI_1)
                 {
                     this._TANPEN_SHITA_TAN_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_TAN_KEI_1");
@@ -773,8 +755,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_TAN_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_TAN_KEI_2)
                 {
                     this._TANPEN_SHITA_TAN_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_TAN_KEI_2");
@@ -792,8 +773,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_TAN_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_TAN_PITCH)
                 {
                     this._TANPEN_SHITA_TAN_PITCH = value;
                     this.OnPropertyChanged("TANPEN_SHITA_TAN_PITCH");
@@ -829,8 +809,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHUO_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHUO_KEI_1)
                 {
                     this._TANPEN_SHITA_CHUO_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHUO_KEI_1");
@@ -866,8 +845,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHUO_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHUO_KEI_2)
                 {
                     this._TANPEN_SHITA_CHUO_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHUO_KEI_2");
@@ -885,8 +863,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHUO_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHUO_PITCH)
                 {
                     this._TANPEN_SHITA_CHUO_PITCH = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHUO_PITCH");
@@ -922,8 +899,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHURETSU_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHURETSU_KEI_1)
                 {
                     this._TANPEN_SHITA_CHURETSU_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHURETSU_KEI_1");
@@ -959,8 +935,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHURETSU_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHURETSU_KEI_2)
                 {
                     this._TANPEN_SHITA_CHURETSU_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHURETSU_KEI_2");
@@ -978,8 +953,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHITA_CHURETSU_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHITA_CHURETSU_PITCH)
                 {
                     this._TANPEN_SHITA_CHURETSU_PITCH = value;
                     this.OnPropertyChanged("TANPEN_SHITA_CHURETSU_PITCH");
@@ -1015,8 +989,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_TAN_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_TAN_KEI_1)
                 {
                     this._CHOHEN_UWA_TAN_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_TAN_KEI_1");
@@ -1052,8 +1025,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_TAN_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_TAN_KEI_2)
                 {
                     this._CHOHEN_UWA_TAN_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_TAN_KEI_2");
@@ -1071,8 +1043,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_TAN_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_TAN_PITCH)
                 {
                     this._CHOHEN_UWA_TAN_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_UWA_TAN_PITCH");
@@ -1108,8 +1079,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHUO_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHUO_KEI_1)
                 {
                     this._CHOHEN_UWA_CHUO_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHUO_KEI_1");
@@ -1145,8 +1115,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHUO_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHUO_KEI_2)
                 {
                     this._CHOHEN_UWA_CHUO_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHUO_KEI_2");
@@ -1164,8 +1133,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHUO_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHUO_PITCH)
                 {
                     this._CHOHEN_UWA_CHUO_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHUO_PITCH");
@@ -1201,8 +1169,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHURETSU_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHURETSU_KEI_1)
                 {
                     this._CHOHEN_UWA_CHURETSU_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHURETSU_KEI_1");
@@ -1238,8 +1205,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHURETSU_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHURETSU_KEI_2)
                 {
                     this._CHOHEN_UWA_CHURETSU_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHURETSU_KEI_2");
@@ -1257,8 +1223,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UWA_CHURETSU_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UWA_CHURETSU_PITCH)
                 {
                     this._CHOHEN_UWA_CHURETSU_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_UWA_CHURETSU_PITCH");
@@ -1294,8 +1259,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_TAN_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_TAN_KEI_1)
                 {
                     this._CHOHEN_SHITA_TAN_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_TAN_KEI_1");
@@ -1331,8 +1295,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_TAN_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_TAN_KEI_2)
                 {
                     this._CHOHEN_SHITA_TAN_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_TAN_KEI_2");
@@ -1350,8 +1313,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_TAN_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_TAN_PITCH)
                 {
                     this._CHOHEN_SHITA_TAN_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_TAN_PITCH");
@@ -1387,8 +1349,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHUO_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHUO_KEI_1)
                 {
                     this._CHOHEN_SHITA_CHUO_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHUO_KEI_1");
@@ -1424,8 +1385,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHUO_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHUO_KEI_2)
                 {
                     this._CHOHEN_SHITA_CHUO_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHUO_KEI_2");
@@ -1443,8 +1403,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHUO_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHUO_PITCH)
                 {
                     this._CHOHEN_SHITA_CHUO_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHUO_PITCH");
@@ -1480,8 +1439,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHURETSU_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHURETSU_KEI_1)
                 {
                     this._CHOHEN_SHITA_CHURETSU_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHURETSU_KEI_1");
@@ -1517,8 +1475,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHURETSU_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHURETSU_KEI_2)
                 {
                     this._CHOHEN_SHITA_CHURETSU_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHURETSU_KEI_2");
@@ -1536,8 +1493,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHITA_CHURETSU_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHITA_CHURETSU_PITCH)
                 {
                     this._CHOHEN_SHITA_CHURETSU_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_SHITA_CHURETSU_PITCH");
@@ -1555,8 +1511,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._DECK_GEN_ATSU;
-                if (value != oldValue)
+                if (value != this._DECK_GEN_ATSU)
                 {
                     this._DECK_GEN_ATSU = value;
                     this.OnPropertyChanged("DECK_GEN_ATSU");
@@ -1574,8 +1529,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._OMNIA_ATSU;
-                if (value != oldValue)
+                if (value != this._OMNIA_ATSU)
                 {
                     this._OMNIA_ATSU = value;
                     this.OnPropertyChanged("OMNIA_ATSU");
@@ -1593,8 +1547,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KOZO_DOMA_FLG;
-                if (value != oldValue)
+                if (value != this._KOZO_DOMA_FLG)
                 {
                     this._KOZO_DOMA_FLG = value;
                     this.OnPropertyChanged("KOZO_DOMA_FLG");
@@ -1612,8 +1565,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._E_HANI_FLG;
-                if (value != oldValue)
+                if (value != this._E_HANI_FLG)
                 {
                     this._E_HANI_FLG = value;
                     this.OnPropertyChanged("E_HANI_FLG");
@@ -1703,8 +1655,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._UKE_KEI;
-                if (value != oldValue)
+                if (value != this._UKE_KEI)
                 {
                     this._UKE_KEI = value;
                     this.OnPropertyChanged("UKE_KEI");
@@ -1740,8 +1691,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KATA_HOKYO_KEI;
-                if (value != oldValue)
+                if (value != this._KATA_HOKYO_KEI)
                 {
                     this._KATA_HOKYO_KEI = value;
                     this.OnPropertyChanged("KATA_HOKYO_KEI");
@@ -1759,8 +1709,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KATA_HOKYO_HON;
-                if (value != oldValue)
+                if (value != this._KATA_HOKYO_HON)
                 {
                     this._KATA_HOKYO_HON = value;
                     this.OnPropertyChanged("KATA_HOKYO_HON");
@@ -1778,8 +1727,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._KATAKIN_FUYO_FLG;
-                if (value != oldValue)
+                if (value != this._KATAKIN_FUYO_FLG)
                 {
                     this._KATAKIN_FUYO_FLG = value;
                     this.OnPropertyChanged("KATAKIN_FUYO_FLG");
@@ -1856,8 +1804,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HABADOME_KEI;
-                if (value != oldValue)
+                if (value != this._HABADOME_KEI)
                 {
                     this._HABADOME_KEI = value;
                     this.OnPropertyChanged("HABADOME_KEI");
@@ -1875,8 +1822,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HABADOME_PITCH;
-                if (value != oldValue)
+                if (value != this._HABADOME_PITCH)
                 {
                     this._HABADOME_PITCH = value;
                     this.OnPropertyChanged("HABADOME_PITCH");
@@ -1916,8 +1862,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_SEI;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_SEI)
                 {
                     this._TANPEN_HANCHI_SEI = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_SEI");
@@ -1935,8 +1880,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_LEN;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_LEN)
                 {
                     this._TANPEN_HANCHI_LEN = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_LEN");
@@ -1972,8 +1916,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_SHAKIN_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_SHAKIN_KEI_1)
                 {
                     this._TANPEN_HANCHI_SHAKIN_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_SHAKIN_KEI_1");
@@ -2009,8 +1952,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_SHAKIN_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_SHAKIN_KEI_2)
                 {
                     this._TANPEN_HANCHI_SHAKIN_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_SHAKIN_KEI_2");
@@ -2028,8 +1970,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_SHAKIN_PITCH;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_SHAKIN_PITCH)
                 {
                     this._TANPEN_HANCHI_SHAKIN_PITCH = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_SHAKIN_PITCH");
@@ -2065,8 +2006,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_TSUNAGI_KEI_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_TSUNAGI_KEI_1)
                 {
                     this._TANPEN_HANCHI_TSUNAGI_KEI_1 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_TSUNAGI_KEI_1");
@@ -2084,8 +2024,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_TSUNAGI_HON_1;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_TSUNAGI_HON_1)
                 {
                     this._TANPEN_HANCHI_TSUNAGI_HON_1 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_TSUNAGI_HON_1");
@@ -2121,8 +2060,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_TSUNAGI_KEI_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_TSUNAGI_KEI_2)
                 {
                     this._TANPEN_HANCHI_TSUNAGI_KEI_2 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_TSUNAGI_KEI_2");
@@ -2140,8 +2078,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_HANCHI_TSUNAGI_HON_2;
-                if (value != oldValue)
+                if (value != this._TANPEN_HANCHI_TSUNAGI_HON_2)
                 {
                     this._TANPEN_HANCHI_TSUNAGI_HON_2 = value;
                     this.OnPropertyChanged("TANPEN_HANCHI_TSUNAGI_HON_2");
@@ -2177,8 +2114,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_SEI;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_SEI)
                 {
                     this._CHOHEN_HANCHI_SEI = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_SEI");
@@ -2196,8 +2132,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_LEN;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_LEN)
                 {
                     this._CHOHEN_HANCHI_LEN = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_LEN");
@@ -2233,8 +2168,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_SHAKIN_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_SHAKIN_KEI_1)
                 {
                     this._CHOHEN_HANCHI_SHAKIN_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_SHAKIN_KEI_1");
@@ -2270,8 +2204,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_SHAKIN_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_SHAKIN_KEI_2)
                 {
                     this._CHOHEN_HANCHI_SHAKIN_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_SHAKIN_KEI_2");
@@ -2289,8 +2222,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_SHAKIN_PITCH;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_SHAKIN_PITCH)
                 {
                     this._CHOHEN_HANCHI_SHAKIN_PITCH = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_SHAKIN_PITCH");
@@ -2326,8 +2258,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_TSUNAGI_KEI_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_TSUNAGI_KEI_1)
                 {
                     this._CHOHEN_HANCHI_TSUNAGI_KEI_1 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_TSUNAGI_KEI_1");
@@ -2345,8 +2276,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_TSUNAGI_HON_1;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_TSUNAGI_HON_1)
                 {
                     this._CHOHEN_HANCHI_TSUNAGI_HON_1 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_TSUNAGI_HON_1");
@@ -2382,8 +2312,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_TSUNAGI_KEI_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_TSUNAGI_KEI_2)
                 {
                     this._CHOHEN_HANCHI_TSUNAGI_KEI_2 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_TSUNAGI_KEI_2");
@@ -2401,8 +2330,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_HANCHI_TSUNAGI_HON_2;
-                if (value != oldValue)
+                if (value != this._CHOHEN_HANCHI_TSUNAGI_HON_2)
                 {
                     this._CHOHEN_HANCHI_TSUNAGI_HON_2 = value;
                     this.OnPropertyChanged("CHOHEN_HANCHI_TSUNAGI_HON_2");
@@ -2461,8 +2389,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_1_KEI;
-                if (value != oldValue)
+                if (value != this._HOKA_1_KEI)
                 {
                     this._HOKA_1_KEI = value;
                     this.OnPropertyChanged("HOKA_1_KEI");
@@ -2534,8 +2461,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_1_HON;
-                if (value != oldValue)
+                if (value != this._HOKA_1_HON)
                 {
                     this._HOKA_1_HON = value;
                     this.OnPropertyChanged("HOKA_1_HON");
@@ -2571,8 +2497,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_1_PITCH;
-                if (value != oldValue)
+                if (value != this._HOKA_1_PITCH)
                 {
                     this._HOKA_1_PITCH = value;
                     this.OnPropertyChanged("HOKA_1_PITCH");
@@ -2626,8 +2551,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_2_KEI;
-                if (value != oldValue)
+                if (value != this._HOKA_2_KEI)
                 {
                     this._HOKA_2_KEI = value;
                     this.OnPropertyChanged("HOKA_2_KEI");
@@ -2699,8 +2623,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_2_HON;
-                if (value != oldValue)
+                if (value != this._HOKA_2_HON)
                 {
                     this._HOKA_2_HON = value;
                     this.OnPropertyChanged("HOKA_2_HON");
@@ -2736,8 +2659,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_2_PITCH;
-                if (value != oldValue)
+                if (value != this._HOKA_2_PITCH)
                 {
                     this._HOKA_2_PITCH = value;
                     this.OnPropertyChanged("HOKA_2_PITCH");
@@ -2791,8 +2713,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_3_KEI;
-                if (value != oldValue)
+                if (value != this._HOKA_3_KEI)
                 {
                     this._HOKA_3_KEI = value;
                     this.OnPropertyChanged("HOKA_3_KEI");
@@ -2864,8 +2785,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_3_HON;
-                if (value != oldValue)
+                if (value != this._HOKA_3_HON)
                 {
                     this._HOKA_3_HON = value;
                     this.OnPropertyChanged("HOKA_3_HON");
@@ -2901,8 +2821,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_3_PITCH;
-                if (value != oldValue)
+                if (value != this._HOKA_3_PITCH)
                 {
                     this._HOKA_3_PITCH = value;
                     this.OnPropertyChanged("HOKA_3_PITCH");
@@ -2956,8 +2875,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_4_KEI;
-                if (value != oldValue)
+                if (value != this._HOKA_4_KEI)
                 {
                     this._HOKA_4_KEI = value;
                     this.OnPropertyChanged("HOKA_4_KEI");
@@ -3029,8 +2947,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_4_HON;
-                if (value != oldValue)
+                if (value != this._HOKA_4_HON)
                 {
                     this._HOKA_4_HON = value;
                     this.OnPropertyChanged("HOKA_4_HON");
@@ -3066,8 +2983,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._HOKA_4_PITCH;
-                if (value != oldValue)
+                if (value != this._HOKA_4_PITCH)
                 {
                     this._HOKA_4_PITCH = value;
                     this.OnPropertyChanged("HOKA_4_PITCH");
@@ -3090,8 +3006,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._SEQ;
-                if (value != oldValue)
+                if (value != this._SEQ)
                 {
                     this._SEQ = value;
                     this.OnPropertyChanged("SEQ");
@@ -3113,8 +3028,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SHIN_SUNPO;
-                if (value != oldValue)
+                if (value != this._TANPEN_SHIN_SUNPO)
                 {
                     this._TANPEN_SHIN_SUNPO = value;
                     this.OnPropertyChanged("TANPEN_SHIN_SUNPO");
@@ -3132,8 +3046,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SHIN_SUNPO;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SHIN_SUNPO)
                 {
                     this._CHOHEN_SHIN_SUNPO = value;
                     this.OnPropertyChanged("CHOHEN_SHIN_SUNPO");
@@ -3151,8 +3064,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_UCHI_SUNPO;
-                if (value != oldValue)
+                if (value != this._TANPEN_UCHI_SUNPO)
                 {
                     this._TANPEN_UCHI_SUNPO = value;
                     this.OnPropertyChanged("TANPEN_UCHI_SUNPO");
@@ -3170,8 +3082,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_UCHI_SUNPO;
-                if (value != oldValue)
+                if (value != this._CHOHEN_UCHI_SUNPO)
                 {
                     this._CHOHEN_UCHI_SUNPO = value;
                     this.OnPropertyChanged("CHOHEN_UCHI_SUNPO");
@@ -3189,8 +3100,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._TANPEN_SU;
-                if (value != oldValue)
+                if (value != this._TANPEN_SU)
                 {
                     this._TANPEN_SU = value;
                     this.OnPropertyChanged("TANPEN_SU");
@@ -3208,8 +3118,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                var oldValue = this._CHOHEN_SU;
-                if (value != oldValue)
+                if (value != this._CHOHEN_SU)
                 {
                     this._CHOHEN_SU = value;
                     this.OnPropertyChanged("CHOHEN_SU");

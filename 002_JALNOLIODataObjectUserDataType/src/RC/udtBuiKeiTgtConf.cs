@@ -52,11 +52,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = value;
-                Nullable<Int32> curValue = _BUKEN_NO;
                 // Lifted comparison on Nullable: null against null is equal and raises nothing;
                 // null against 0 differs and raises a notice.
-                if (newValue != curValue)
+                if (value != _BUKEN_NO)
                 {
                     _BUKEN_NO = value;
                     this.OnPropertyChanged("BUKEN_NO");
@@ -94,11 +92,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                // The local names are swapped compared with BUKEN_NO, but != is symmetric, so the
-                // result is the same.
-                Nullable<Int32> newValue = _BUI_CD;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_BUI_CD != value)
                 {
                     _BUI_CD = value;
                     this.OnPropertyChanged("BUI_CD");
@@ -120,9 +114,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _KEI;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_KEI != value)
                 {
                     _KEI = value;
                     this.OnPropertyChanged("KEI");
@@ -141,9 +133,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _TGT_TYPE;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_TGT_TYPE != value)
                 {
                     _TGT_TYPE = value;
                     this.OnPropertyChanged("TGT_TYPE");

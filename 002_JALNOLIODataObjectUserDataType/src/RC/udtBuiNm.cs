@@ -45,11 +45,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = value;
-                Nullable<Int32> curValue = _BUKEN_NO;
                 // Setting null to null, or 5 to 5, raises nothing. Setting null to 0 raises a
                 // notice, because a Nullable with no value never equals one with a value.
-                if (newValue != curValue)
+                if (value != _BUKEN_NO)
                 {
                     _BUKEN_NO = value;
                     this.OnPropertyChanged("BUKEN_NO");
@@ -68,11 +66,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                // The local names are reversed compared with BUKEN_NO, but the comparison is
-                // symmetric, so the behaviour is the same.
-                Nullable<Int32> newValue = _BUI_CD;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_BUI_CD != value)
                 {
                     _BUI_CD = value;
                     this.OnPropertyChanged("BUI_CD");
@@ -159,9 +153,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _SEQ;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_SEQ != value)
                 {
                     _SEQ = value;
                     this.OnPropertyChanged("SEQ");

@@ -52,11 +52,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = value;
-                Nullable<Int32> curValue = _BUKEN_NO;
                 // With Nullable<Int32>, null and null are equal, while null and any number are
                 // not. Clearing a set value therefore always notifies.
-                if (newValue != curValue)
+                if (value != _BUKEN_NO)
                 {
                     _BUKEN_NO = value;
                     this.OnPropertyChanged("BUKEN_NO");
@@ -78,11 +76,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = value;
-                Nullable<Int32> curValue = _BUI_CD;
                 // Changing either key part raises a notice like any other member. Nothing here
                 // stops a key from being edited after the record is loaded.
-                if (newValue != curValue)
+                if (value != _BUI_CD)
                 {
                     _BUI_CD = value;
                     this.OnPropertyChanged("BUI_CD");
@@ -104,9 +100,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = value;
-                Nullable<Int32> curValue = _BUZAI_CD;
-                if (newValue != curValue)
+                if (value != _BUZAI_CD)
                 {
                     _BUZAI_CD = value;
                     this.OnPropertyChanged("BUZAI_CD");
@@ -125,11 +119,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                // The locals here are named the other way round from BUI_CD, but != is symmetric,
-                // so the outcome is the same.
-                Nullable<Int32> newValue = _RENBAN;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_RENBAN != value)
                 {
                     _RENBAN = value;
                     this.OnPropertyChanged("RENBAN");
@@ -194,9 +184,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _TEKIN_TYPE;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_TEKIN_TYPE != value)
                 {
                     _TEKIN_TYPE = value;
                     this.OnPropertyChanged("TEKIN_TYPE");
@@ -234,9 +222,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _TEKIN_KEI;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_TEKIN_KEI != value)
                 {
                     _TEKIN_KEI = value;
                     this.OnPropertyChanged("TEKIN_KEI");
@@ -259,9 +245,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _GASATSU_KEI_1;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_GASATSU_KEI_1 != value)
                 {
                     _GASATSU_KEI_1 = value;
                     this.OnPropertyChanged("GASATSU_KEI_1");
@@ -280,9 +264,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _GASATSU_KEI_2;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_GASATSU_KEI_2 != value)
                 {
                     _GASATSU_KEI_2 = value;
                     this.OnPropertyChanged("GASATSU_KEI_2");
@@ -320,9 +302,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _YOSETSU_KEI;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_YOSETSU_KEI != value)
                 {
                     _YOSETSU_KEI = value;
                     this.OnPropertyChanged("YOSETSU_KEI");
@@ -364,9 +344,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<decimal> newValue = _SURYO;
-                Nullable<decimal> curValue = value;
-                if (newValue != curValue)
+                if (_SURYO != value)
                 {
                     _SURYO = value;
                     this.OnPropertyChanged("SURYO");
@@ -389,9 +367,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<decimal> newValue = _LOSS_RT;
-                Nullable<decimal> curValue = value;
-                if (newValue != curValue)
+                if (_LOSS_RT != value)
                 {
                     _LOSS_RT = value;
                     this.OnPropertyChanged("LOSS_RT");
@@ -414,9 +390,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _KIKAISHIKI_TEKIN_TYPE;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_KIKAISHIKI_TEKIN_TYPE != value)
                 {
                     _KIKAISHIKI_TEKIN_TYPE = value;
                     this.OnPropertyChanged("KIKAISHIKI_TEKIN_TYPE");
@@ -454,9 +428,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _KIKAISHIKI_KEI_1;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_KIKAISHIKI_KEI_1 != value)
                 {
                     _KIKAISHIKI_KEI_1 = value;
                     this.OnPropertyChanged("KIKAISHIKI_KEI_1");
@@ -475,9 +447,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _KIKAISHIKI_KEI_2;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_KIKAISHIKI_KEI_2 != value)
                 {
                     _KIKAISHIKI_KEI_2 = value;
                     this.OnPropertyChanged("KIKAISHIKI_KEI_2");
@@ -500,9 +470,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _YOSETSU_TGT_TEKIN_TYPE;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_YOSETSU_TGT_TEKIN_TYPE != value)
                 {
                     _YOSETSU_TGT_TEKIN_TYPE = value;
                     this.OnPropertyChanged("YOSETSU_TGT_TEKIN_TYPE");
@@ -540,9 +508,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _YOSETSU_TGT_KEI_1;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_YOSETSU_TGT_KEI_1 != value)
                 {
                     _YOSETSU_TGT_KEI_1 = value;
                     this.OnPropertyChanged("YOSETSU_TGT_KEI_1");
@@ -561,9 +527,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _YOSETSU_TGT_KEI_2;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_YOSETSU_TGT_KEI_2 != value)
                 {
                     _YOSETSU_TGT_KEI_2 = value;
                     this.OnPropertyChanged("YOSETSU_TGT_KEI_2");
@@ -588,11 +552,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<decimal> newValue = _TEKIN_LEN;
-                Nullable<decimal> curValue = value;
                 // A change from null to 0m raises a notice, because a Nullable with no value never
                 // equals one with a value.
-                if (newValue != curValue)
+                if (_TEKIN_LEN != value)
                 {
                     _TEKIN_LEN = value;
                     this.OnPropertyChanged("TEKIN_LEN");
@@ -614,9 +576,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC
             }
             set
             {
-                Nullable<Int32> newValue = _KUTAI_KBN_CD;
-                Nullable<Int32> curValue = value;
-                if (newValue != curValue)
+                if (_KUTAI_KBN_CD != value)
                 {
                     _KUTAI_KBN_CD = value;
                     this.OnPropertyChanged("KUTAI_KBN_CD");

@@ -376,17 +376,12 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
         public int? BUKEN_NO
         {
             get { return _BUKEN_NO; }
-            // Unlike the other nullable setters, this one holds the new value in the first local.
-            // The != test is symmetric, so which local holds the new value does not matter.
             set
             {
-                int? nValue = value;
-                int? nReValue = _BUKEN_NO;
-
                 // Lifted != on int?: null against null counts as equal and raises nothing. Null
                 // against 0 counts as unequal and raises a notification. 5 against 5 raises
                 // nothing.
-                if (nValue != nReValue)
+                if (value != _BUKEN_NO)
                 {
                     _BUKEN_NO = value;
                     // Because only an actual change gets past the check, a handler that writes the
@@ -406,12 +401,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _KEY; }
             set
             {
-                // The locals are copies, since int? is a struct. Reading the field into nValue
-                // before the store keeps the old value available for the comparison.
-                int? nValue = _KEY;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_KEY != value)
                 {
                     _KEY = value;
                     OnPropertyChanged("KEY");
@@ -428,12 +418,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HYOJI_JUN; }
             set
             {
-                int? nValue = _HYOJI_JUN;
-                int? nReValue = value;
-
                 // No uniqueness or range is checked here. Two rows may carry the same HYOJI_JUN,
                 // and null is accepted.
-                if (nValue != nReValue)
+                if (_HYOJI_JUN != value)
                 {
                     _HYOJI_JUN = value;
                     OnPropertyChanged("HYOJI_JUN");
@@ -450,11 +437,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _ROW_COLOR; }
             set
             {
-                int? nValue = _ROW_COLOR;
-                int? nReValue = value;
-
                 // The value is stored as given; nothing here maps or limits it.
-                if (nValue != nReValue)
+                if (_ROW_COLOR != value)
                 {
                     _ROW_COLOR = value;
                     OnPropertyChanged("ROW_COLOR");
@@ -601,10 +585,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             {
                 // bool? has three states: null, false and true. Null to false is a change and
                 // raises a notification; false to false raises nothing.
-                bool? nValue = _KIGO_PRINT_FLG;
-                bool? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_KIGO_PRINT_FLG != value)
                 {
                     _KIGO_PRINT_FLG = value;
                     OnPropertyChanged("KIGO_PRINT_FLG");
@@ -621,11 +602,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _ATSU; }
             set
             {
-                int? nValue = _ATSU;
-                int? nReValue = value;
-
                 // Any int, including 0 or a negative number, passes straight through to the field.
-                if (nValue != nReValue)
+                if (_ATSU != value)
                 {
                     _ATSU = value;
                     OnPropertyChanged("ATSU");
@@ -767,12 +745,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TATEKIN_KEI_1; }
             set
             {
-                int? nValue = _SOTO_TAN_TATEKIN_KEI_1;
-                int? nReValue = value;
-
                 // This is set independently of SOTO_TAN_TATEKIN_ZAI_CD_1. A KEI may be non-null
                 // while its ZAI_CD is null, and the reverse.
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TATEKIN_KEI_1 != value)
                 {
                     _SOTO_TAN_TATEKIN_KEI_1 = value;
                     OnPropertyChanged("SOTO_TAN_TATEKIN_KEI_1");
@@ -806,10 +781,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TATEKIN_KEI_2; }
             set
             {
-                int? nValue = _SOTO_TAN_TATEKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TATEKIN_KEI_2 != value)
                 {
                     _SOTO_TAN_TATEKIN_KEI_2 = value;
                     OnPropertyChanged("SOTO_TAN_TATEKIN_KEI_2");
@@ -826,12 +798,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TATEKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_TAN_TATEKIN_PITCH;
-                int? nReValue = value;
-
                 // PITCH is stored unchecked, so 0 and negative values are kept. Any caller that
                 // divides by a PITCH has to test for null and 0 itself.
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TATEKIN_PITCH != value)
                 {
                     _SOTO_TAN_TATEKIN_PITCH = value;
                     OnPropertyChanged("SOTO_TAN_TATEKIN_PITCH");
@@ -868,10 +837,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TATEKIN_KEI_1; }
             set
             {
-                int? nValue = _SOTO_CHUO_TATEKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TATEKIN_KEI_1 != value)
                 {
                     _SOTO_CHUO_TATEKIN_KEI_1 = value;
                     OnPropertyChanged("SOTO_CHUO_TATEKIN_KEI_1");
@@ -905,10 +871,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TATEKIN_KEI_2; }
             set
             {
-                int? nValue = _SOTO_CHUO_TATEKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TATEKIN_KEI_2 != value)
                 {
                     _SOTO_CHUO_TATEKIN_KEI_2 = value;
                     OnPropertyChanged("SOTO_CHUO_TATEKIN_KEI_2");
@@ -925,10 +888,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TATEKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_CHUO_TATEKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TATEKIN_PITCH != value)
                 {
                     _SOTO_CHUO_TATEKIN_PITCH = value;
                     OnPropertyChanged("SOTO_CHUO_TATEKIN_PITCH");
@@ -964,10 +924,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TATEKIN_KEI_1; }
             set
             {
-                int? nValue = _UCHI_TAN_TATEKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TATEKIN_KEI_1 != value)
                 {
                     _UCHI_TAN_TATEKIN_KEI_1 = value;
                     OnPropertyChanged("UCHI_TAN_TATEKIN_KEI_1");
@@ -1001,10 +958,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TATEKIN_KEI_2; }
             set
             {
-                int? nValue = _UCHI_TAN_TATEKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TATEKIN_KEI_2 != value)
                 {
                     _UCHI_TAN_TATEKIN_KEI_2 = value;
                     OnPropertyChanged("UCHI_TAN_TATEKIN_KEI_2");
@@ -1021,10 +975,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TATEKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_TAN_TATEKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TATEKIN_PITCH != value)
                 {
                     _UCHI_TAN_TATEKIN_PITCH = value;
                     OnPropertyChanged("UCHI_TAN_TATEKIN_PITCH");
@@ -1058,10 +1009,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TATEKIN_KEI_1; }
             set
             {
-                int? nValue = _UCHI_CHUO_TATEKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TATEKIN_KEI_1 != value)
                 {
                     _UCHI_CHUO_TATEKIN_KEI_1 = value;
                     OnPropertyChanged("UCHI_CHUO_TATEKIN_KEI_1");
@@ -1095,10 +1043,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TATEKIN_KEI_2; }
             set
             {
-                int? nValue = _UCHI_CHUO_TATEKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TATEKIN_KEI_2 != value)
                 {
                     _UCHI_CHUO_TATEKIN_KEI_2 = value;
                     OnPropertyChanged("UCHI_CHUO_TATEKIN_KEI_2");
@@ -1115,10 +1060,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TATEKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_CHUO_TATEKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TATEKIN_PITCH != value)
                 {
                     _UCHI_CHUO_TATEKIN_PITCH = value;
                     OnPropertyChanged("UCHI_CHUO_TATEKIN_PITCH");
@@ -1154,10 +1096,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_YOKOKIN_KEI_1; }
             set
             {
-                int? nValue = _SOTO_TAN_YOKOKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_YOKOKIN_KEI_1 != value)
                 {
                     _SOTO_TAN_YOKOKIN_KEI_1 = value;
                     OnPropertyChanged("SOTO_TAN_YOKOKIN_KEI_1");
@@ -1191,10 +1130,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_YOKOKIN_KEI_2; }
             set
             {
-                int? nValue = _SOTO_TAN_YOKOKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_YOKOKIN_KEI_2 != value)
                 {
                     _SOTO_TAN_YOKOKIN_KEI_2 = value;
                     OnPropertyChanged("SOTO_TAN_YOKOKIN_KEI_2");
@@ -1211,10 +1147,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_YOKOKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_TAN_YOKOKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_YOKOKIN_PITCH != value)
                 {
                     // This is stored without any relation to SOTO_TAN_TATEKIN_PITCH. The two
                     // spacings are never compared or derived from each other here.
@@ -1250,10 +1183,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_YOKOKIN_KEI_1; }
             set
             {
-                int? nValue = _SOTO_CHUO_YOKOKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_YOKOKIN_KEI_1 != value)
                 {
                     _SOTO_CHUO_YOKOKIN_KEI_1 = value;
                     OnPropertyChanged("SOTO_CHUO_YOKOKIN_KEI_1");
@@ -1287,10 +1217,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_YOKOKIN_KEI_2; }
             set
             {
-                int? nValue = _SOTO_CHUO_YOKOKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_YOKOKIN_KEI_2 != value)
                 {
                     _SOTO_CHUO_YOKOKIN_KEI_2 = value;
                     OnPropertyChanged("SOTO_CHUO_YOKOKIN_KEI_2");
@@ -1307,10 +1234,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_YOKOKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_CHUO_YOKOKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_YOKOKIN_PITCH != value)
                 {
                     _SOTO_CHUO_YOKOKIN_PITCH = value;
                     OnPropertyChanged("SOTO_CHUO_YOKOKIN_PITCH");
@@ -1344,10 +1268,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_YOKOKIN_KEI_1; }
             set
             {
-                int? nValue = _UCHI_TAN_YOKOKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_YOKOKIN_KEI_1 != value)
                 {
                     _UCHI_TAN_YOKOKIN_KEI_1 = value;
                     OnPropertyChanged("UCHI_TAN_YOKOKIN_KEI_1");
@@ -1381,10 +1302,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_YOKOKIN_KEI_2; }
             set
             {
-                int? nValue = _UCHI_TAN_YOKOKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_YOKOKIN_KEI_2 != value)
                 {
                     _UCHI_TAN_YOKOKIN_KEI_2 = value;
                     OnPropertyChanged("UCHI_TAN_YOKOKIN_KEI_2");
@@ -1401,10 +1319,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_YOKOKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_TAN_YOKOKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_YOKOKIN_PITCH != value)
                 {
                     _UCHI_TAN_YOKOKIN_PITCH = value;
                     OnPropertyChanged("UCHI_TAN_YOKOKIN_PITCH");
@@ -1438,10 +1353,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_YOKOKIN_KEI_1; }
             set
             {
-                int? nValue = _UCHI_CHUO_YOKOKIN_KEI_1;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_YOKOKIN_KEI_1 != value)
                 {
                     _UCHI_CHUO_YOKOKIN_KEI_1 = value;
                     OnPropertyChanged("UCHI_CHUO_YOKOKIN_KEI_1");
@@ -1475,10 +1387,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_YOKOKIN_KEI_2; }
             set
             {
-                int? nValue = _UCHI_CHUO_YOKOKIN_KEI_2;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_YOKOKIN_KEI_2 != value)
                 {
                     _UCHI_CHUO_YOKOKIN_KEI_2 = value;
                     OnPropertyChanged("UCHI_CHUO_YOKOKIN_KEI_2");
@@ -1495,10 +1404,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_YOKOKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_CHUO_YOKOKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_YOKOKIN_PITCH != value)
                 {
                     _UCHI_CHUO_YOKOKIN_PITCH = value;
                     OnPropertyChanged("UCHI_CHUO_YOKOKIN_PITCH");
@@ -1551,10 +1457,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TANBUKIN_KEI; }
             set
             {
-                int? nValue = _SOTO_TAN_TANBUKIN_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TANBUKIN_KEI != value)
                 {
                     _SOTO_TAN_TANBUKIN_KEI = value;
                     OnPropertyChanged("SOTO_TAN_TANBUKIN_KEI");
@@ -1571,10 +1474,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TANBUKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_TAN_TANBUKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TANBUKIN_PITCH != value)
                 {
                     _SOTO_TAN_TANBUKIN_PITCH = value;
                     OnPropertyChanged("SOTO_TAN_TANBUKIN_PITCH");
@@ -1591,10 +1491,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_TAN_TANBUKIN_LEN; }
             set
             {
-                int? nValue = _SOTO_TAN_TANBUKIN_LEN;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_TAN_TANBUKIN_LEN != value)
                 {
                     // LEN is a stored int, not text like the HOKA *_LEN_SHIKI members. Nothing in
                     // this class computes it from ATSU, SOTO_H or any other member.
@@ -1630,10 +1527,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TANBUKIN_KEI; }
             set
             {
-                int? nValue = _SOTO_CHUO_TANBUKIN_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TANBUKIN_KEI != value)
                 {
                     _SOTO_CHUO_TANBUKIN_KEI = value;
                     OnPropertyChanged("SOTO_CHUO_TANBUKIN_KEI");
@@ -1650,10 +1544,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TANBUKIN_PITCH; }
             set
             {
-                int? nValue = _SOTO_CHUO_TANBUKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TANBUKIN_PITCH != value)
                 {
                     _SOTO_CHUO_TANBUKIN_PITCH = value;
                     OnPropertyChanged("SOTO_CHUO_TANBUKIN_PITCH");
@@ -1670,10 +1561,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SOTO_CHUO_TANBUKIN_LEN; }
             set
             {
-                int? nValue = _SOTO_CHUO_TANBUKIN_LEN;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_SOTO_CHUO_TANBUKIN_LEN != value)
                 {
                     _SOTO_CHUO_TANBUKIN_LEN = value;
                     OnPropertyChanged("SOTO_CHUO_TANBUKIN_LEN");
@@ -1726,10 +1614,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TANBUKIN_KEI; }
             set
             {
-                int? nValue = _UCHI_TAN_TANBUKIN_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TANBUKIN_KEI != value)
                 {
                     _UCHI_TAN_TANBUKIN_KEI = value;
                     OnPropertyChanged("UCHI_TAN_TANBUKIN_KEI");
@@ -1746,10 +1631,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TANBUKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_TAN_TANBUKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TANBUKIN_PITCH != value)
                 {
                     _UCHI_TAN_TANBUKIN_PITCH = value;
                     OnPropertyChanged("UCHI_TAN_TANBUKIN_PITCH");
@@ -1766,10 +1648,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_TAN_TANBUKIN_LEN; }
             set
             {
-                int? nValue = _UCHI_TAN_TANBUKIN_LEN;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_TAN_TANBUKIN_LEN != value)
                 {
                     _UCHI_TAN_TANBUKIN_LEN = value;
                     OnPropertyChanged("UCHI_TAN_TANBUKIN_LEN");
@@ -1803,10 +1682,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TANBUKIN_KEI; }
             set
             {
-                int? nValue = _UCHI_CHUO_TANBUKIN_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TANBUKIN_KEI != value)
                 {
                     _UCHI_CHUO_TANBUKIN_KEI = value;
                     OnPropertyChanged("UCHI_CHUO_TANBUKIN_KEI");
@@ -1823,10 +1699,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TANBUKIN_PITCH; }
             set
             {
-                int? nValue = _UCHI_CHUO_TANBUKIN_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TANBUKIN_PITCH != value)
                 {
                     _UCHI_CHUO_TANBUKIN_PITCH = value;
                     OnPropertyChanged("UCHI_CHUO_TANBUKIN_PITCH");
@@ -1843,10 +1716,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _UCHI_CHUO_TANBUKIN_LEN; }
             set
             {
-                int? nValue = _UCHI_CHUO_TANBUKIN_LEN;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_UCHI_CHUO_TANBUKIN_LEN != value)
                 {
                     _UCHI_CHUO_TANBUKIN_LEN = value;
                     OnPropertyChanged("UCHI_CHUO_TANBUKIN_LEN");
@@ -1882,10 +1752,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HABADOME_KEI; }
             set
             {
-                int? nValue = _HABADOME_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HABADOME_KEI != value)
                 {
                     _HABADOME_KEI = value;
                     OnPropertyChanged("HABADOME_KEI");
@@ -1902,11 +1769,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HABADOME_PITCH; }
             set
             {
-                int? nValue = _HABADOME_PITCH;
-                int? nReValue = value;
-
                 // As with the other PITCH members, 0 and negative values are stored unchanged.
-                if (nValue != nReValue)
+                if (_HABADOME_PITCH != value)
                 {
                     _HABADOME_PITCH = value;
                     OnPropertyChanged("HABADOME_PITCH");
@@ -1961,10 +1825,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_1_KEI; }
             set
             {
-                int? nValue = _HOKA_1_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_1_KEI != value)
                 {
                     _HOKA_1_KEI = value;
                     OnPropertyChanged("HOKA_1_KEI");
@@ -2037,12 +1898,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_1_HON; }
             set
             {
-                int? nValue = _HOKA_1_HON;
-                int? nReValue = value;
-
                 // HON is stored, not computed. Changing PITCH or PITCH_LEN_SHIKI does not update
                 // HON, and no notification is raised for it.
-                if (nValue != nReValue)
+                if (_HOKA_1_HON != value)
                 {
                     _HOKA_1_HON = value;
                     OnPropertyChanged("HOKA_1_HON");
@@ -2078,12 +1936,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_1_PITCH; }
             set
             {
-                int? nValue = _HOKA_1_PITCH;
-                int? nReValue = value;
-
                 // Same rules as the other PITCH members: null, 0 and negative values are accepted
                 // without complaint.
-                if (nValue != nReValue)
+                if (_HOKA_1_PITCH != value)
                 {
                     _HOKA_1_PITCH = value;
                     OnPropertyChanged("HOKA_1_PITCH");
@@ -2137,10 +1992,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_2_KEI; }
             set
             {
-                int? nValue = _HOKA_2_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_2_KEI != value)
                 {
                     _HOKA_2_KEI = value;
                     OnPropertyChanged("HOKA_2_KEI");
@@ -2208,10 +2060,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_2_HON; }
             set
             {
-                int? nValue = _HOKA_2_HON;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_2_HON != value)
                 {
                     _HOKA_2_HON = value;
                     OnPropertyChanged("HOKA_2_HON");
@@ -2245,10 +2094,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_2_PITCH; }
             set
             {
-                int? nValue = _HOKA_2_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_2_PITCH != value)
                 {
                     _HOKA_2_PITCH = value;
                     OnPropertyChanged("HOKA_2_PITCH");
@@ -2299,10 +2145,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_3_KEI; }
             set
             {
-                int? nValue = _HOKA_3_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_3_KEI != value)
                 {
                     _HOKA_3_KEI = value;
                     OnPropertyChanged("HOKA_3_KEI");
@@ -2370,10 +2213,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_3_HON; }
             set
             {
-                int? nValue = _HOKA_3_HON;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_3_HON != value)
                 {
                     _HOKA_3_HON = value;
                     OnPropertyChanged("HOKA_3_HON");
@@ -2407,10 +2247,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_3_PITCH; }
             set
             {
-                int? nValue = _HOKA_3_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_3_PITCH != value)
                 {
                     _HOKA_3_PITCH = value;
                     OnPropertyChanged("HOKA_3_PITCH");
@@ -2461,10 +2298,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_4_KEI; }
             set
             {
-                int? nValue = _HOKA_4_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_4_KEI != value)
                 {
                     _HOKA_4_KEI = value;
                     OnPropertyChanged("HOKA_4_KEI");
@@ -2532,10 +2366,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_4_HON; }
             set
             {
-                int? nValue = _HOKA_4_HON;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_4_HON != value)
                 {
                     _HOKA_4_HON = value;
                     OnPropertyChanged("HOKA_4_HON");
@@ -2569,10 +2400,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_4_PITCH; }
             set
             {
-                int? nValue = _HOKA_4_PITCH;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_4_PITCH != value)
                 {
                     _HOKA_4_PITCH = value;
                     OnPropertyChanged("HOKA_4_PITCH");
@@ -2589,12 +2417,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _SEQ; }
             set
             {
-                int? nValue = _SEQ;
-                int? nReValue = value;
-
                 // SEQ is not assigned or incremented anywhere in this class; it holds whatever the
                 // caller or the serializer sets.
-                if (nValue != nReValue)
+                if (_SEQ != value)
                 {
                     _SEQ = value;
                     OnPropertyChanged("SEQ");
@@ -2702,11 +2527,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_1_CON_KASHO; }
             set
             {
-                int? nValue = _HOKA_1_CON_KASHO;
-                int? nReValue = value;
-
                 // KASHO is stored as given. Null, 0 and negative counts all pass the setter.
-                if (nValue != nReValue)
+                if (_HOKA_1_CON_KASHO != value)
                 {
                     _HOKA_1_CON_KASHO = value;
                     OnPropertyChanged("HOKA_1_CON_KASHO");
@@ -2808,10 +2630,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_2_CON_KASHO; }
             set
             {
-                int? nValue = _HOKA_2_CON_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_2_CON_KASHO != value)
                 {
                     _HOKA_2_CON_KASHO = value;
                     OnPropertyChanged("HOKA_2_CON_KASHO");
@@ -2913,10 +2732,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_3_CON_KASHO; }
             set
             {
-                int? nValue = _HOKA_3_CON_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_3_CON_KASHO != value)
                 {
                     _HOKA_3_CON_KASHO = value;
                     OnPropertyChanged("HOKA_3_CON_KASHO");
@@ -3018,10 +2834,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_4_CON_KASHO; }
             set
             {
-                int? nValue = _HOKA_4_CON_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_4_CON_KASHO != value)
                 {
                     _HOKA_4_CON_KASHO = value;
                     OnPropertyChanged("HOKA_4_CON_KASHO");
@@ -3110,11 +2923,8 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_1_WAKU_KASHO; }
             set
             {
-                int? nValue = _HOKA_1_WAKU_KASHO;
-                int? nReValue = value;
-
                 // As with CON_KASHO, any int? value, including 0 and negatives, is stored.
-                if (nValue != nReValue)
+                if (_HOKA_1_WAKU_KASHO != value)
                 {
                     _HOKA_1_WAKU_KASHO = value;
                     OnPropertyChanged("HOKA_1_WAKU_KASHO");
@@ -3199,10 +3009,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_2_WAKU_KASHO; }
             set
             {
-                int? nValue = _HOKA_2_WAKU_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_2_WAKU_KASHO != value)
                 {
                     _HOKA_2_WAKU_KASHO = value;
                     OnPropertyChanged("HOKA_2_WAKU_KASHO");
@@ -3287,10 +3094,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_3_WAKU_KASHO; }
             set
             {
-                int? nValue = _HOKA_3_WAKU_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_3_WAKU_KASHO != value)
                 {
                     _HOKA_3_WAKU_KASHO = value;
                     OnPropertyChanged("HOKA_3_WAKU_KASHO");
@@ -3375,10 +3179,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_4_WAKU_KASHO; }
             set
             {
-                int? nValue = _HOKA_4_WAKU_KASHO;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_4_WAKU_KASHO != value)
                 {
                     _HOKA_4_WAKU_KASHO = value;
                     OnPropertyChanged("HOKA_4_WAKU_KASHO");
@@ -3431,10 +3232,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             get { return _HOKA_5_KEI; }
             set
             {
-                int? nValue = _HOKA_5_KEI;
-                int? nReValue = value;
-
-                if (nValue != nReValue)
+                if (_HOKA_5_KEI != value)
                 {
                     _HOKA_5_KEI = value;
                     OnPropertyChanged("HOKA_5_KEI");
@@ -3503,12 +3301,9 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_5_HON; }
 			set
 			{
-				int? nValue = _HOKA_5_HON;
-				int? nReValue = value;
-
 				// HON for slots 5 to 16 follows the slot 1 rule: stored as given, never derived
 				// from PITCH.
-				if (nValue != nReValue)
+				if (_HOKA_5_HON != value)
 				{
 					_HOKA_5_HON = value;
 					OnPropertyChanged("HOKA_5_HON");
@@ -3542,10 +3337,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_5_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_5_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_5_PITCH != value)
 				{
 					_HOKA_5_PITCH = value;
 					OnPropertyChanged("HOKA_5_PITCH");
@@ -3596,10 +3388,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_6_KEI; }
 			set
 			{
-				int? nValue = _HOKA_6_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_6_KEI != value)
 				{
 					_HOKA_6_KEI = value;
 					OnPropertyChanged("HOKA_6_KEI");
@@ -3667,10 +3456,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_6_HON; }
 			set
 			{
-				int? nValue = _HOKA_6_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_6_HON != value)
 				{
 					_HOKA_6_HON = value;
 					OnPropertyChanged("HOKA_6_HON");
@@ -3704,10 +3490,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_6_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_6_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_6_PITCH != value)
 				{
 					_HOKA_6_PITCH = value;
 					OnPropertyChanged("HOKA_6_PITCH");
@@ -3758,10 +3541,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_7_KEI; }
 			set
 			{
-				int? nValue = _HOKA_7_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_7_KEI != value)
 				{
 					_HOKA_7_KEI = value;
 					OnPropertyChanged("HOKA_7_KEI");
@@ -3829,10 +3609,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_7_HON; }
 			set
 			{
-				int? nValue = _HOKA_7_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_7_HON != value)
 				{
 					_HOKA_7_HON = value;
 					OnPropertyChanged("HOKA_7_HON");
@@ -3866,10 +3643,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_7_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_7_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_7_PITCH != value)
 				{
 					_HOKA_7_PITCH = value;
 					OnPropertyChanged("HOKA_7_PITCH");
@@ -3920,10 +3694,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_8_KEI; }
 			set
 			{
-				int? nValue = _HOKA_8_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_8_KEI != value)
 				{
 					_HOKA_8_KEI = value;
 					OnPropertyChanged("HOKA_8_KEI");
@@ -3991,10 +3762,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_8_HON; }
 			set
 			{
-				int? nValue = _HOKA_8_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_8_HON != value)
 				{
 					_HOKA_8_HON = value;
 					OnPropertyChanged("HOKA_8_HON");
@@ -4028,10 +3796,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_8_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_8_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_8_PITCH != value)
 				{
 					_HOKA_8_PITCH = value;
 					OnPropertyChanged("HOKA_8_PITCH");
@@ -4082,10 +3847,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_9_KEI; }
 			set
 			{
-				int? nValue = _HOKA_9_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_9_KEI != value)
 				{
 					_HOKA_9_KEI = value;
 					OnPropertyChanged("HOKA_9_KEI");
@@ -4153,10 +3915,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_9_HON; }
 			set
 			{
-				int? nValue = _HOKA_9_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_9_HON != value)
 				{
 					_HOKA_9_HON = value;
 					OnPropertyChanged("HOKA_9_HON");
@@ -4190,10 +3949,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_9_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_9_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_9_PITCH != value)
 				{
 					_HOKA_9_PITCH = value;
 					OnPropertyChanged("HOKA_9_PITCH");
@@ -4244,10 +4000,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_10_KEI; }
 			set
 			{
-				int? nValue = _HOKA_10_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_10_KEI != value)
 				{
 					_HOKA_10_KEI = value;
 					OnPropertyChanged("HOKA_10_KEI");
@@ -4315,10 +4068,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_10_HON; }
 			set
 			{
-				int? nValue = _HOKA_10_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_10_HON != value)
 				{
 					_HOKA_10_HON = value;
 					OnPropertyChanged("HOKA_10_HON");
@@ -4352,10 +4102,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_10_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_10_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_10_PITCH != value)
 				{
 					_HOKA_10_PITCH = value;
 					OnPropertyChanged("HOKA_10_PITCH");
@@ -4406,10 +4153,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_11_KEI; }
 			set
 			{
-				int? nValue = _HOKA_11_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_11_KEI != value)
 				{
 					_HOKA_11_KEI = value;
 					OnPropertyChanged("HOKA_11_KEI");
@@ -4477,10 +4221,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_11_HON; }
 			set
 			{
-				int? nValue = _HOKA_11_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_11_HON != value)
 				{
 					_HOKA_11_HON = value;
 					OnPropertyChanged("HOKA_11_HON");
@@ -4514,10 +4255,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_11_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_11_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_11_PITCH != value)
 				{
 					_HOKA_11_PITCH = value;
 					OnPropertyChanged("HOKA_11_PITCH");
@@ -4568,10 +4306,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_12_KEI; }
 			set
 			{
-				int? nValue = _HOKA_12_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_12_KEI != value)
 				{
 					_HOKA_12_KEI = value;
 					OnPropertyChanged("HOKA_12_KEI");
@@ -4639,10 +4374,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_12_HON; }
 			set
 			{
-				int? nValue = _HOKA_12_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_12_HON != value)
 				{
 					_HOKA_12_HON = value;
 					OnPropertyChanged("HOKA_12_HON");
@@ -4676,10 +4408,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_12_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_12_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_12_PITCH != value)
 				{
 					_HOKA_12_PITCH = value;
 					OnPropertyChanged("HOKA_12_PITCH");
@@ -4730,10 +4459,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_13_KEI; }
 			set
 			{
-				int? nValue = _HOKA_13_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_13_KEI != value)
 				{
 					_HOKA_13_KEI = value;
 					OnPropertyChanged("HOKA_13_KEI");
@@ -4801,10 +4527,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_13_HON; }
 			set
 			{
-				int? nValue = _HOKA_13_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_13_HON != value)
 				{
 					_HOKA_13_HON = value;
 					OnPropertyChanged("HOKA_13_HON");
@@ -4838,10 +4561,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_13_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_13_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_13_PITCH != value)
 				{
 					_HOKA_13_PITCH = value;
 					OnPropertyChanged("HOKA_13_PITCH");
@@ -4892,10 +4612,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_14_KEI; }
 			set
 			{
-				int? nValue = _HOKA_14_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_14_KEI != value)
 				{
 					_HOKA_14_KEI = value;
 					OnPropertyChanged("HOKA_14_KEI");
@@ -4963,10 +4680,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_14_HON; }
 			set
 			{
-				int? nValue = _HOKA_14_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_14_HON != value)
 				{
 					_HOKA_14_HON = value;
 					OnPropertyChanged("HOKA_14_HON");
@@ -5000,10 +4714,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_14_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_14_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_14_PITCH != value)
 				{
 					_HOKA_14_PITCH = value;
 					OnPropertyChanged("HOKA_14_PITCH");
@@ -5054,10 +4765,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_15_KEI; }
 			set
 			{
-				int? nValue = _HOKA_15_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_15_KEI != value)
 				{
 					_HOKA_15_KEI = value;
 					OnPropertyChanged("HOKA_15_KEI");
@@ -5125,10 +4833,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_15_HON; }
 			set
 			{
-				int? nValue = _HOKA_15_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_15_HON != value)
 				{
 					_HOKA_15_HON = value;
 					OnPropertyChanged("HOKA_15_HON");
@@ -5162,10 +4867,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_15_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_15_PITCH;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_15_PITCH != value)
 				{
 					_HOKA_15_PITCH = value;
 					OnPropertyChanged("HOKA_15_PITCH");
@@ -5216,10 +4918,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_16_KEI; }
 			set
 			{
-				int? nValue = _HOKA_16_KEI;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_16_KEI != value)
 				{
 					_HOKA_16_KEI = value;
 					OnPropertyChanged("HOKA_16_KEI");
@@ -5287,10 +4986,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_16_HON; }
 			set
 			{
-				int? nValue = _HOKA_16_HON;
-				int? nReValue = value;
-
-				if (nValue != nReValue)
+				if (_HOKA_16_HON != value)
 				{
 					_HOKA_16_HON = value;
 					OnPropertyChanged("HOKA_16_HON");
@@ -5324,13 +5020,10 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
 			get { return _HOKA_16_PITCH; }
 			set
 			{
-				int? nValue = _HOKA_16_PITCH;
-				int? nReValue = value;
-
 				// HOKA_16 is the last slot. Adding a seventeenth slot needs a field, a property
 				// with [DataMember] and a matching name literal for each member. Data written
 				// before that change would deserialize with the new members left null.
-				if (nValue != nReValue)
+				if (_HOKA_16_PITCH != value)
 				{
 					_HOKA_16_PITCH = value;
 					OnPropertyChanged("HOKA_16_PITCH");

@@ -105,11 +105,10 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             // compared exactly as given.
             set
             {
-                string valueTemp = _CHOHEN_SHITA_E_ZAI_CD_1;
                 // String != compares contents ordinally and is case-sensitive. "ab" over "AB"
                 // counts as a change and raises the event. Null and "" are different values, so
                 // swapping one for the other also raises it.
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_E_ZAI_CD_1 != value)
                 {
                     _CHOHEN_SHITA_E_ZAI_CD_1 = value;
                     // The notification carries only the property name. Listeners that need the
@@ -191,8 +190,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             {
                 // The ordinal, case-sensitive comparison means differences only in case or
                 // trailing spaces still raise the event.
-                string valueTemp = _CHOHEN_SHITA_E_ZAI_CD_2;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_E_ZAI_CD_2 != value)
                 {
                     _CHOHEN_SHITA_E_ZAI_CD_2 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_E_ZAI_CD_2");
@@ -297,8 +295,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // Null and "" are distinct here. Resetting to "" from null notifies listeners.
-                string valueTemp = _CHOHEN_SHITA_F_ZAI_CD_1;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_F_ZAI_CD_1 != value)
                 {
                     _CHOHEN_SHITA_F_ZAI_CD_1 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_F_ZAI_CD_1");
@@ -375,8 +372,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _CHOHEN_SHITA_F_ZAI_CD_2;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_F_ZAI_CD_2 != value)
                 {
                     _CHOHEN_SHITA_F_ZAI_CD_2 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_F_ZAI_CD_2");
@@ -480,8 +476,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _CHOHEN_SHITA_G_ZAI_CD_1;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_G_ZAI_CD_1 != value)
                 {
                     _CHOHEN_SHITA_G_ZAI_CD_1 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_G_ZAI_CD_1");
@@ -558,8 +553,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _CHOHEN_SHITA_G_ZAI_CD_2;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_G_ZAI_CD_2 != value)
                 {
                     _CHOHEN_SHITA_G_ZAI_CD_2 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_G_ZAI_CD_2");
@@ -662,8 +656,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _CHOHEN_SHITA_H_ZAI_CD_1;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_H_ZAI_CD_1 != value)
                 {
                     _CHOHEN_SHITA_H_ZAI_CD_1 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_H_ZAI_CD_1");
@@ -740,8 +733,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _CHOHEN_SHITA_H_ZAI_CD_2;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_H_ZAI_CD_2 != value)
                 {
                     _CHOHEN_SHITA_H_ZAI_CD_2 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_H_ZAI_CD_2");
@@ -844,8 +836,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _CHOHEN_SHITA_I_ZAI_CD_1;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_I_ZAI_CD_1 != value)
                 {
                     _CHOHEN_SHITA_I_ZAI_CD_1 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_I_ZAI_CD_1");
@@ -922,8 +913,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _CHOHEN_SHITA_I_ZAI_CD_2;
-                if (valueTemp != value)
+                if (_CHOHEN_SHITA_I_ZAI_CD_2 != value)
                 {
                     _CHOHEN_SHITA_I_ZAI_CD_2 = value;
                     base.OnPropertyChanged("CHOHEN_SHITA_I_ZAI_CD_2");
@@ -1026,8 +1016,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _TANPEN_HABADOME_A_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_A_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_A_ZAI_CD = value;
                     base.OnPropertyChanged("TANPEN_HABADOME_A_ZAI_CD");
@@ -1104,8 +1093,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _TANPEN_HABADOME_B_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_B_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_B_ZAI_CD = value;
                     base.OnPropertyChanged("TANPEN_HABADOME_B_ZAI_CD");
@@ -1182,8 +1170,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _TANPEN_HABADOME_C_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_C_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_C_ZAI_CD = value;
                     base.OnPropertyChanged("TANPEN_HABADOME_C_ZAI_CD");
@@ -1260,8 +1247,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _TANPEN_HABADOME_D_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_D_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_D_ZAI_CD = value;
                     base.OnPropertyChanged("TANPEN_HABADOME_D_ZAI_CD");
@@ -1338,8 +1324,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive, and null differs from "".
-                string valueTemp = _TANPEN_HABADOME_E_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_E_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_E_ZAI_CD = value;
                     base.OnPropertyChanged("TANPEN_HABADOME_E_ZAI_CD");
@@ -1416,8 +1401,7 @@ namespace JALNOLIO.DataObject.UserDataType.RC.Revision2_0_1
             set
             {
                 // The comparison is ordinal and case-sensitive.
-                string valueTemp = _TANPEN_HABADOME_F_ZAI_CD;
-                if (valueTemp != value)
+                if (_TANPEN_HABADOME_F_ZAI_CD != value)
                 {
                     _TANPEN_HABADOME_F_ZAI_CD = value;
                     // As in every setter here, this string must stay identical to the property
