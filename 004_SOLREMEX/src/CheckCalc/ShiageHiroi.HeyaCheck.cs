@@ -56,9 +56,8 @@ namespace SOLREMEX.CheckCalc
                  
                 return !nyuSbt && !gaiSbt && !gaiKbt;
             }).ToArray();
-            foreach (var item in shiageRoom)
+            foreach (var room in shiageRoom)
             {
-                var room = item;
                 // GYO_NO is written back onto the caller's room objects, numbering the kept rows
                 // 1, 2, 3 in input order; for example, if the second of three rows is blank, the
                 // rows kept get 1 and 2. Every error below reports this number, so it must be set
@@ -76,9 +75,8 @@ namespace SOLREMEX.CheckCalc
                 // and rows without a start floor are compared on type and room number.
                 if (kaibetuFlg && naigaiKbn == 2)
                 {
-                    foreach (var item in shiageRoom.Where(x => string.IsNullOrWhiteSpace(x.Room.TYPE_CD)))
+                    foreach (var room in shiageRoom.Where(x => string.IsNullOrWhiteSpace(x.Room.TYPE_CD)))
                     {
-                        var room = item;
                         var floor = CheckCommon.FloorDecomposition(room.Room.KAI_CD_S, room.Room.KAI_CD_E, room.Room.HEYA_NO, room.Room.GYO_NO, kai);
                         // FloorDecomposition may return null; those rows add nothing to the
                         // comparison.
@@ -184,9 +182,8 @@ namespace SOLREMEX.CheckCalc
                 }
             }
 
-            foreach (var room in shiageRoom)
+            foreach (var item in shiageRoom)
             {
-                var item = room;
                 string typeWk = null;
                 string errorCode = null;
                 // For rows not split by type the start floor serves as the row's code in the
@@ -416,8 +413,7 @@ namespace SOLREMEX.CheckCalc
             }
             // Distinct depends on how UdtProofErrorInf defines equality. The first occurrence is
             // kept, so the key entries stay ahead of the errors.
-            var add = returnList.Distinct ().ToList();
-            return add;
+            return returnList.Distinct ().ToList();
         }
     }
 }

@@ -22,13 +22,12 @@ namespace SOLREMEX.CheckCalc
 
 
             getSideLength(new DObjShiageRoomFigure() { Keijo = heyaKeijo.FirstOrDefault() ?? new UdtHeyaKeijoInf(), Heya = shiageHeya });
-            FnShiageHiroiConstant.ROOM_SHAPE_ERROR_LIST functionLocalCalcRetCode = investigateBeforeDrawing(
+            return investigateBeforeDrawing(
                 new DObjShiageRoomFigure()
                 {
                     Keijo = heyaKeijo.FirstOrDefault() ?? new UdtHeyaKeijoInf(),
                     Heya = shiageHeya
                 });
-            return functionLocalCalcRetCode;
         }
 
         /// <summary>描画前に部屋形状に不正がないかを検査</summary>

@@ -146,7 +146,7 @@ namespace SOLREMEX.CheckCalc
             t = s * Math.Abs(s - a) * Math.Abs(s - b) * Math.Abs(s - c);
             // The square root is taken in double and the result is rounded to 4 decimals, with
             // midpoints rounded away from zero.
-            rtnSankakuMenseki = Math.Round((decimal)Math.Sqrt((double)(double)t), 4, MidpointRounding.AwayFromZero);
+            rtnSankakuMenseki = Math.Round((decimal)Math.Sqrt((double)t), 4, MidpointRounding.AwayFromZero);
 
             return rtnSankakuMenseki;
         }
@@ -179,7 +179,7 @@ namespace SOLREMEX.CheckCalc
             // 3.1416 × 4 × 0.5, which is 6.2832.
             if (kakaku == 180)
             {
-                rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)(double)hankei, 2) * (kakaku / 360), 4, MidpointRounding.AwayFromZero);
+                rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)hankei, 2) * (kakaku / 360), 4, MidpointRounding.AwayFromZero);
             }
             else
             {
@@ -188,12 +188,12 @@ namespace SOLREMEX.CheckCalc
                 if (kakaku > 180)
                 {
                     // 弧の方向：上向きの場合
-                    rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)(double)hankei, 2) * (kakaku / 360) + SankakuMenseki(item), 4, MidpointRounding.AwayFromZero);
+                    rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)hankei, 2) * (kakaku / 360) + SankakuMenseki(item), 4, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
                     // 弧の方向：下向きの場合
-                    rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)(double)hankei, 2) * (kakaku / 360) - SankakuMenseki(item), 4, MidpointRounding.AwayFromZero);
+                    rtnEnMenseki = Math.Round(3.14159265358979m * (decimal)Math.Pow((double)hankei, 2) * (kakaku / 360) - SankakuMenseki(item), 4, MidpointRounding.AwayFromZero);
                 }
             }
 

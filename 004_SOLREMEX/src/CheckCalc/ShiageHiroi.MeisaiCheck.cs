@@ -629,11 +629,9 @@ namespace SOLREMEX.CheckCalc
 
             //ドコで重複してもいいとりまとめはしておく
 
-            var distinctList = retList.Distinct().ToList();
-
             // The list is always non-null. It may hold only the per-row key entries when no check
             // failed.
-            return distinctList;
+            return retList.Distinct().ToList();
         }
 
         /// <summary>前後の空白を削除した上で先頭のゼロを削除した品番を取得する。</summary>
