@@ -20,7 +20,7 @@ namespace SOLREMEX.CheckCalc
         {
             // -1 means the layout cannot fit. It is both stored and returned on rejection, so
             // callers and the next half-gap step read the same marker.
-            decimal? add = -1;
+            decimal? cannotFit = -1;
             // Odd cases compute a side's remaining gap and store it. Each even case halves the
             // value its odd partner last stored.
             switch (reference)
@@ -35,8 +35,8 @@ namespace SOLREMEX.CheckCalc
                     {
                         // The value is stored before returning, so the paired half-gap case halves
                         // -1 into -0.50 instead of reading a stale gap.
-                        circularReference[CIRCULAR_REFERENCE.REF1] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF1] = cannotFit;
+                        return cannotFit;
                     }
 
                     // ②(((最大X寸/2) - (上中X/2))-左下X)or((((最大X寸/2) - (上中X/2))-右下X)
@@ -49,8 +49,8 @@ namespace SOLREMEX.CheckCalc
                         // Because && binds tighter than ||, this branch rejects only when a corner
                         // fails both its X check and its Y check. A corner that fails only one
                         // axis is still accepted.
-                        circularReference[CIRCULAR_REFERENCE.REF1] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF1] = cannotFit;
+                        return cannotFit;
                     }
                     // This reads the REF2 value already stored, which is the half of an earlier
                     // REF1, so the result depends on the order of calls. If REF2 is null, lifted
@@ -84,8 +84,8 @@ namespace SOLREMEX.CheckCalc
                     {
                         // The Y-direction counterpart of the REF1 rejection. -1 is stored so REF4
                         // halves it.
-                        circularReference[CIRCULAR_REFERENCE.REF3] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF3] = cannotFit;
+                        return cannotFit;
                     }
 
                     // ②(((最大Y寸/2) - (右中Y/2))-左上Y)or((((最大Y寸/2) - (右中Y/2))-左下Y)
@@ -97,8 +97,8 @@ namespace SOLREMEX.CheckCalc
                     {
                         // Again && groups before ||, so a corner is rejected only when both its Y
                         // and X checks fail.
-                        circularReference[CIRCULAR_REFERENCE.REF3] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF3] = cannotFit;
+                        return cannotFit;
                     }
                     // Like REF1, this subtracts the previously stored REF4. The right-side Y
                     // measurements are used here.
@@ -124,8 +124,8 @@ namespace SOLREMEX.CheckCalc
                         ((shape.Heya.MAX_SUNPO_X - shape.Keijo.HIDARI_NAKA_X) - shape.Keijo.MIGI_NAKA_X) <= 0)
                     {
                         // The X check is the same as REF1's ①. -1 is stored so REF6 halves it.
-                        circularReference[CIRCULAR_REFERENCE.REF5] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF5] = cannotFit;
+                        return cannotFit;
                     }
 
                     // ②(((最大X寸/2) - (下中X/2))-右上X)or((((最大X寸/2) - (下中X/2))-左上X)
@@ -137,8 +137,8 @@ namespace SOLREMEX.CheckCalc
                     {
                         // Here the top corners are tested against the bottom middle measurement,
                         // the mirror of REF1's ②.
-                        circularReference[CIRCULAR_REFERENCE.REF5] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF5] = cannotFit;
+                        return cannotFit;
                     }
                     // This uses the bottom-row X measurements and the previously stored REF6.
                     circularReference[CIRCULAR_REFERENCE.REF5] =
@@ -163,8 +163,8 @@ namespace SOLREMEX.CheckCalc
                         ((shape.Heya.MAX_SUNPO_Y - shape.Keijo.UE_NAKA_Y) - shape.Keijo.SHITA_NAKA_Y) <= 0)
                     {
                         // The Y check is the same as REF3's ①. -1 is stored so REF8 halves it.
-                        circularReference[CIRCULAR_REFERENCE.REF7] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF7] = cannotFit;
+                        return cannotFit;
                     }
 
                     // ②(((最大Y寸/2) - (左中Y/2))-右上Y)or((((最大Y寸/2) - (左中Y/2))-右下Y)
@@ -176,8 +176,8 @@ namespace SOLREMEX.CheckCalc
                     {
                         // The right corners are tested against the left middle measurement, the
                         // mirror of REF3's ②.
-                        circularReference[CIRCULAR_REFERENCE.REF7] = add;
-                        return add;
+                        circularReference[CIRCULAR_REFERENCE.REF7] = cannotFit;
+                        return cannotFit;
                     }
                     // This uses the left-side Y measurements and the previously stored REF8.
                     circularReference[CIRCULAR_REFERENCE.REF7] =

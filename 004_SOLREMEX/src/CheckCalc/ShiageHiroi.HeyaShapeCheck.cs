@@ -53,9 +53,9 @@ namespace SOLREMEX.CheckCalc
             //LTとRBの場合
             if (!(roomInf.Keijo.HIDARI_UE_Z > 0 && roomInf.Keijo.MIGI_SHITA_Z > 0))
             {
-                decimal? ab;
-                decimal? dc;
-                decimal? dc_ab_dif;
+                decimal? heyaMenseki;
+                decimal? kadoMenseki1;
+                decimal? kadoMenseki2;
 
                 // Runs when exactly one corner of the left-upper/right-lower pair has Z above
                 // zero; the outer test already skips the case where both do.
@@ -63,14 +63,14 @@ namespace SOLREMEX.CheckCalc
                 {
                     // These are nullable decimals, so a null factor makes the product null and
                     // every comparison below false; a null dimension never yields this error.
-                    ab = roomInf.Heya.MAX_SUNPO_X * roomInf.Heya.MAX_SUNPO_Y;
-                    dc = roomInf.Keijo.HIDARI_UE_X * roomInf.Keijo.HIDARI_UE_Y;
-                    dc_ab_dif = (roomInf.Keijo.MIGI_SHITA_X * roomInf.Keijo.MIGI_SHITA_Y);
+                    heyaMenseki = roomInf.Heya.MAX_SUNPO_X * roomInf.Heya.MAX_SUNPO_Y;
+                    kadoMenseki1 = roomInf.Keijo.HIDARI_UE_X * roomInf.Keijo.HIDARI_UE_Y;
+                    kadoMenseki2 = (roomInf.Keijo.MIGI_SHITA_X * roomInf.Keijo.MIGI_SHITA_Y);
 
                     // The two corner areas must together reach the room's bounding area before the
                     // axis checks run. Example: a 10 x 8 room gives 80; corners 6 x 5 and 5 x 4
                     // give 30 + 20 = 50, so no error is returned even though 6 + 5 exceeds 10.
-                    if (ab <= ((dc + dc_ab_dif))) 
+                    if (heyaMenseki <= ((kadoMenseki1 + kadoMenseki2))) 
                     {
                         // Widths of both corners leave no gap along X. Example: 10 - 6 - 5 = -1,
                         // so the Y check follows.
@@ -107,19 +107,19 @@ namespace SOLREMEX.CheckCalc
 
             if (!(roomInf.Keijo.HIDARI_SHITA_Z > 0 && roomInf.Keijo.MIGI_UE_Z > 0))
             {
-                decimal? ab;
-                decimal? dc;
-                decimal? dc_ab_dif;
+                decimal? heyaMenseki;
+                decimal? kadoMenseki1;
+                decimal? kadoMenseki2;
 
                 // Same test as the left-upper/right-lower pair, applied to left-lower and
                 // right-upper.
                 if (roomInf.Keijo.HIDARI_SHITA_Z > 0 || roomInf.Keijo.MIGI_UE_Z > 0)
                 {
-                    ab = roomInf.Heya.MAX_SUNPO_X * roomInf.Heya.MAX_SUNPO_Y;
-                    dc = roomInf.Keijo.HIDARI_SHITA_X * roomInf.Keijo.HIDARI_SHITA_Y;
-                    dc_ab_dif = (roomInf.Keijo.MIGI_UE_X * roomInf.Keijo.MIGI_UE_Y);
+                    heyaMenseki = roomInf.Heya.MAX_SUNPO_X * roomInf.Heya.MAX_SUNPO_Y;
+                    kadoMenseki1 = roomInf.Keijo.HIDARI_SHITA_X * roomInf.Keijo.HIDARI_SHITA_Y;
+                    kadoMenseki2 = (roomInf.Keijo.MIGI_UE_X * roomInf.Keijo.MIGI_UE_Y);
 
-                    if (ab <= ((dc + dc_ab_dif)))
+                    if (heyaMenseki <= ((kadoMenseki1 + kadoMenseki2)))
                     {
                         if (roomInf.Heya.MAX_SUNPO_X - roomInf.Keijo.HIDARI_SHITA_X - roomInf.Keijo.MIGI_UE_X <= 0)
                         {

@@ -87,7 +87,7 @@ namespace SOLREMEX.CheckCalc
                 item.MemoryBukenInf.KEISAN_SHIKI = item.MemoryBukenInf.KEISAN_SHIKI ?? string.Empty;
             }
 
-            int LineNum = 1;
+            int gyoNo = 1;
             foreach (var lineOne in wmMemory)
             {
                 // When a target row is given, only rows with its symbol are checked. References to
@@ -112,9 +112,9 @@ namespace SOLREMEX.CheckCalc
                     // A formula without a symbol is reported, but checking of the formula
                     // continues below.
                     errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
-                    // LineNum advances only at the end of the loop body. Rows left by continue do
+                    // gyoNo advances only at the end of the loop body. Rows left by continue do
                     // not consume a number.
-                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = LineNum, Name = errorSrt });
+                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                 }
                 else
                 {
@@ -123,7 +123,7 @@ namespace SOLREMEX.CheckCalc
                     {
                         lineOne.MemoryBukenInf.KEISAN_KEI = null;
                         errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
-                        errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = LineNum, Name = errorSrt });
+                        errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                         fncResult = 1;
                         continue;
                     }
@@ -133,7 +133,7 @@ namespace SOLREMEX.CheckCalc
                 if (!CheckCommon.CheckMemoryShikiKigo(lineOne.MemoryBukenInf.MEMORY_SHIKI_KIGO))
                 {
                     errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
-                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = LineNum, Name = errorSrt });
+                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                     lineOne.ResultSumRow = false;
                     continue;
                 }
@@ -141,7 +141,7 @@ namespace SOLREMEX.CheckCalc
                 if ((CheckCommon.CountChar( lineOne.MemoryBukenInf.KEISAN_SHIKI, '(') != CheckCommon.CountChar(lineOne.MemoryBukenInf.KEISAN_SHIKI, ')')))
                 {
                     errorSrt.Add(L010_CAL_ERROR.PARE_KIGO_ERROR_M);
-                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = LineNum, Name = errorSrt });
+                    errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                     fncResult = 1;
                     lineOne.ResultSumRow = false;
                     continue;
@@ -473,8 +473,8 @@ namespace SOLREMEX.CheckCalc
                     }
                     // A null result from calculateString means the expression could not be
                     // evaluated, so the row is marked failed with no value.
-                    var fooQuery = CheckCommon.calculateString(workStr);
-                    if (fooQuery == null)
+                    var calculationValue = CheckCommon.calculateString(workStr);
+                    if (calculationValue == null)
                     {
                         lineOne.MemoryBukenInf.KEISAN_KEI = null;
                         lineOne.ResultSumRow = false;
@@ -482,7 +482,7 @@ namespace SOLREMEX.CheckCalc
                     else
                     {
                         //記法を検索して小数点以下2位（End）までの値とする
-                        wKeisanKekka = CommonUtility.EffectiveDigit(fooQuery.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.三捨四入);
+                        wKeisanKekka = CommonUtility.EffectiveDigit(calculationValue.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.三捨四入);
                         lineOne.MemoryBukenInf.KEISAN_KEI = wKeisanKekka;
                         lineOne.ResultSumRow = true;
                     }
@@ -513,8 +513,8 @@ namespace SOLREMEX.CheckCalc
                 {
                     kekkaList.Add(lineOne.MemoryBukenInf.MEMORY_SHIKI_KIGO, lineOne);
                 }
-                errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = LineNum, Name = errorSrt });
-                LineNum += 1;
+                errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
+                gyoNo += 1;
                 // erFlg marks a reference to a row with no result yet. It must be reset for each
                 // row, or one forward reference would defer every later row.
                 erFlg = false;
@@ -530,7 +530,7 @@ namespace SOLREMEX.CheckCalc
                 List<VmCodeNamePair<VmMemoryBukenInf, List<string>>> nextLoopList = new List<VmCodeNamePair<VmMemoryBukenInf, List<string>>>();
                 foreach (var workTmpShiki in tmpShikiList)
                 {
-                    bool sukip = true;
+                    bool canCalculate = true;
                     workStr = null;
                     // In the retry loop, numbers, operators and brackets are copied as they are.
                     // Any other token must be the symbol of another row.
@@ -564,7 +564,7 @@ namespace SOLREMEX.CheckCalc
                                     // no value.
                                     workTmpShiki.Code.MemoryBukenInf.KEISAN_KEI = null;
                                     workTmpShiki.Code.ResultSumRow = false;
-                                    sukip = false;
+                                    canCalculate = false;
                                     break;
                                 }
                             }
@@ -573,16 +573,16 @@ namespace SOLREMEX.CheckCalc
                                 // The dependency is still unknown, so the row is queued for the
                                 // next pass with its token list unchanged.
                                 nextLoopList.Add(new VmCodeNamePair<VmMemoryBukenInf, List<string>>() { Code = workTmpShiki.Code, Name = workTmpShiki.Name });
-                                sukip = false;
+                                canCalculate = false;
                                 break;
                             }
                         }
                     }
 
-                    if (sukip == true)
+                    if (canCalculate == true)
                     {
-                        var fooQuery = CheckCommon.calculateString(workStr);
-                        if (fooQuery == null)
+                        var calculationValue = CheckCommon.calculateString(workStr);
+                        if (calculationValue == null)
                         {
                             workTmpShiki.Code.MemoryBukenInf.KEISAN_KEI = null;
                             workTmpShiki.Code.ResultSumRow = false;
@@ -590,7 +590,7 @@ namespace SOLREMEX.CheckCalc
                         else
                         {
                             //記法を検索して小数点以下2位（End）までの値とする
-                            wKeisanKekka = CommonUtility.EffectiveDigit(fooQuery.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.三捨四入);
+                            wKeisanKekka = CommonUtility.EffectiveDigit(calculationValue.ToDecimal(), 2, CommonUtility.EFFECTIVE_TYPE.三捨四入);
                             workTmpShiki.Code.MemoryBukenInf.KEISAN_KEI = wKeisanKekka;
                             workTmpShiki.Code.ResultSumRow = true;
                         }

@@ -239,7 +239,7 @@ namespace SOLREMEX.CheckCalc
         /// <returns>周長増減</returns>
         private static decimal shuchoCornerCalc(int? ketsujoKbn, int? keijoKbn, decimal? henX, decimal? henY, decimal? henZ)
         {
-            decimal cnt = 0;
+            decimal shuchoZogen = 0;
 
             switch (keijoKbn)
             {
@@ -247,12 +247,12 @@ namespace SOLREMEX.CheckCalc
                     // The diagonal replaces the two legs with its own length Z. Example: X=1, Y=1,
                     // Z=1.4 changes the perimeter by -0.6. A rectangular corner notch leaves the
                     // perimeter unchanged, so it adds 0.
-                    cnt = (henZ ?? 0) - ((henX ?? 0) + (henY ?? 0));
+                    shuchoZogen = (henZ ?? 0) - ((henX ?? 0) + (henY ?? 0));
                     break;
                 default:
                     break;
             }
-            return cnt;
+            return shuchoZogen;
         }
 
         /// <summary>
@@ -261,19 +261,19 @@ namespace SOLREMEX.CheckCalc
         /// <returns>周長増減</returns>
         private static decimal shuchoSideCalcHorizontal(int? ketsujoKbn, int? keijoKbn, decimal? henX, decimal? henY)
         {
-            decimal cnt = 0;
+            decimal shuchoZogen = 0;
             switch (keijoKbn)
             {
                 case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     // A notch on a top or bottom side adds its depth twice, once on each wall.
                     // Depth is Y here. Example: Y=0.5 adds 1.0.
-                    cnt = (henY ?? 0) * CommonConstants.NUMBER_TWO;
+                    shuchoZogen = (henY ?? 0) * CommonConstants.NUMBER_TWO;
                     break;
                 default:
                     break;
             }
 
-            return cnt;
+            return shuchoZogen;
         }
 
 
@@ -283,18 +283,18 @@ namespace SOLREMEX.CheckCalc
         /// <returns>周長増減</returns>
         private static decimal shuchoSideCalcVvertical(int? ketsujoKbn, int? keijoKbn, decimal? henX, decimal? henY)
         {
-            decimal cnt = 0;
+            decimal shuchoZogen = 0;
             switch (keijoKbn)
             {
                 case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     // On left or right sides the depth runs along X, so X is doubled instead.
-                    cnt = (henX ?? 0) * CommonConstants.NUMBER_TWO;
+                    shuchoZogen = (henX ?? 0) * CommonConstants.NUMBER_TWO;
                     break;
                 default:
                     break;
             }
 
-            return cnt;
+            return shuchoZogen;
         }
 
 

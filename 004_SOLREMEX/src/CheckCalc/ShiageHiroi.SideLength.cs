@@ -8,20 +8,20 @@ namespace SOLREMEX.CheckCalc
 {
     public partial class ShiageHiroi
     {
-        private static Dictionary<CIRCULAR_REFERENCE, decimal?> gu;
+        private static Dictionary<CIRCULAR_REFERENCE, decimal?> _circularReference;
 
-        private static Dictionary<CIRCULAR_REFERENCE, decimal?> gv;
+        private static Dictionary<CIRCULAR_REFERENCE, decimal?> _previewChangeing;
 
         private static Dictionary<CIRCULAR_REFERENCE, decimal?> circularReference
         {
-            get => gu;
-            set => gu = value;
+            get => _circularReference;
+            set => _circularReference = value;
         }
 
         private static Dictionary<CIRCULAR_REFERENCE, decimal?> previewChangeing
         {
-            get => gv;
-            set => gv = value;
+            get => _previewChangeing;
+            set => _previewChangeing = value;
         }
 
         /// <summary>
@@ -123,13 +123,13 @@ namespace SOLREMEX.CheckCalc
             previewChangeing = new Dictionary<CIRCULAR_REFERENCE, decimal?>();
             circularReference = new Dictionary<CIRCULAR_REFERENCE, decimal?>();
 
-            decimal? nullValue = 0;
+            decimal? initialValue = 0;
 
             // Every enum member is seeded with 0 before any reference is read. The null check
-            // never fails because nullValue is always 0.
+            // never fails because initialValue is always 0.
             foreach (CIRCULAR_REFERENCE e in Enum.GetValues(typeof(CIRCULAR_REFERENCE)))
             {
-                circularReference.Add(e, nullValue != null ? nullValue : 0);
+                circularReference.Add(e, initialValue != null ? initialValue : 0);
             }
 
             switch (shape.Keijo.HIDARI_UE_KEIJO_KBN)
