@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Windows;
 using ZENRARIA.Utility;
 using SOLREMEX.CheckCalc;
+using SOLREMEX.ViewEnum;
 
 using SOLREMEX.DataObject.UserDataType;
 
@@ -58,7 +59,7 @@ namespace SOLREMEX.CheckCalc
                 // stored value means different lengths per type.
                 habaki = shiageRoom.HABAKI / 100;
                 _GaibuKeijoTypePitch = shiageRoom.GAIBU_KEIJO_TYPE;
-                if(_GaibuKeijoTypePitch != 6 || _GaibuKeijoTypePitch == null)
+                if(_GaibuKeijoTypePitch != (int)L008_GAIBU_KEIJO_TYPE.永久勾配天井 || _GaibuKeijoTypePitch == null)
                 {
                     habaki = habaki / 10;
                 }
@@ -86,7 +87,7 @@ namespace SOLREMEX.CheckCalc
                                     shiageRoom.KABE_MENSEKI = CommonUtility.EffectiveDigit(shiageRoom.SHUCHO * _tenjo, 2, CommonUtility.EFFECTIVE_TYPE.ROUND_UP);
                                     shiageRoom.KABE_MENSEKI_HABAKI_GEN = CommonUtility.EffectiveDigit(shiageRoom.SHUCHO * (_tenjo - habaki), 2, CommonUtility.EFFECTIVE_TYPE.ROUND_UP);
                                     break;
-                                case 4:
+                                case (int)L008_GAIBU_KEIJO_TYPE.永久平天井:
                                     shiageRoom.YUKA_MENSEKI = CommonUtility.EffectiveDigit(sunpoX * sunpoY, 2, CommonUtility.EFFECTIVE_TYPE.ROUND_UP);
                                     shiageRoom.SHUCHO = CommonUtility.EffectiveDigit((sunpoX + sunpoY) * 2, 2, CommonUtility.EFFECTIVE_TYPE.ROUND_UP);
                                     shiageRoom.KABE_MENSEKI = null;
@@ -104,7 +105,7 @@ namespace SOLREMEX.CheckCalc
                                     shiageRoom.KABE_MENSEKI = null;
                                     shiageRoom.KABE_MENSEKI_HABAKI_GEN = CommonUtility.EffectiveDigit(shiageRoom.SHUCHO * _tenjo, 2, CommonUtility.EFFECTIVE_TYPE.ROUND_UP);
                                     break;
-                                case 6:
+                                case (int)L008_GAIBU_KEIJO_TYPE.永久勾配天井:
                                     decimal? koubai = 0;
                                     try
                                     {
@@ -135,7 +136,7 @@ namespace SOLREMEX.CheckCalc
                                     shiageRoom.KABE_MENSEKI_HABAKI_GEN = null;
                                     shiageRoom.KOUBAI_KEISU = koubai;
                                     break;
-                                case 7:
+                                case (int)L008_GAIBU_KEIJO_TYPE.ブラインド:
                                     shiageRoom.YUKA_MENSEKI = null;
                                     shiageRoom.SHUCHO = null;
                                     // Type 7 is a single wall. X is its width and Y its height, so

@@ -48,7 +48,7 @@ namespace SOLREMEX.CheckCalc
 
             // Only shape kind 2 gets a computed diagonal. Every other kind, including null, resets
             // Z to 0 so an old diagonal does not remain.
-            if (keijoKbn == 2)
+            if (keijoKbn == CommonConstants.HEYA_KEIJO2_NANAME_KBN)
             {
                 shape.HIDARI_UE_Z = getDistance(shape.HIDARI_UE_X, shape.HIDARI_UE_Y);
             }
@@ -59,7 +59,7 @@ namespace SOLREMEX.CheckCalc
 
             keijoKbn = shape.MIGI_UE_KEIJO_KBN;
 
-            if (keijoKbn == 2)
+            if (keijoKbn == CommonConstants.HEYA_KEIJO2_NANAME_KBN)
             {
                 shape.MIGI_UE_Z = getDistance(shape.MIGI_UE_X, shape.MIGI_UE_Y);
             }
@@ -70,7 +70,7 @@ namespace SOLREMEX.CheckCalc
 
             keijoKbn = shape.HIDARI_SHITA_KEIJO_KBN;
 
-            if (keijoKbn == 2)
+            if (keijoKbn == CommonConstants.HEYA_KEIJO2_NANAME_KBN)
             {
                 shape.HIDARI_SHITA_Z = getDistance(shape.HIDARI_SHITA_X, shape.HIDARI_SHITA_Y);
             }
@@ -81,7 +81,7 @@ namespace SOLREMEX.CheckCalc
 
             keijoKbn = shape.MIGI_SHITA_KEIJO_KBN;
 
-            if (keijoKbn == 2)
+            if (keijoKbn == CommonConstants.HEYA_KEIJO2_NANAME_KBN)
             {
                 shape.MIGI_SHITA_Z = getDistance(shape.MIGI_SHITA_X, shape.MIGI_SHITA_Y);
             }
@@ -137,13 +137,13 @@ namespace SOLREMEX.CheckCalc
                 case 0:
                     length.Add(getCircularReference(CIRCULAR_REFERENCE.REF1, shape));
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO2_SA_KBN:
                     // The upper-left corner adds its X offset before its Y offset. Other corners
                     // use Y before X, so the order differs by corner and must be kept to match the
                     // walking order around the room.
                     AddRangeToList(length, shape.Keijo.HIDARI_UE_X, shape.Keijo.HIDARI_UE_Y, getCircularReference(CIRCULAR_REFERENCE.REF1, shape));
                     break;
-                case 2:
+                case CommonConstants.HEYA_KEIJO2_NANAME_KBN:
                     // A slanted corner adds its diagonal Z, so getSlanting must have set Z
                     // beforehand.
                     AddRangeToList(length, shape.Keijo.HIDARI_UE_Z, getCircularReference(CIRCULAR_REFERENCE.REF1, shape));
@@ -152,7 +152,7 @@ namespace SOLREMEX.CheckCalc
 
             // Records the REF1 entry after the upper-left corner step and before the upper
             // mid-wall step. A null entry is stored as 0.
-            previewChangeing.Add(0, circularReference[CIRCULAR_REFERENCE.REF1] != null ? circularReference[CIRCULAR_REFERENCE.REF1] : 0);
+            previewChangeing.Add(CIRCULAR_REFERENCE.REF1, circularReference[CIRCULAR_REFERENCE.REF1] != null ? circularReference[CIRCULAR_REFERENCE.REF1] : 0);
 
             switch (shape.Keijo.UE_NAKA_KEIJO_KBN)
             {
@@ -161,7 +161,7 @@ namespace SOLREMEX.CheckCalc
                     // step appending something.
                     length.Add(0);
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     // A mid-wall notch removes the last entry, which is the reference length the
                     // preceding corner step appended. It then adds the wall split around the
                     // notch: this side's reference, the two notch offsets, and the preceding
@@ -178,24 +178,24 @@ namespace SOLREMEX.CheckCalc
                 case 0:
                     length.Add(getCircularReference(CIRCULAR_REFERENCE.REF3, shape));
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO2_SA_KBN:
                     AddRangeToList(length, shape.Keijo.MIGI_UE_Y, shape.Keijo.MIGI_UE_X, getCircularReference(CIRCULAR_REFERENCE.REF3, shape));
                     break;
-                case 2:
+                case CommonConstants.HEYA_KEIJO2_NANAME_KBN:
                     AddRangeToList(length, shape.Keijo.MIGI_UE_Z, getCircularReference(CIRCULAR_REFERENCE.REF3, shape));
                     break;
             }
 
-            // Stored under enum value 2, recorded after the upper-right corner step. The same
-            // pattern follows under values 4 and 6.
-            previewChangeing.Add((CIRCULAR_REFERENCE)2, circularReference[CIRCULAR_REFERENCE.REF3] != null ? circularReference[CIRCULAR_REFERENCE.REF3] : 0);
+            // Stored under REF3, recorded after the upper-right corner step. The same pattern
+            // follows under REF5 and REF7.
+            previewChangeing.Add(CIRCULAR_REFERENCE.REF3, circularReference[CIRCULAR_REFERENCE.REF3] != null ? circularReference[CIRCULAR_REFERENCE.REF3] : 0);
 
             switch (shape.Keijo.MIGI_NAKA_KEIJO_KBN)
             {
                 case 0:
                     length.Add(0);
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     length.RemoveAt(length.Count - 1);
                     AddRangeToList(length, getCircularReference(CIRCULAR_REFERENCE.REF4, shape), shape.Keijo.MIGI_NAKA_X, shape.Keijo.MIGI_NAKA_Y,
                         getCircularReference(CIRCULAR_REFERENCE.REF3, shape));
@@ -207,22 +207,22 @@ namespace SOLREMEX.CheckCalc
                 case 0:
                     length.Add(getCircularReference(CIRCULAR_REFERENCE.REF5, shape));
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO2_SA_KBN:
                     AddRangeToList(length, shape.Keijo.MIGI_SHITA_X, shape.Keijo.MIGI_SHITA_Y, getCircularReference(CIRCULAR_REFERENCE.REF5, shape));
                     break;
-                case 2:
+                case CommonConstants.HEYA_KEIJO2_NANAME_KBN:
                     AddRangeToList(length, shape.Keijo.MIGI_SHITA_Z, getCircularReference(CIRCULAR_REFERENCE.REF5, shape));
                     break;
             }
 
-            previewChangeing.Add((CIRCULAR_REFERENCE)4, circularReference[CIRCULAR_REFERENCE.REF5] != null ? circularReference[CIRCULAR_REFERENCE.REF5] : 0);
+            previewChangeing.Add(CIRCULAR_REFERENCE.REF5, circularReference[CIRCULAR_REFERENCE.REF5] != null ? circularReference[CIRCULAR_REFERENCE.REF5] : 0);
 
             switch (shape.Keijo.SHITA_NAKA_KEIJO_KBN)
             {
                 case 0:
                     length.Add(0);
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     length.RemoveAt(length.Count - 1);
                     AddRangeToList(length, getCircularReference(CIRCULAR_REFERENCE.REF6, shape), shape.Keijo.SHITA_NAKA_Y, shape.Keijo.SHITA_NAKA_X,
                         getCircularReference(CIRCULAR_REFERENCE.REF5, shape));
@@ -234,22 +234,22 @@ namespace SOLREMEX.CheckCalc
                 case 0:
                     length.Add(getCircularReference(CIRCULAR_REFERENCE.REF7, shape));
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO2_SA_KBN:
                     AddRangeToList(length, shape.Keijo.HIDARI_SHITA_Y, shape.Keijo.HIDARI_SHITA_X, getCircularReference(CIRCULAR_REFERENCE.REF7, shape));
                     break;
-                case 2:
+                case CommonConstants.HEYA_KEIJO2_NANAME_KBN:
                     AddRangeToList(length, shape.Keijo.HIDARI_SHITA_Z, getCircularReference(CIRCULAR_REFERENCE.REF7, shape));
                     break;
             }
 
-            previewChangeing.Add((CIRCULAR_REFERENCE)6, circularReference[CIRCULAR_REFERENCE.REF7] != null ? circularReference[CIRCULAR_REFERENCE.REF7] : 0);
+            previewChangeing.Add(CIRCULAR_REFERENCE.REF7, circularReference[CIRCULAR_REFERENCE.REF7] != null ? circularReference[CIRCULAR_REFERENCE.REF7] : 0);
 
             switch (shape.Keijo.HIDARI_NAKA_KEIJO_KBN)
             {
                 case 0:
                     length.Add(0);
                     break;
-                case 1:
+                case CommonConstants.HEYA_KEIJO3_OKI_KBN:
                     length.RemoveAt(length.Count - 1);
                     AddRangeToList(length, getCircularReference(CIRCULAR_REFERENCE.REF8, shape), shape.Keijo.HIDARI_NAKA_X, shape.Keijo.HIDARI_NAKA_Y,
                         getCircularReference(CIRCULAR_REFERENCE.REF7, shape));
