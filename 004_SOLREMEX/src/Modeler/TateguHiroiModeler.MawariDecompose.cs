@@ -255,8 +255,7 @@ namespace SOLREMEX.Modeler
                     kikakuList.Add(makeTateguMawariKikakuInfStackData(merge.KikakuInfo, "U"));
                 }
             }
-            DObjTateguMawariDataSet rt = new DObjTateguMawariDataSet() { MawariData = mawariList, KikakuData = kikakuList };
-            return rt;
+            return new DObjTateguMawariDataSet() { MawariData = mawariList, KikakuData = kikakuList };
         }
         private UdtTateguMawariInf makeTateguMawariInfStackData(UdtTateguMawariInf mawari, string updateCode)
         {

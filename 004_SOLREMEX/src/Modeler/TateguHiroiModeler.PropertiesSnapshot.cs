@@ -15,17 +15,17 @@ namespace SOLREMEX.Modeler
     {
         #region ============ プロパティ ============
 
-        private IEnumerable<UdtTateguHontaiInf> bvu;
-        private IEnumerable<UdtTateguHontaiKikakuInf> bvv;
-        private IList<VmTateguHontaiMergeInf> bvw;
+        private IEnumerable<UdtTateguHontaiInf> tateguHontaiInf;
+        private IEnumerable<UdtTateguHontaiKikakuInf> tateguHontaiKikakuInf;
+        private IList<VmTateguHontaiMergeInf> tateguHontaiMergeInf;
 
         /// <summary>
         /// 建具本体情報
         /// </summary>
         public IEnumerable<UdtTateguHontaiInf> TateguHontaiInf
         {
-            get { return bvu; }
-            set { bvu = value; }
+            get { return tateguHontaiInf; }
+            set { tateguHontaiInf = value; }
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace SOLREMEX.Modeler
         /// </summary>
         public IEnumerable<UdtTateguHontaiKikakuInf> TateguHontaiKikakuInf
         {
-            get { return bvv; }
-            set { bvv = value; }
+            get { return tateguHontaiKikakuInf; }
+            set { tateguHontaiKikakuInf = value; }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace SOLREMEX.Modeler
         /// </summary>
         public IList<VmTateguHontaiMergeInf> TateguHontaiMergeInf
         {
-            get { return bvw; }
-            set { bvw = value; }
+            get { return tateguHontaiMergeInf; }
+            set { tateguHontaiMergeInf = value; }
         }
 
         #endregion
