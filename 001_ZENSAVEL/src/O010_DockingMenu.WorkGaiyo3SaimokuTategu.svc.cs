@@ -437,8 +437,8 @@ namespace ZENSAVEL
                 dbacc.SetParam("UdtTateguMawariKikakuInf", SqlDbType.Structured, DataObjectUtility.List2DataTable(saitImportTateguMawariKikakuList));
 
                 // This write also returns a result set, which is stored back into the mawari list.
-                // That list has already been turned into a parameter on line 387, so the
-                // reassignment does not change what was sent.
+                // That list has already been turned into a parameter above, so the reassignment
+                // does not change what was sent.
                 saitImportTateguMawariList = dbacc.ExecProcedure<UdtTateguMawariInf>();
 
                 if (dbacc.ReturnValue == SqlServerConstant.RETURN_VALUE.SPECIAL_END)
