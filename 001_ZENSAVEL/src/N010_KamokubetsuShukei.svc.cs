@@ -101,7 +101,7 @@ namespace ZENSAVEL
       WsKamokubetsuInfUpdateResult result = new WsKamokubetsuInfUpdateResult();
 
       //参照サーバの場合
-      if (((WsQueryBukenBase)ws).DBConnection.IsReferenceModeServer)
+      if (ws.DBConnection.IsReferenceModeServer)
       {
         result.IsAppended = false;
         result.IsNotMoved = false;
@@ -114,7 +114,7 @@ namespace ZENSAVEL
       {
         // パラメータセット //
         db.SetParam( "UdtKamokuBetsuShukeiInf", SqlDbType.Structured, ws.KamokubetsuShukeiList.List2DataTable() );
-        db.SetParam( "USER_NM", SqlDbType.NVarChar, ((WsQueryBukenBase)ws).SystemUserName );
+        db.SetParam( "USER_NM", SqlDbType.NVarChar, ws.SystemUserName );
         db.SetParam( "AFFECT_PROC", SqlDbType.Int, 0 );
         var spData = db.ExecProcedure<UdtBoolFukusuInf>();
 
@@ -370,7 +370,7 @@ namespace ZENSAVEL
                       {
                         // パラメータセット //
                         db3.SetParam( "UdtKamokuBetsuShukeiInf", SqlDbType.Structured, spData2.List2DataTable() );
-                        db3.SetParam( "USER_NM", SqlDbType.NVarChar, ((WsQueryBukenBase)ws).SystemUserName );
+                        db3.SetParam( "USER_NM", SqlDbType.NVarChar, ws.SystemUserName );
                         // The value 1 marks this as a linked write, as opposed to the 0 used for
                         // the user's own save.
                         db3.SetParam( "AFFECT_PROC", SqlDbType.Int, 1 );
@@ -405,7 +405,7 @@ namespace ZENSAVEL
     public void UpdateKagamiOutputOrder( WsKamokuKagamiOrderChange ws )
     {
       //参照サーバの場合
-      if (((WsQueryBukenBase)ws).DBConnection.IsReferenceModeServer)
+      if (ws.DBConnection.IsReferenceModeServer)
       {
         this.setStatus(ServiceStatusConstant.N010_UPDATE_KAGAMI.NORMAL);
         this.returnResponse();
@@ -441,7 +441,7 @@ namespace ZENSAVEL
     public bool ExclusiveKamokubetsuDataRecord( WsKamokubetsuExclusive ws )
     {
       //参照サーバの場合
-      if (((WsQueryBukenBase)ws).DBConnection.IsReferenceModeServer)
+      if (ws.DBConnection.IsReferenceModeServer)
       {
         this.setStatus(ServiceStatusConstant.N010_EXCLUSIVE_KAMOKUBETSU_DATA_RECORD.NORMAL);
         return this.returnResponse(true);
@@ -455,7 +455,7 @@ namespace ZENSAVEL
         db.SetParam( "SHORI_KBN", SqlDbType.Int, ws.RowLockMode );
         db.SetParam( "MOTO_UdtKamokuKagamiInf", SqlDbType.Structured, ws.OrgKagami.List2DataTable() );
         db.SetParam( "SAKI_UdtKamokuKagamiInf", SqlDbType.Structured, ws.DstKagami.List2DataTable() );
-        db.SetParam( "USER_NM", SqlDbType.NVarChar, ((WsQueryBukenBase)ws).SystemUserName );
+        db.SetParam( "USER_NM", SqlDbType.NVarChar, ws.SystemUserName );
         var spData = db.ExecProcedure<UdtNumericInf>();
 
         if( db.ReturnValue == SqlServerConstant.RETURN_VALUE.NORMAL )

@@ -202,7 +202,7 @@ namespace ZENSAVEL
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9Buken）終了: [{0}]", dbAccessWriteV8To9Buken.ReturnValue.ToString());
                         // エラーがあったらエラー
-                        if (dbAccessWriteV8To9Buken.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbAccessWriteV8To9Buken.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -226,7 +226,7 @@ namespace ZENSAVEL
                         dbAccessWriteV8To9MeishoMaster.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9MeishoMaster）終了: [{0}]", dbAccessWriteV8To9MeishoMaster.ReturnValue.ToString());
-                        if (dbAccessWriteV8To9MeishoMaster.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbAccessWriteV8To9MeishoMaster.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -250,7 +250,7 @@ namespace ZENSAVEL
                         dbWriteV8To9ShiageList.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9ShiageList）終了: [{0}]", dbWriteV8To9ShiageList.ReturnValue.ToString());
-                        if (dbWriteV8To9ShiageList.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbWriteV8To9ShiageList.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -281,7 +281,7 @@ namespace ZENSAVEL
                         dbWriteV8To9SystemMaster.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9SystemMaster）終了: [{0}]", dbWriteV8To9SystemMaster.ReturnValue.ToString());
-                        if (dbWriteV8To9SystemMaster.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbWriteV8To9SystemMaster.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -295,7 +295,7 @@ namespace ZENSAVEL
                     dbAccWriteV8To9BukenCheck.SetParam("BUKEN_DB_V8", SqlDbType.VarChar, buken_V8);
                     IEnumerable<UdtInportV8BukenCheck> udtInportV8BukenCheck = dbAccWriteV8To9BukenCheck.ExecProcedure<UdtInportV8BukenCheck>();
                     UdtInportV8BukenCheck destV8BukenCheck = udtInportV8BukenCheck.FirstOrDefault();
-                    if (dbAccWriteV8To9BukenCheck.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE || destV8BukenCheck != null)
+                    if (dbAccWriteV8To9BukenCheck.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS || destV8BukenCheck != null)
                     {
                         bool bMotoUsed = false;
                         bool bTateguXNotUse = false;
@@ -656,7 +656,7 @@ namespace ZENSAVEL
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9Buken）終了: [{0}]", dbAccessWriteV8To9Buken.ReturnValue.ToString());
                         // エラーがあったらエラー
-                        if (dbAccessWriteV8To9Buken.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbAccessWriteV8To9Buken.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -680,7 +680,7 @@ namespace ZENSAVEL
                         dbAccessWriteV8To9MeishoMaster.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9MeishoMaster）終了: [{0}]", dbAccessWriteV8To9MeishoMaster.ReturnValue.ToString());
-                        if (dbAccessWriteV8To9MeishoMaster.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbAccessWriteV8To9MeishoMaster.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -704,7 +704,7 @@ namespace ZENSAVEL
                         dbWriteV8To9ShiageList.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9ShiageList）終了: [{0}]", dbWriteV8To9ShiageList.ReturnValue.ToString());
-                        if (dbWriteV8To9ShiageList.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbWriteV8To9ShiageList.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -735,7 +735,7 @@ namespace ZENSAVEL
                         dbWriteV8To9SystemMaster.ExecProcedure();
 
                         tmpLog.WriteLine("■プロシージャ（WriteV8To9SystemMaster）終了: [{0}]", dbWriteV8To9SystemMaster.ReturnValue.ToString());
-                        if (dbWriteV8To9SystemMaster.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE)
+                        if (dbWriteV8To9SystemMaster.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             ret = 3;
                         }
@@ -751,7 +751,7 @@ namespace ZENSAVEL
                         dbAccWriteV8To9BukenCheck.SetParam("BUKEN_DB_V8", SqlDbType.VarChar, buken_V8);
                         IEnumerable<UdtInportV8BukenCheck> udtInportV8BukenCheck = dbAccWriteV8To9BukenCheck.ExecProcedure<UdtInportV8BukenCheck>();
                         UdtInportV8BukenCheck destV8BukenCheck = udtInportV8BukenCheck.FirstOrDefault();
-                        if (dbAccWriteV8To9BukenCheck.ReturnValue != (SqlServerConstant.RETURN_VALUE)(int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE || destV8BukenCheck != null)
+                        if (dbAccWriteV8To9BukenCheck.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS || destV8BukenCheck != null)
                         {
                             bool bMotoUsed = false;
                             bool bTateguXNotUse = false;

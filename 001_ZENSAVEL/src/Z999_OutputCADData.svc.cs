@@ -738,7 +738,7 @@ namespace ZENSAVEL
                     if (System.IO.File.Exists(xmlPath) == true)
                     {
                         xColl.Load(xmlPath);
-                        path2foldercontet = xColl.InnerXml.ToString();
+                        path2foldercontet = xColl.InnerXml;
 
                         var folcompStr = ws.FolderInfoContent;
 
