@@ -328,8 +328,7 @@ namespace ZENSAVEL
                         // The single print-info record is wrapped in a one-element list because
                         // List2DataTable builds the table-valued parameter from a sequence; the
                         // procedure therefore always receives exactly one row.
-                        IEnumerable<UdtPrintInf> udtPrintInfList = udtPrtInf;
-                        da.SetParam("UdtPrintInf", SqlDbType.Structured, (udtPrintInfList).List2DataTable());
+                        da.SetParam("UdtPrintInf", SqlDbType.Structured, udtPrtInf.List2DataTable());
 
                         // プロシージャを実行
                         da.ExecProcedure();

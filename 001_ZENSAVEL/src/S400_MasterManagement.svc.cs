@@ -552,8 +552,7 @@ namespace ZENSAVEL
         public bool CopyMasterFile(WsMasterFileImportInf newMasterFileImportInf)
         {
             // temporaryフォルダパス取得
-            int offset = (int)FnCommonConstant.FOLDER_TYPE.TEMPORARY;
-            string _temporaryFolder = ZENSAVEL.Utility.SystemFolder.GetSystemFolder((FnCommonConstant.FOLDER_TYPE)offset
+            string _temporaryFolder = ZENSAVEL.Utility.SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.TEMPORARY
                 , newMasterFileImportInf.DBConnection.InstanceName);
 
             if (_temporaryFolder == null)
@@ -632,8 +631,7 @@ namespace ZENSAVEL
         public bool DeleteMasterFile(string masterName, string innstanceName)
         {
             // temporaryフォルダパス取得
-            int offset = (int)FnCommonConstant.FOLDER_TYPE.TEMPORARY;
-            string path = ZENSAVEL.Utility.SystemFolder.GetSystemFolder((FnCommonConstant.FOLDER_TYPE)offset
+            string path = ZENSAVEL.Utility.SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.TEMPORARY
                 , innstanceName);
             if (path == null)
             {

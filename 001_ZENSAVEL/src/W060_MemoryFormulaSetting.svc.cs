@@ -62,8 +62,7 @@ namespace ZENSAVEL
                 return;
             }
 
-            ObservableCollection<UdtMstMemoryShikiInf> save = wsMemoryShikiInf.MemoryShikiInf;
-            var t = new List<UdtMstMemoryShikiInf>(save);
+            var t = new List<UdtMstMemoryShikiInf>(wsMemoryShikiInf.MemoryShikiInf);
 
             try
             {

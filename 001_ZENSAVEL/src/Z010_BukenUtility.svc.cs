@@ -1337,8 +1337,7 @@ namespace ZENSAVEL
                 tempWs = ws;
 
                 this.setStatus(ServiceStatusConstant.Z010_SEND_BUKEN_BINARY_DATA.ERROR);
-                var errorWs = this.returnResponse(tempWs);
-                return errorWs;
+                return this.returnResponse(tempWs);
             }
 
             return this.returnResponse(tempWs);

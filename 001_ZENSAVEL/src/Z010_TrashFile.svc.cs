@@ -34,8 +34,7 @@ namespace ZENSAVEL
                     tmp.FileName = Path.GetFileNameWithoutExtension(filePath);
                     tmp.UpdateDate = File.GetLastWriteTime(filePath);
 
-                    var bukenName = tmp.FileName.Substring(Settings.Default.DB_PREFIX.Length);
-                    tmp.BukenName = bukenName;
+                    tmp.BukenName = tmp.FileName.Substring(Settings.Default.DB_PREFIX.Length);
                     tmp.IsSelected = false;
 
                     list.Add(tmp);
