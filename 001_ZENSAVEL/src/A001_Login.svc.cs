@@ -441,7 +441,7 @@ namespace ZENSAVEL
 					ZENSAVEL.Properties.Settings.Default.TALRARIO);
 
 				// 戻り値はデフォルトでエラー
-				int result = 3;
+				int result = (int)TALRARIO.ServiceConstant.RETURN_SERVICE_VALUE.FAIL;
 
 				// サービス開始を実行
 				try {
@@ -458,7 +458,7 @@ namespace ZENSAVEL
 				} catch {}
 
 				// 結果判定
-				if (result == 0) {
+				if (result == (int)TALRARIO.ServiceConstant.RETURN_SERVICE_VALUE.NORMAL) {
 					returnState = ServiceStatusConstant.A001_START_SERVICE.NORMALLY;
 				}
 			}

@@ -5,6 +5,7 @@ using SOLREMEX.Utility;
 using SOLREMEX.Constant;
 using ZENSAVEL_LIB.Constant.Procedure;
 using ZENRARIA.Utility;
+using DRAROVO.Constant;
 using DRAROVO.DataBase;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -40,7 +41,7 @@ namespace ZENSAVEL
                 response = da.ExecProcedure<UdtMstYotoInf>();
 
                 //リターンバリューで処理判定
-                if (da.ReturnValue == 0)
+                if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                 {
                     //エラーとしない
                     this.setStatus<ServiceStatusConstant.D010_GET_YOTO_MASTER>(ServiceStatusConstant.D010_GET_YOTO_MASTER.SUCCESS);
@@ -78,7 +79,7 @@ namespace ZENSAVEL
                 response = da.ExecProcedure<UdtMstKozoInf>();
 
                 //リターンバリューで処理判定
-                if (da.ReturnValue == 0)
+                if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                 {
                     this.setStatus<ServiceStatusConstant.D010_GET_KOZO_MASTER>(ServiceStatusConstant.D010_GET_KOZO_MASTER.SUCCESS);
                 }
@@ -130,7 +131,7 @@ namespace ZENSAVEL
                     // A nonzero return value stops here, so the second procedure is never run when
                     // this first write fails.
                     da.ExecProcedure();
-                    if (da.ReturnValue != 0)
+                    if (da.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // The return inside try still passes through finally, which reads success
@@ -161,7 +162,7 @@ namespace ZENSAVEL
                     // The two writes are separate calls on separate connections. If this one
                     // fails, the overview row written above is not rolled back by this code.
                     da2.ExecProcedure();
-                    if (da2.ReturnValue != 0)
+                    if (da2.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // A failure here gives ERR_UPDATE even though the first table has already
@@ -226,7 +227,7 @@ namespace ZENSAVEL
                     // settings table and the option row are written together or the option write
                     // is skipped.
                     da.ExecProcedure();
-                    if (da.ReturnValue != 0)
+                    if (da.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         return;
@@ -268,7 +269,7 @@ namespace ZENSAVEL
                             DataObjectUtility.List2DataTable(upd_lt));
 
                     db.ExecProcedure();
-                    if (db.ReturnValue != 0)
+                    if (db.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // The settings table written above stays written when this second call
@@ -331,7 +332,7 @@ namespace ZENSAVEL
                 da.ExecProcedure();
                 // Only a return value of 0 counts as success. Any other value, negative or
                 // positive, is reported as ERR_UPDATE.
-                if (da.ReturnValue == 0)
+                if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                 {
                     this.setStatus<ServiceStatusConstant.D010_UPDATE_GAIYO3_TYPE_INF>(ServiceStatusConstant.D010_UPDATE_GAIYO3_TYPE_INF.SUCCESS);
                 }

@@ -40,7 +40,7 @@ namespace ZENSAVEL
                 response = da.ExecProcedure<UdtGaiyo3KamokuInf>();
 
                 //リターンバリューで処理判定
-                if (da.ReturnValue == 0)
+                if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                 {
                     this.setStatus<ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU>(ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU.SUCCESS);
                 }
@@ -112,7 +112,7 @@ namespace ZENSAVEL
                 response = da.ExecProcedure<UdtGaiyo3KamokuInf>();
 
                 //リターンバリューで処理判定
-                if (da.ReturnValue == 0) {
+                if (da.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS) {
                     this.setStatus<ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU_SAKUSEI>(ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU_SAKUSEI.SUCCESS);
                 } else {
                     this.setStatus<ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU_SAKUSEI>(ServiceStatusConstant.D010_GET_GAIYO3_KAMOKU_SAKUSEI.ERR_SELECT);
@@ -156,7 +156,7 @@ namespace ZENSAVEL
 
                     // The option-master write below runs only if this write returns 0.
                     da.ExecProcedure();
-                    if (da.ReturnValue != 0)
+                    if (da.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         return;
@@ -182,7 +182,7 @@ namespace ZENSAVEL
                     // The two procedures run on separate connections. If this one fails, the name
                     // table written above keeps its changes.
                     da2.ExecProcedure();
-                    if (da2.ReturnValue != 0)
+                    if (da2.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // The return inside try still runs finally, so ERR_UPDATE is set and the

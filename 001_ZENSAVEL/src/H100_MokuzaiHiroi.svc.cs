@@ -72,7 +72,7 @@ namespace ZENSAVEL
                 // The outcome is read from the first row, so the procedure is expected to return
                 // at least one row.
                 var hlist = ws.ExecProcedure<UdtNumericInf>();
-                if (ws.ReturnValue == 0 && 
+                if (ws.ReturnValue == RETURN_VALUE.SUCCESS && 
                     hlist.FirstOrDefault().SUCHI == (int)HAITA_RETURN_VALUE.NOT_USED)
                 {
                     result = true;
@@ -96,7 +96,7 @@ namespace ZENSAVEL
                 ws2.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.NAIGAI_KBN);
 
                 result = ws2.ExecProcedure<UdtMokuzaiHeyaTreeInf>();
-                if (ws2.ReturnValue != 0)
+                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                 {
                     result = null;
                 }
@@ -161,7 +161,7 @@ namespace ZENSAVEL
                     ws2.SetParam("KAI_CD_E",        SqlDbType.Char, ws.KAI_CD_E);
 
                     response.MokuzaiHeya = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -190,7 +190,7 @@ namespace ZENSAVEL
                 ws2.SetParam("UdtNumericInf", SqlDbType.Structured, 
                     DataObjectUtility.List2DataTable(new List<UdtNumericInf> { new UdtNumericInf { SUCHI = ws.GET_MOKUZAI_HEYA_NO } }));
                 ws.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                if (ws2.ReturnValue != 0)
+                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                 {
                     success = false;
                 }
@@ -214,7 +214,7 @@ namespace ZENSAVEL
 
                         var hlist = ws3.ExecProcedure<UdtNumericInf>();
 
-                        if (ws3.ReturnValue == 0)
+                        if (ws3.ReturnValue == RETURN_VALUE.SUCCESS)
                         {
                             // Editable is true only when the first row reports NOT_USED. A room in
                             // use by another user still loads, but read-only. A failed lock call
@@ -238,7 +238,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
                     ws.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -252,7 +252,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
                     ws.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -266,7 +266,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
                     ws.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -280,7 +280,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
                     ws.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -313,7 +313,7 @@ namespace ZENSAVEL
                     ws2.SetParam("UdtNumericInf", SqlDbType.Structured,
                         DataObjectUtility.List2DataTable(new List<UdtNumericInf> { new UdtNumericInf { SUCHI = numeric.SUCHI } }));
                     response.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // break leaves the foreach, so the rooms after this one are not read and
@@ -329,7 +329,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
                     response.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -343,7 +343,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
                     response.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -357,7 +357,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
                     response.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -371,7 +371,7 @@ namespace ZENSAVEL
                     ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
                     response.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                    if (ws2.ReturnValue != 0)
+                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -407,7 +407,7 @@ namespace ZENSAVEL
                     {
                         ws2.SetParam("UdtMokuzaiHeyaInf",   SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HeyaInf));
                         ws2.ExecProcedure();
-                        if (ws2.ReturnValue != 0)
+                        if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                         {
                             success = false;
                         }
@@ -428,7 +428,7 @@ namespace ZENSAVEL
                         // The first returned row carries the room number. It stays null when no
                         // rows come back.
                         var numList = ws2.ExecProcedure<UdtNumericInf>();
-                        if (ws2.ReturnValue != 0)
+                        if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                             success = false;
                         else if (numList.Any())
                             heyaNo = numList.First().SUCHI;
@@ -510,7 +510,7 @@ namespace ZENSAVEL
 
                 ws2.ExecProcedure();
 
-                if (ws2.ReturnValue != 0)
+                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     success = false;
             }
 
@@ -541,7 +541,7 @@ namespace ZENSAVEL
 
                 ws2.ExecProcedure();
 
-                if (ws2.ReturnValue != 0)
+                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     success = false;
             }
 
@@ -578,7 +578,7 @@ namespace ZENSAVEL
                                                     ws.DBConnection.Password, ws.BukenName))
             {
                 ws.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                if (ws2.ReturnValue != 0)
+                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
             using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiAllList).Name,
@@ -586,7 +586,7 @@ namespace ZENSAVEL
                                                     ws.DBConnection.Password, ws.BukenName))
             {
                 ws.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                if(ws2.ReturnValue != 0)
+                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
 
@@ -595,7 +595,7 @@ namespace ZENSAVEL
                                                     ws.DBConnection.Password, ws.BukenName))
             {
                 ws.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                if(ws2.ReturnValue != 0)
+                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
             using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoAllList).Name,
@@ -603,7 +603,7 @@ namespace ZENSAVEL
                                                     ws.DBConnection.Password, ws.BukenName))
             {
                 ws.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                if(ws2.ReturnValue != 0)
+                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
             using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuAllList).Name,
@@ -611,7 +611,7 @@ namespace ZENSAVEL
                                                     ws.DBConnection.Password, ws.BukenName))
             {
                 ws.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                if(ws2.ReturnValue != 0)
+                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
             return ws;

@@ -1190,7 +1190,7 @@ namespace ZENSAVEL
             {
                 // SHORI_KBN 1 with null OPT_KBN and OPT_CD fetches every option. The mapping below
                 // then picks rows by kubun and code.
-                instance.SetParam("SHORI_KBN", SqlDbType.Int, 1);
+                instance.SetParam("SHORI_KBN", SqlDbType.Int, (int)FnCommonConstant.CAL_OPTION_SHORI_KBN.ALL);
                 instance.SetParam("OPT_KBN", SqlDbType.Int, null);
                 instance.SetParam("OPT_CD", SqlDbType.Int, null);
                 var calcOption = instance.ExecProcedure<UdtMstCalcOptionInf>();
@@ -1962,7 +1962,7 @@ namespace ZENSAVEL
                                                                             bukenBase.DBConnection.Password,
                                                                             bukenBase.BukenName))
             {
-                instance.SetParam("SHORI_KBN", SqlDbType.Int, 1);
+                instance.SetParam("SHORI_KBN", SqlDbType.Int, (int)FnCommonConstant.CAL_OPTION_SHORI_KBN.ALL);
                 instance.SetParam("OPT_KBN", SqlDbType.Int, null);
                 instance.SetParam("OPT_CD", SqlDbType.Int, null);
                 calcOption = instance.ExecProcedure<UdtMstCalcOptionInf>();

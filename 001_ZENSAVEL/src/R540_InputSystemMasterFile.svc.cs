@@ -333,7 +333,7 @@ namespace ZENSAVEL
                 // Processing type 1 is fixed for this screen. The learning, common option,
                 // calculation option and COMPASS flags stay off because the learning master is
                 // imported separately from the TSV. No source V8 database name is passed.
-                dbAccess.SetParam("SHORI_KBN", SqlDbType.Int, 1);
+                dbAccess.SetParam("SHORI_KBN", SqlDbType.Int, (int)FnCommonConstant.WRITE_V8TO9_SHORI_KBN.V8_TO_V9_INPORT);
                 dbAccess.SetParam("TANI_MST_FLG", SqlDbType.Bit, request.IsImportTani);
                 dbAccess.SetParam("YOTO_MST_FLG", SqlDbType.Bit, request.IsImportYoto);
                 dbAccess.SetParam("KOZO_MST_FLG", SqlDbType.Bit, request.IsImportKozo);

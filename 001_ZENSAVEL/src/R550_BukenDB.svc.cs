@@ -324,22 +324,22 @@ namespace ZENSAVEL
                             {
                                 if (bEditFlg == true)
                                 {
-                                    ret = 23;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_TATEGU_X_NOT_USED_AND_EDIT;
                                 }
                                 else
                                 {
-                                    ret = 21;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_TATEGU_X_NOT_USED;
                                 }
                             }
                             else
                             {
                                 if (bEditFlg == true)
                                 {
-                                    ret = 22;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_EDIT;
                                 }
                                 else
                                 {
-                                    ret = 20;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_ONLY;
                                 }
                             }
                         }
@@ -349,18 +349,18 @@ namespace ZENSAVEL
                             {
                                 if (bEditFlg == true)
                                 {
-                                    ret = 31;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.TATEGU_X_NOT_USED_AND_EDIT;
                                 }
                                 else
                                 {
-                                    ret = 30;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.TATEGU_X_NOT_USED;
                                 }
                             }
                             else
                             {
                                 if (bEditFlg == true)
                                 {
-                                    ret = 40;
+                                    ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.EDIT_ONLY;
                                 }
                             }
                         }
@@ -780,22 +780,22 @@ namespace ZENSAVEL
                                 {
                                     if (bEditFlg == true)
                                     {
-                                        ret = 23;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_TATEGU_X_NOT_USED_AND_EDIT;
                                     }
                                     else
                                     {
-                                        ret = 21;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_TATEGU_X_NOT_USED;
                                     }
                                 }
                                 else
                                 {
                                     if (bEditFlg == true)
                                     {
-                                        ret = 22;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_AND_EDIT;
                                     }
                                     else
                                     {
-                                        ret = 20;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.MOTO_USED_ONLY;
                                     }
                                 }
                             }
@@ -805,18 +805,18 @@ namespace ZENSAVEL
                                 {
                                     if (bEditFlg == true)
                                     {
-                                        ret = 31;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.TATEGU_X_NOT_USED_AND_EDIT;
                                     }
                                     else
                                     {
-                                        ret = 30;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.TATEGU_X_NOT_USED;
                                     }
                                 }
                                 else
                                 {
                                     if (bEditFlg == true)
                                     {
-                                        ret = 40;
+                                        ret = (int)ServiceStatusConstant.R550_BUKEN_TAKING.EDIT_ONLY;
                                     }
                                 }
                             }

@@ -181,7 +181,7 @@ namespace ZENSAVEL
                         {
                             // The same parameters go to both procedures: processing kind 1, the
                             // source and target database names, and a null BUKEN_DB_V8.
-                            db.SetParam( "SHORI_KBN", System.Data.SqlDbType.Int, 1 );
+                            db.SetParam( "SHORI_KBN", System.Data.SqlDbType.Int, (int)ZENSAVEL_LIB.Constant.Procedure.ProcedureConstant.WriteV8To9MeishoMaster.SHORI_KBN.EXECUTE );
                             db.SetParam( "MEISHO_MST_DBV8", System.Data.SqlDbType.VarChar, strV8DbName );
                             db.SetParam( "MEISHO_MST_DBV9", System.Data.SqlDbType.VarChar, strV9DbName );
                             db.SetParam( "BUKEN_DB_V8", System.Data.SqlDbType.VarChar, null );
@@ -204,7 +204,7 @@ namespace ZENSAVEL
                                                             ws.V9DBConnectionInfo.UserName,
                                                             ws.V9DBConnectionInfo.Password))
                         {
-                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, 1);
+                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, (int)ZENSAVEL_LIB.Constant.Procedure.ProcedureConstant.WriteV8To9ShiageList.SHORI_KBN.EXECUTE);
                             db.SetParam("SHIAGE_LIST_DBV8", System.Data.SqlDbType.VarChar, strV8DbName);
                             db.SetParam("SHIAGE_LIST_DBV9", System.Data.SqlDbType.VarChar, strV9DbName);
                             db.SetParam("BUKEN_DB_V8", System.Data.SqlDbType.VarChar, null);
@@ -482,7 +482,7 @@ namespace ZENSAVEL
                                                             ws.V9DBConnectionInfo.UserName,
                                                             ws.V9DBConnectionInfo.Password))
                         {
-                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, 1);
+                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, (int)ZENSAVEL_LIB.Constant.Procedure.ProcedureConstant.WriteV8To9MeishoMaster.SHORI_KBN.EXECUTE);
                             db.SetParam("MEISHO_MST_DBV8", System.Data.SqlDbType.VarChar, strV8DbName);
                             db.SetParam("MEISHO_MST_DBV9", System.Data.SqlDbType.VarChar, strV9DbName);
                             db.SetParam("BUKEN_DB_V8", System.Data.SqlDbType.VarChar, null);
@@ -505,7 +505,7 @@ namespace ZENSAVEL
                                                             ws.V9DBConnectionInfo.UserName,
                                                             ws.V9DBConnectionInfo.Password))
                         {
-                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, 1);
+                            db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, (int)ZENSAVEL_LIB.Constant.Procedure.ProcedureConstant.WriteV8To9ShiageList.SHORI_KBN.EXECUTE);
                             db.SetParam("SHIAGE_LIST_DBV8", System.Data.SqlDbType.VarChar, strV8DbName);
                             db.SetParam("SHIAGE_LIST_DBV9", System.Data.SqlDbType.VarChar, strV9DbName);
                             db.SetParam("BUKEN_DB_V8", System.Data.SqlDbType.VarChar, null);

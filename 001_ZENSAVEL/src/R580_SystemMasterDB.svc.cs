@@ -205,7 +205,7 @@ namespace ZENSAVEL
                 {
                     // SHORI_KBN is fixed at 1 for this call, and BUKEN_DB_V8 is always passed as
                     // null.
-                    db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, 1);
+                    db.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, (int)FnCommonConstant.WRITE_V8TO9_SHORI_KBN.V8_TO_V9_INPORT);
                     db.SetParam("TANI_MST_FLG", System.Data.SqlDbType.Bit, ws.V8To9SystemMasterSelectInf.TANI_MST_FLG);
                     db.SetParam("YOTO_MST_FLG", System.Data.SqlDbType.Bit, ws.V8To9SystemMasterSelectInf.YOTO_MST_FLG);
                     db.SetParam("KOZO_MST_FLG", System.Data.SqlDbType.Bit, ws.V8To9SystemMasterSelectInf.KOZO_MST_FLG);

@@ -211,8 +211,8 @@ namespace ZENSAVEL
                 using (var accessor = getDataBaseAccess(typeof(ProcedureConstant.ReadCalcOptionList).Name,
                 data.DBConnection.InstanceName, data.DBConnection.UserName, data.DBConnection.Password, data.BukenName))
                 {
-                    accessor.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, 2);
-                    accessor.SetParam("OPT_KBN", System.Data.SqlDbType.Int, 22);
+                    accessor.SetParam("SHORI_KBN", System.Data.SqlDbType.Int, (int)FnCommonConstant.CAL_OPTION_SHORI_KBN.KBN);
+                    accessor.SetParam("OPT_KBN", System.Data.SqlDbType.Int, (int)FnCommonConstant.CAL_OPTION_KUBUN.仕上計算条件設定);
                     accessor.SetParam("OPT_CD", System.Data.SqlDbType.Int, null);
                     var RET = accessor.ExecProcedure<UdtMstCalcOptionInf>();
                     if (accessor.ReturnValue != DRAROVO.Constant.SqlServerConstant.RETURN_VALUE.Normal)
