@@ -59,11 +59,11 @@ namespace ZENSAVEL
                     // The null check guards the copy loop in case the procedure yields no list.
                     if (oneRoomReturn.HiroiList != null)
                     {
-                        foreach(var iRootInfo in oneRoomReturn.HiroiList)
+                        foreach(var hiroi in oneRoomReturn.HiroiList)
                         {
                             // The sort field is filled with the raw finish code, so ordering by
                             // SHIAGE_CD_MOJIJUN follows the code's character order.
-                            iRootInfo.SHIAGE_CD_MOJIJUN = iRootInfo.SHIAGE_CD ;
+                            hiroi.SHIAGE_CD_MOJIJUN = hiroi.SHIAGE_CD ;
                         }
                     }
                 }

@@ -60,19 +60,19 @@ namespace ZENSAVEL
             }
 
             var result = false;
-            using (var ws   = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiRecHaita).Name,
+            using (var db   = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiRecHaita).Name,
                                                      dbConnection.InstanceName, dbConnection.UserName, dbConnection.Password, bukenNm))
             {
                 // END ignores SAKI_MOKUZAI_HEYA_NO, so only the room being released is passed.
-                ws.SetParam("SHORI_KBN",                SqlDbType.Int,      HAITA_SHUTOKU_KBN.END); // 解除
-                ws.SetParam("MOTO_MOKUZAI_HEYA_NO",     SqlDbType.Int,      kaijoHeyaNo);
-                ws.SetParam("SAKI_MOKUZAI_HEYA_NO",     SqlDbType.Int,      null);  // 不要
-                ws.SetParam("USER_NM",                  SqlDbType.NVarChar, userNm);
+                db.SetParam("SHORI_KBN",                SqlDbType.Int,      HAITA_SHUTOKU_KBN.END); // 解除
+                db.SetParam("MOTO_MOKUZAI_HEYA_NO",     SqlDbType.Int,      kaijoHeyaNo);
+                db.SetParam("SAKI_MOKUZAI_HEYA_NO",     SqlDbType.Int,      null);  // 不要
+                db.SetParam("USER_NM",                  SqlDbType.NVarChar, userNm);
 
                 // The outcome is read from the first row, so the procedure is expected to return
                 // at least one row.
-                var hlist = ws.ExecProcedure<UdtNumericInf>();
-                if (ws.ReturnValue == RETURN_VALUE.SUCCESS && 
+                var hlist = db.ExecProcedure<UdtNumericInf>();
+                if (db.ReturnValue == RETURN_VALUE.SUCCESS && 
                     hlist.FirstOrDefault().SUCHI == (int)HAITA_RETURN_VALUE.NOT_USED)
                 {
                     result = true;
@@ -90,13 +90,13 @@ namespace ZENSAVEL
         {
             IEnumerable<UdtMokuzaiHeyaTreeInf> result = null;
 
-            using (var ws2  = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaTreeList).Name,
+            using (var db   = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaTreeList).Name,
                                                      ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
             {
-                ws2.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.NAIGAI_KBN);
+                db.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.NAIGAI_KBN);
 
-                result = ws2.ExecProcedure<UdtMokuzaiHeyaTreeInf>();
-                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                result = db.ExecProcedure<UdtMokuzaiHeyaTreeInf>();
+                if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                 {
                     result = null;
                 }
@@ -150,18 +150,18 @@ namespace ZENSAVEL
             // --------------------------------------------------
             if (success && (ws.SHUTOKU_KBN.Value & 2) == 2)
             {
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("NAIGAI_KBN",      SqlDbType.Int,  ws.NAIGAI_KBN);
-                    ws2.SetParam("SHORI_KBN",       SqlDbType.Int,  ws.SHORI_KBN);
-                    ws2.SetParam("SHIAGE_KBN",      SqlDbType.Int,  ws.SHIAGE_KBN);
+                    db.SetParam("NAIGAI_KBN",      SqlDbType.Int,  ws.NAIGAI_KBN);
+                    db.SetParam("SHORI_KBN",       SqlDbType.Int,  ws.SHORI_KBN);
+                    db.SetParam("SHIAGE_KBN",      SqlDbType.Int,  ws.SHIAGE_KBN);
                     // KAI_CD_S and KAI_CD_E limit the list to a range of floor codes.
-                    ws2.SetParam("KAI_CD_S",        SqlDbType.Char, ws.KAI_CD_S);
-                    ws2.SetParam("KAI_CD_E",        SqlDbType.Char, ws.KAI_CD_E);
+                    db.SetParam("KAI_CD_S",        SqlDbType.Char, ws.KAI_CD_S);
+                    db.SetParam("KAI_CD_E",        SqlDbType.Char, ws.KAI_CD_E);
 
-                    response.MokuzaiHeya = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.MokuzaiHeya = db.ExecProcedure<UdtMokuzaiHeyaInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -182,15 +182,15 @@ namespace ZENSAVEL
             var success = true;
             // The room to open. MOTO_MOKUZAI_HEYA_NO is the room the user is leaving, if any.
             var heyaNo = ws.GET_MOKUZAI_HEYA_NO;
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeya).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeya).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
             {
                 // The room procedure takes a table-valued parameter, so the single room number is
                 // wrapped in a one-row table.
-                ws2.SetParam("UdtNumericInf", SqlDbType.Structured, 
+                db.SetParam("UdtNumericInf", SqlDbType.Structured, 
                     DataObjectUtility.List2DataTable(new List<UdtNumericInf> { new UdtNumericInf { SUCHI = ws.GET_MOKUZAI_HEYA_NO } }));
-                ws.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.HeyaInf = db.ExecProcedure<UdtMokuzaiHeyaInf>();
+                if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                 {
                     success = false;
                 }
@@ -201,20 +201,20 @@ namespace ZENSAVEL
             {
                 if (success)
                 {
-                    using (var ws3 = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiRecHaita).Name,
+                    using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiRecHaita).Name,
                                                             ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                     {
                         // With no previous room a new lock is started. Otherwise SELECT moves the
                         // lock from the old room to the new one in a single call, so the old room
                         // is never left locked.
-                        ws3.SetParam("SHORI_KBN",               SqlDbType.Int,      ws.MOTO_MOKUZAI_HEYA_NO == null ? HAITA_SHUTOKU_KBN.START : HAITA_SHUTOKU_KBN.SELECT);
-                        ws3.SetParam("MOTO_MOKUZAI_HEYA_NO",    SqlDbType.Int,      ws.MOTO_MOKUZAI_HEYA_NO == null ? (int?)null : ws.MOTO_MOKUZAI_HEYA_NO);
-                        ws3.SetParam("SAKI_MOKUZAI_HEYA_NO",    SqlDbType.Int,      heyaNo);
-                        ws3.SetParam("USER_NM",                 SqlDbType.NVarChar, ws.SystemUserName);
+                        db.SetParam("SHORI_KBN",               SqlDbType.Int,      ws.MOTO_MOKUZAI_HEYA_NO == null ? HAITA_SHUTOKU_KBN.START : HAITA_SHUTOKU_KBN.SELECT);
+                        db.SetParam("MOTO_MOKUZAI_HEYA_NO",    SqlDbType.Int,      ws.MOTO_MOKUZAI_HEYA_NO == null ? (int?)null : ws.MOTO_MOKUZAI_HEYA_NO);
+                        db.SetParam("SAKI_MOKUZAI_HEYA_NO",    SqlDbType.Int,      heyaNo);
+                        db.SetParam("USER_NM",                 SqlDbType.NVarChar, ws.SystemUserName);
 
-                        var hlist = ws3.ExecProcedure<UdtNumericInf>();
+                        var hlist = db.ExecProcedure<UdtNumericInf>();
 
-                        if (ws3.ReturnValue == RETURN_VALUE.SUCCESS)
+                        if (db.ReturnValue == RETURN_VALUE.SUCCESS)
                         {
                             // Editable is true only when the first row reports NOT_USED. A room in
                             // use by another user still loads, but read-only. A failed lock call
@@ -232,13 +232,13 @@ namespace ZENSAVEL
             // 木材リスト取得
             if (success)
             {
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
-                    ws.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    ws.HontaiList = db.ExecProcedure<UdtMokuzaiHontaiInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -246,13 +246,13 @@ namespace ZENSAVEL
             // 木材規格リスト取得
             if (success)
             {
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
-                    ws.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    ws.KikakuList = db.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -260,13 +260,13 @@ namespace ZENSAVEL
             // 木材塗装リスト取得
             if (success)
             {
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiToso).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiToso).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
-                    ws.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    ws.TosoList = db.ExecProcedure<UdtMokuzaiTosoInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -274,13 +274,13 @@ namespace ZENSAVEL
             // 木材塗装規格リスト取得
             if (success)
             {
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, heyaNo);
 
-                    ws.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    ws.TosoKiKakuList = db.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         success = false;
                 }
             }
@@ -307,13 +307,13 @@ namespace ZENSAVEL
                 response = new WsMokuzaiHiroiInf();
 
                 // 部屋情報取得
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeya).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeya).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("UdtNumericInf", SqlDbType.Structured,
+                    db.SetParam("UdtNumericInf", SqlDbType.Structured,
                         DataObjectUtility.List2DataTable(new List<UdtNumericInf> { new UdtNumericInf { SUCHI = numeric.SUCHI } }));
-                    response.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.HeyaInf = db.ExecProcedure<UdtMokuzaiHeyaInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         // break leaves the foreach, so the rooms after this one are not read and
@@ -323,13 +323,13 @@ namespace ZENSAVEL
                 }
 
                 // 木材リスト取得
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
-                    response.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.HontaiList = db.ExecProcedure<UdtMokuzaiHontaiInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -337,13 +337,13 @@ namespace ZENSAVEL
                 }
 
                 // 木材規格リスト取得
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
-                    response.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.KikakuList = db.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -351,13 +351,13 @@ namespace ZENSAVEL
                 }
 
                 // 木材塗装リスト取得
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiToso).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiToso).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
-                    response.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.TosoList = db.ExecProcedure<UdtMokuzaiTosoInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -365,13 +365,13 @@ namespace ZENSAVEL
                 }
 
                 // 木材塗装規格リスト取得
-                using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuList).Name,
+                using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuList).Name,
                                                         ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                 {
-                    ws2.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
+                    db.SetParam("MOKUZAI_HEYA_NO", SqlDbType.Int, numeric.SUCHI);
 
-                    response.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                    if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                    response.TosoKiKakuList = db.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
+                    if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     {
                         success = false;
                         break;
@@ -402,12 +402,12 @@ namespace ZENSAVEL
                 // items are present, so the two branches never both run.
                 if (ws.HeyaInf != null && ws.HontaiList == null)
                 {
-                    using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiHeya).Name,
+                    using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiHeya).Name,
                                                             ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                     {
-                        ws2.SetParam("UdtMokuzaiHeyaInf",   SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HeyaInf));
-                        ws2.ExecProcedure();
-                        if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                        db.SetParam("UdtMokuzaiHeyaInf",   SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HeyaInf));
+                        db.ExecProcedure();
+                        if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                         {
                             success = false;
                         }
@@ -416,19 +416,19 @@ namespace ZENSAVEL
                 // ここに来るとき、木材比率情報が存在しているべき
                 if (success && ws.HontaiList != null)
                 {
-                    using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzai).Name,
+                    using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzai).Name,
                                                             ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
                     {
-                        ws2.SetParam("UdtMokuzaiHeyaInf",               SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HeyaInf));
-                        ws2.SetParam("UdtMokuzaiHontaiInf",             SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HontaiList));
-                        ws2.SetParam("UdtMokuzaiTosoInf",               SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.TosoList));
-                        ws2.SetParam("UdtMokuzaiHontaiKikakuInf",       SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.KikakuList));
-                        ws2.SetParam("UdtMokuzaiTosoKikakuInf",         SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.TosoKiKakuList));
+                        db.SetParam("UdtMokuzaiHeyaInf",               SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HeyaInf));
+                        db.SetParam("UdtMokuzaiHontaiInf",             SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.HontaiList));
+                        db.SetParam("UdtMokuzaiTosoInf",               SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.TosoList));
+                        db.SetParam("UdtMokuzaiHontaiKikakuInf",       SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.KikakuList));
+                        db.SetParam("UdtMokuzaiTosoKikakuInf",         SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.TosoKiKakuList));
 
                         // The first returned row carries the room number. It stays null when no
                         // rows come back.
-                        var numList = ws2.ExecProcedure<UdtNumericInf>();
-                        if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                        var numList = db.ExecProcedure<UdtNumericInf>();
+                        if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                             success = false;
                         else if (numList.Any())
                             heyaNo = numList.First().SUCHI;
@@ -503,14 +503,14 @@ namespace ZENSAVEL
             }
 
             var success = true;
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiHeyaNarabiJun).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiHeyaNarabiJun).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
             {
-                ws2.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.NAIGAI_KBN);
+                db.SetParam("NAIGAI_KBN", SqlDbType.Int, ws.NAIGAI_KBN);
 
-                ws2.ExecProcedure();
+                db.ExecProcedure();
 
-                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     success = false;
             }
 
@@ -534,14 +534,14 @@ namespace ZENSAVEL
 
             var success = true;
 
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiSaimokuClear).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.WriteMokuzaiSaimokuClear).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName, ws.DBConnection.Password, ws.BukenName))
             {
-                ws2.SetParam("UdtMokuzaiSaimokuClearKeyInf", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.SaimokuClearKey));
+                db.SetParam("UdtMokuzaiSaimokuClearKeyInf", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.SaimokuClearKey));
 
-                ws2.ExecProcedure();
+                db.ExecProcedure();
 
-                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     success = false;
             }
 
@@ -573,45 +573,45 @@ namespace ZENSAVEL
         /// <returns></returns>
         private WsMokuzaiHiroiInf getMokuzaiHiroiData(WsMokuzaiHiroiInf ws)
         {
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaAllList).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHeyaAllList).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName,
                                                     ws.DBConnection.Password, ws.BukenName))
             {
-                ws.HeyaInf = ws2.ExecProcedure<UdtMokuzaiHeyaInf>();
-                if (ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.HeyaInf = db.ExecProcedure<UdtMokuzaiHeyaInf>();
+                if (db.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiAllList).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHiroiAllList).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName,
                                                     ws.DBConnection.Password, ws.BukenName))
             {
-                ws.HontaiList = ws2.ExecProcedure<UdtMokuzaiHontaiInf>();
-                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.HontaiList = db.ExecProcedure<UdtMokuzaiHontaiInf>();
+                if(db.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
 
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuAllList).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiHontaiKikakuAllList).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName,
                                                     ws.DBConnection.Password, ws.BukenName))
             {
-                ws.KikakuList = ws2.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
-                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.KikakuList = db.ExecProcedure<UdtMokuzaiHontaiKikakuInf>();
+                if(db.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoAllList).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoAllList).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName,
                                                     ws.DBConnection.Password, ws.BukenName))
             {
-                ws.TosoList = ws2.ExecProcedure<UdtMokuzaiTosoInf>();
-                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.TosoList = db.ExecProcedure<UdtMokuzaiTosoInf>();
+                if(db.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
-            using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuAllList).Name,
+            using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMokuzaiTosoKikakuAllList).Name,
                                                     ws.DBConnection.InstanceName, ws.DBConnection.UserName,
                                                     ws.DBConnection.Password, ws.BukenName))
             {
-                ws.TosoKiKakuList = ws2.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
-                if(ws2.ReturnValue != RETURN_VALUE.SUCCESS)
+                ws.TosoKiKakuList = db.ExecProcedure<UdtMokuzaiTosoKikakuInf>();
+                if(db.ReturnValue != RETURN_VALUE.SUCCESS)
                     return null;
             }
             return ws;
@@ -633,16 +633,16 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadCalcOptionList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadCalcOptionList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
                             // The option key comes from CalcOptionKeyInf, not from CalcOption,
                             // which only marks the list as wanted.
-                            ws2.SetParam("SHORI_KBN", SqlDbType.Int, request.CalcOptionKeyInf.SHORI_KBN);
-                            ws2.SetParam("OPT_KBN", SqlDbType.Int, request.CalcOptionKeyInf.OPT_KBN);
-                            ws2.SetParam("OPT_CD", SqlDbType.Int, request.CalcOptionKeyInf.OPT_CD);
+                            db.SetParam("SHORI_KBN", SqlDbType.Int, request.CalcOptionKeyInf.SHORI_KBN);
+                            db.SetParam("OPT_KBN", SqlDbType.Int, request.CalcOptionKeyInf.OPT_KBN);
+                            db.SetParam("OPT_CD", SqlDbType.Int, request.CalcOptionKeyInf.OPT_CD);
 
-                            response.CalcOption = ws2.ExecProcedureUdtMstCalcOptionInf();
+                            response.CalcOption = db.ExecProcedureUdtMstCalcOptionInf();
                         }
                     }));
                 }
@@ -650,12 +650,12 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() => 
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadComOptionList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadComOptionList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
                             // Only the first option row is used. When no rows come back, ComOption
                             // stays null.
-                            var result = ws2.ExecProcedure<UdtMstComOptionInf>();
+                            var result = db.ExecProcedure<UdtMstComOptionInf>();
                             if(result.Count() > 0)
                                 response.ComOption = result.First();
                         }
@@ -665,10 +665,10 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoHeyaMeishoList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoHeyaMeishoList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            response.HeyaNameList = ws2.ExecProcedureUdtMstHeyaNmInf();
+                            response.HeyaNameList = db.ExecProcedureUdtMstHeyaNmInf();
                         }
                     }));
                 }
@@ -676,10 +676,10 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoBashoMeishoList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoBashoMeishoList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            response.BashoNmList = ws2.ExecProcedureUdtMstBashoNmInf();
+                            response.BashoNmList = db.ExecProcedureUdtMstBashoNmInf();
                         }
                     }));
                 }
@@ -687,14 +687,14 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoShiageMeishoList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoShiageMeishoList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
                             // Finish and spec name lists are filtered by the same KamokuCodeKbn
                             // from MeishoMasterInf.
-                            ws2.SetParam("KAMOKU_CD_KBN", SqlDbType.Int, request.MeishoMasterInf.KamokuCodeKbn);
+                            db.SetParam("KAMOKU_CD_KBN", SqlDbType.Int, request.MeishoMasterInf.KamokuCodeKbn);
 
-                            response.ShiageNameList = ws2.ExecProcedureUdtMstShiageNmInf();
+                            response.ShiageNameList = db.ExecProcedureUdtMstShiageNmInf();
                         }
                     }));
                 }
@@ -702,11 +702,11 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoKikakuMeishoList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadKetsugoKikakuMeishoList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            ws2.SetParam("KAMOKU_CD_KBN", SqlDbType.Int, request.MeishoMasterInf.KamokuCodeKbn);
-                            response.KikakuNameList = ws2.ExecProcedureUdtMstKikakuNmInf();
+                            db.SetParam("KAMOKU_CD_KBN", SqlDbType.Int, request.MeishoMasterInf.KamokuCodeKbn);
+                            response.KikakuNameList = db.ExecProcedureUdtMstKikakuNmInf();
                         }
                     }));
                 }
@@ -714,10 +714,10 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadTaniMasterList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadTaniMasterList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            response.TaniList = ws2.ExecProcedureUdtMstTaniInf();
+                            response.TaniList = db.ExecProcedureUdtMstTaniInf();
                         }
                     }));
                 }
@@ -725,10 +725,10 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadShiageKbnSetei).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadShiageKbnSetei).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            response.ShiageKubunList = ws2.ExecProcedureUdtShiageKbnSeteiInf();
+                            response.ShiageKubunList = db.ExecProcedureUdtShiageKbnSeteiInf();
                         }
                     }));
                 }
@@ -736,10 +736,10 @@ namespace ZENSAVEL
                 {
                     taskList.Add(Task.Factory.StartNew(() =>
                     {
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadGaiyo1).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadGaiyo1).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password, request.BukenName))
                         {
-                            response.Gaiyo1 = ws2.ExecProcedure<UdtGaiyo1Inf>();
+                            response.Gaiyo1 = db.ExecProcedure<UdtGaiyo1Inf>();
                         }
                     }));
                 }
@@ -749,11 +749,11 @@ namespace ZENSAVEL
                     {
                         // The user list is read without a property name, so it does not depend on
                         // the current property.
-                        using (var ws2 = this.getDataBaseAccess(typeof(ProcedureConstant.ReadUserList).Name,
+                        using (var db = this.getDataBaseAccess(typeof(ProcedureConstant.ReadUserList).Name,
                                                                 request.DBConnection.InstanceName, request.DBConnection.UserName, request.DBConnection.Password))
                         {
                             // Only the user names are returned.
-                            response.UserList = ws2.ExecProcedureUdtMstUserInf().Select(x => x.USER_NM);
+                            response.UserList = db.ExecProcedureUdtMstUserInf().Select(x => x.USER_NM);
                         }
                     }));
                 }

@@ -757,10 +757,10 @@ namespace ZENSAVEL
         /// <returns>リターン情報</returns>
         public string DecompSystemMaster(WsSystemMasterFile wsSystemMasterFile)
         {            
-            // intWk1 holds the master ID used to look up the file name in MasterMeishoList: 1–3
+            // masterId holds the master ID used to look up the file name in MasterMeishoList: 1–3
             // and 8–12 for single masters, 4 for the sugatazu archive, and 41–44 for its four
             // members.
-            var intWk1 = 0;
+            var masterId = 0;
 
             //戻り値用
             string returnObject = null;
@@ -808,10 +808,10 @@ namespace ZENSAVEL
             //'----------
             if (wsSystemMasterFile.MstTaniInf != null)
             {
-                intWk1 = 1;
+                masterId = 1;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -852,10 +852,10 @@ namespace ZENSAVEL
             //'----------
             if (wsSystemMasterFile.MstYotoInf != null)
             {
-                intWk1 = 2;
+                masterId = 2;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -887,10 +887,10 @@ namespace ZENSAVEL
             //'----------
             if (!(wsSystemMasterFile.MstKozoInf == null))
             {
-                intWk1 = 3;
+                masterId = 3;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -923,10 +923,10 @@ namespace ZENSAVEL
             //'--------------------------------------
             if (!(wsSystemMasterFile.MstSugatazuInf == null))
             {
-                intWk1 = 4;
+                masterId = 4;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -1039,10 +1039,10 @@ namespace ZENSAVEL
             //'**********************
             if (!(wsSystemMasterFile.MstTateguKanrenInf == null))
             {
-                intWk1 = 8;
+                masterId = 8;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -1074,10 +1074,10 @@ namespace ZENSAVEL
             //'**********************
             if (!(wsSystemMasterFile.MstGakushuInf == null))
             {
-                intWk1 = 9;
+                masterId = 9;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -1108,10 +1108,10 @@ namespace ZENSAVEL
             //共通オプションを取得
             if (!(wsSystemMasterFile.MstComOptionInf == null))
             {
-                intWk1 = 10;
+                masterId = 10;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -1157,10 +1157,10 @@ namespace ZENSAVEL
             //計算オプションを取得
             if (!(wsSystemMasterFile.MstCalcOptionInf == null))
             {
-                intWk1 = 11;
+                masterId = 11;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }
@@ -1191,10 +1191,10 @@ namespace ZENSAVEL
             //コンパスオプションを取得
             if (!(wsSystemMasterFile.MstCompassOptionInf == null))
             {
-                intWk1 = 12;
+                masterId = 12;
                 foreach (var item in masterMeishoList)
                 {
-                    if (item.ID == intWk1)
+                    if (item.ID == masterId)
                     {
                         unCompDataFileName = item.ObjectName;
                     }

@@ -62,7 +62,7 @@ namespace ZENSAVEL
                 return;
             }
 
-            var t = new List<UdtMstMemoryShikiInf>(wsMemoryShikiInf.MemoryShikiInf);
+            var memoryShikiList = new List<UdtMstMemoryShikiInf>(wsMemoryShikiInf.MemoryShikiInf);
 
             try
             {
@@ -73,7 +73,7 @@ namespace ZENSAVEL
                       wsMemoryShikiInf.DBConnection.Password,
                       wsMemoryShikiInf.BukenName))
                 {
-                    da.SetParam("UdtMstMemoryShikiInf", System.Data.SqlDbType.Structured, DataObjectUtility.List2DataTable(t));
+                    da.SetParam("UdtMstMemoryShikiInf", System.Data.SqlDbType.Structured, DataObjectUtility.List2DataTable(memoryShikiList));
 
                     da.ExecProcedure();
 

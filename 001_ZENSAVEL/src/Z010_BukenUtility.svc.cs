@@ -1363,7 +1363,7 @@ namespace ZENSAVEL
 
                 string orgFolderName = null;
 
-                string targetTableName = null;
+                string targetFolder = null;
                 string logDir = null;
 
                 IEnumerable<UdtStringInf> tableNameList = new List<UdtStringInf>();
@@ -1385,20 +1385,20 @@ namespace ZENSAVEL
 
                 orgFolderName = ws.TaishoBukenInf.BUKEN_NM;
 
-                targetTableName = Path.Combine(tempPath, orgFolderName);
+                targetFolder = Path.Combine(tempPath, orgFolderName);
 
-                if (!isPathInFolder(tempPath, targetTableName))
+                if (!isPathInFolder(tempPath, targetFolder))
                 {
                     this.setStatus(ServiceStatusConstant.Z010_COMPRESSION_BUKEN_DB.ERROR);
                     return this.returnResponse<byte[]>(null);
                 }
 
-                if (Directory.Exists(targetTableName))
+                if (Directory.Exists(targetFolder))
                 {
-                    Directory.Delete(targetTableName, true);
+                    Directory.Delete(targetFolder, true);
                 }
 
-                var di = Directory.CreateDirectory(targetTableName);
+                var di = Directory.CreateDirectory(targetFolder);
 
                 string ifcSetting = ws.DBConnection.InstanceName;
                 string ifcDbMei = Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM;

@@ -670,19 +670,19 @@ namespace ZENSAVEL
 
                     foreach (System.IO.FileInfo fi in files1)
                     {
-                        bool aiueo = true;
+                        bool notInLocal = true;
                         string saashu = fi.Name;
 
                         foreach (string a in ws.localFDRFile)
                         {
                             if (saashu == a)
                             {
-                                aiueo = false;
+                                notInLocal = false;
                                 break;
                             }
                         }
 
-                        if (aiueo == true)
+                        if (notInLocal == true)
                         {
                             fdrFlieInfoDiff.Add(saashu);
                         }
@@ -690,19 +690,19 @@ namespace ZENSAVEL
 
                     foreach (System.IO.FileInfo fi in files2)
                     {
-                        bool mmmm = true;
+                        bool notInLocal = true;
                         string saashu = fi.Name;
 
                         foreach (string a in ws.localFDSFile)
                         {
                             if (saashu == a)
                             {
-                                mmmm = false;
+                                notInLocal = false;
                                 break;
                             }
                         }
 
-                        if (mmmm == true)
+                        if (notInLocal == true)
                         {
                             fdsFlieInfoDiff.Add(saashu);
                         }
@@ -733,22 +733,22 @@ namespace ZENSAVEL
                     bool folderComp = false;
                     var xmlPath = Path.Combine(bukenPath, "FolderInfo.xml");
                     XmlDocument xColl = new XmlDocument();
-                    string path2foldercontet = null;
+                    string folderInfoContent = null;
 
                     if (System.IO.File.Exists(xmlPath) == true)
                     {
                         xColl.Load(xmlPath);
-                        path2foldercontet = xColl.InnerXml;
+                        folderInfoContent = xColl.InnerXml;
 
                         var folcompStr = ws.FolderInfoContent;
 
-                        if (!string.IsNullOrWhiteSpace(folcompStr) && !string.IsNullOrWhiteSpace(path2foldercontet))
+                        if (!string.IsNullOrWhiteSpace(folcompStr) && !string.IsNullOrWhiteSpace(folderInfoContent))
                         {
                             folcompStr = folcompStr.Replace("<IsLoading>true</IsLoading>", "<IsLoading>false</IsLoading>");
-                            path2foldercontet = path2foldercontet.Replace("<IsLoading>true</IsLoading>", "<IsLoading>false</IsLoading>");
+                            folderInfoContent = folderInfoContent.Replace("<IsLoading>true</IsLoading>", "<IsLoading>false</IsLoading>");
                         }
 
-                        if (folcompStr != path2foldercontet)
+                        if (folcompStr != folderInfoContent)
                         {
                             folderComp = true;
                         }
@@ -761,8 +761,8 @@ namespace ZENSAVEL
 
                         if (System.IO.File.Exists(xmlPath) == true)
                         {
-                            string happyhappyjoy = "FolderInfo.XML";
-                            System.IO.File.Copy(Path.Combine(bukenPath, happyhappyjoy), Path.Combine(path2, happyhappyjoy));
+                            string folderInfoFileName = "FolderInfo.XML";
+                            System.IO.File.Copy(Path.Combine(bukenPath, folderInfoFileName), Path.Combine(path2, folderInfoFileName));
                         }
 
                         if (0 < fdrFlieInfoDiff.Count())
