@@ -81,9 +81,7 @@ namespace ZENSAVEL
                                                                                 buiShukeiHyoYoko.DBConnection.Password,
                                                                                 buiShukeiHyoYoko.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     dbAccess.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, buiShukeiHyoYoko.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     dbAccess.SetParam("SHIAGE_LIST_OUTPUT_JUN", SqlDbType.Int, buiShukeiHyoYoko.ShiageListOutJun);
                     // The single PrintInf is wrapped in a one-row list so it can be passed as a
@@ -173,9 +171,7 @@ namespace ZENSAVEL
                                                                                 YokoHikaku.DBConnection.Password,
                                                                                 YokoHikaku.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     dbAccess.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, YokoHikaku.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】 ↑↑
 
                     dbAccess.SetParam("SHIAGE_LIST_OUTPUT_JUN", SqlDbType.Int, YokoHikaku.ShiageListOutJun);
                     dbAccess.SetParam("UdtPrintInf", SqlDbType.Structured, new List<UdtPrintInf>() { YokoHikaku.PrintInf }.List2DataTable());
@@ -217,9 +213,7 @@ namespace ZENSAVEL
                                                                                 buiShukeiHyoTate.DBConnection.Password,
                                                                                 buiShukeiHyoTate.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, buiShukeiHyoTate.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     instance.SetParam("SURYO_KUHAKU_UMU_FLG", SqlDbType.Bit, buiShukeiHyoTate.SuryoKuhakuGyoFlg);
                     instance.SetParam("UdtBuiShiage", SqlDbType.Structured, buiShukeiHyoTate.BuiShiageInf.List2DataTable());
@@ -612,9 +606,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.DBConnection.Password,
                                                                                 typeBetsuFlgInf.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtShiageHikakuPrintInf>();
 
@@ -791,9 +783,7 @@ namespace ZENSAVEL
                     // KINO_NO 5 is passed to the procedure as given. GetTateguMawariKikakuList
                     // sends 7 to the same procedure.
                     instance.SetParam("KINO_NO", SqlDbType.Int, 5);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguHontaiPrintInf>();
 
@@ -837,9 +827,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.BukenName))
                 {
                     instance.SetParam("KINO_NO", SqlDbType.Int, 5);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguMawariPrintInf>();
 
@@ -884,9 +872,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.BukenName))
                 {
                     instance.SetParam("KINO_NO", SqlDbType.Int, 5);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguHontaiKikakuInf>();
 
@@ -931,9 +917,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.BukenName))
                 {
                     instance.SetParam("KINO_NO", SqlDbType.Int, 5);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguMawariKikakuInf>();
 
@@ -976,9 +960,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.DBConnection.Password,
                                                                                 typeBetsuFlgInf.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguHontaiShukeiInf>();
 
@@ -1021,9 +1003,7 @@ namespace ZENSAVEL
                                                                                 typeBetsuFlgInf.DBConnection.Password,
                                                                                 typeBetsuFlgInf.BukenName))
                 {
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↓↓
                     instance.SetParam("TYPE_BETSU_FLG", SqlDbType.Bit, typeBetsuFlgInf.TypeBetsuFlg);
-                    //Add 2013-01-15 物件別集計表・建具別集計参照【K-FN_バグ管理台帳_No.50】  ↑↑
 
                     results = instance.ExecProcedure<UdtTateguHontaiInf>();
 
