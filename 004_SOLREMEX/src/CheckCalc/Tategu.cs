@@ -187,7 +187,7 @@ namespace SOLREMEX.CheckCalc
 
                 // 寸法円：幅
                 var checkTategukeijotype = CheckTateguSunpoHaba(item.HontaiInfo.TATEGU_KEIJO_TYPE_CD, item.HontaiInfo.HABA);
-                if (checkTategukeijotype == 1)
+                if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.INPUT_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10011.ToString()));
                     sunpo = true;
@@ -195,12 +195,12 @@ namespace SOLREMEX.CheckCalc
 
                 // 寸法円：高さ
                 checkTategukeijotype = CheckTateguSunpoTakasa(item.HontaiInfo.TATEGU_KEIJO_TYPE_CD, item.HontaiInfo.TAKASA);
-                if (checkTategukeijotype == 1)
+                if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.INPUT_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10012.ToString()));
                     sunpo = true;
                 }
-                else if (checkTategukeijotype == 2)
+                else if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.KEIJO_ERROR_2)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10013.ToString()));
                     sunpo = true;
@@ -208,34 +208,34 @@ namespace SOLREMEX.CheckCalc
 
                 // 増減寸法：幅
                 checkTategukeijotype = CheckTateguSunpoZougenHaba(item.HontaiInfo.TATEGU_KEIJO_TYPE_CD, item.HontaiInfo.ZOGEN_HABA);
-                if (checkTategukeijotype == 1)
+                if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.INPUT_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10014.ToString()));
                     sunpo = true;
                 }
-                else if (checkTategukeijotype == 2)
+                else if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.KEIJO_ERROR_2)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10015.ToString()));
                     sunpo = true;
                 }
-                else if (checkTategukeijotype == 3)
+                else if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.KEIJO_ERROR_3)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10016.ToString()));
                     sunpo = true;
                 }
                 // 増減寸法：高さ
                 checkTategukeijotype = CheckTateguSunpoZougenTakasa(item.HontaiInfo.TATEGU_KEIJO_TYPE_CD, item.HontaiInfo.ZOGEN_TAKASA);
-                if (checkTategukeijotype == 1)
+                if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.INPUT_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10017.ToString()));
                     sunpo = true;
                 }
-                else if (checkTategukeijotype == 2)
+                else if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.KEIJO_ERROR_2)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10018.ToString()));
                     sunpo = true;
                 }
-                else if (checkTategukeijotype == 3)
+                else if (checkTategukeijotype == (int)TATEGU_CO_CHECKER_CHECK_RESULT.KEIJO_ERROR_3)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10019.ToString()));
                     sunpo = true;
@@ -253,12 +253,12 @@ namespace SOLREMEX.CheckCalc
                 // flag gathered above. When a dimension error has already been reported,
                 // CalcTateguHontai returns ERROR (3). Only 1 and 2 add an error below, so a bad
                 // size yields only its dimension error and no extra formula error.
-                var hontaicalcResult = CalcTateguHontai(tateguHontI, 1, shosuKbn, sunpo);
-                if (hontaicalcResult == 1)
+                var hontaicalcResult = CalcTateguHontai(tateguHontI, (int)TATEGU_CALC_CHECK_TYPE.CHECK, shosuKbn, sunpo);
+                if (hontaicalcResult == (int)TATEGU_HONTAI_CALC_RESULT.EIJI_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10022.ToString()));
                 }
-                else if (hontaicalcResult == 2)
+                else if (hontaicalcResult == (int)TATEGU_HONTAI_CALC_RESULT.CALC_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10023.ToString()));
                 }
@@ -506,7 +506,7 @@ namespace SOLREMEX.CheckCalc
                 // In CHECK mode a known dimension error stops the whole call with ERROR. The size
                 // expression is never built from dimensions that are missing or do not fit the
                 // shape.
-                if (checkShubetu == 1 && sunpoFlg == true)
+                if (checkShubetu == (int)TATEGU_CALC_CHECK_TYPE.CHECK && sunpoFlg == true)
                 {
                     return (int)TATEGU_HONTAI_CALC_RESULT.ERROR;
                 }
@@ -515,27 +515,27 @@ namespace SOLREMEX.CheckCalc
                     // On screen (GAMEN, 0) the dimensions are checked again here, because screen
                     // callers pass no dimension flag. On failure the row is marked failed and the
                     // first failing row ends the call, so any later rows are not calculated.
-                    if (checkShubetu == 0)
+                    if (checkShubetu == (int)TATEGU_CALC_CHECK_TYPE.GAMEN)
                     {
-                        if (CheckTateguSunpoHaba(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.HABA) != 0)
+                        if (CheckTateguSunpoHaba(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.HABA) != CommonConst.SUCCESS_0)
                         {
                             hontai.CalcResult = false;
                             hontai.HYOJI_KEISAN_SHIKI = string.Empty;
                             return (int)TATEGU_HONTAI_CALC_RESULT.ERROR;
                         }
-                        if (CheckTateguSunpoTakasa(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.TAKASA) != 0)
+                        if (CheckTateguSunpoTakasa(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.TAKASA) != CommonConst.SUCCESS_0)
                         {
                             hontai.CalcResult = false;
                             hontai.HYOJI_KEISAN_SHIKI = string.Empty;
                             return (int)TATEGU_HONTAI_CALC_RESULT.ERROR;
                         }
-                        if (CheckTateguSunpoZougenHaba(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.ZOGEN_HABA) != 0)
+                        if (CheckTateguSunpoZougenHaba(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.ZOGEN_HABA) != CommonConst.SUCCESS_0)
                         {
                             hontai.CalcResult = false;
                             hontai.HYOJI_KEISAN_SHIKI = string.Empty;
                             return (int)TATEGU_HONTAI_CALC_RESULT.ERROR;
                         }
-                        if (CheckTateguSunpoZougenTakasa(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.ZOGEN_TAKASA) != 0)
+                        if (CheckTateguSunpoZougenTakasa(hontai.HontaiInfo.TATEGU_KEIJO_TYPE_CD, hontai.HontaiInfo.ZOGEN_TAKASA) != CommonConst.SUCCESS_0)
                         {
                             hontai.CalcResult = false;
                             hontai.HYOJI_KEISAN_SHIKI = string.Empty;
@@ -592,7 +592,7 @@ namespace SOLREMEX.CheckCalc
         /// <param name="shosuKbn">立具寸法小数点以下処理区分</param>
         public static void CalcTateguHontai(IEnumerable<VmTateguHontaiMergeInf> tateguHontai, int shosuKbn)
         {
-            CalcTateguHontai(tateguHontai, 0, shosuKbn, false);
+            CalcTateguHontai(tateguHontai, (int)TATEGU_CALC_CHECK_TYPE.GAMEN, shosuKbn, false);
         }
 
         /// <summary>
