@@ -248,12 +248,11 @@ namespace SOLREMEX.CheckCalc
                 }
 
                 // 面積計算　個数計算
-                var tateguHontI = new List<VmTateguHontaiMergeInf> { item };
                 // The row is checked as a one-element list in CHECK mode (1), with the dimension
                 // flag gathered above. When a dimension error has already been reported,
                 // CalcTateguHontai returns ERROR (3). Only 1 and 2 add an error below, so a bad
                 // size yields only its dimension error and no extra formula error.
-                var hontaicalcResult = CalcTateguHontai(tateguHontI, (int)TATEGU_CALC_CHECK_TYPE.CHECK, shosuKbn, sunpo);
+                var hontaicalcResult = CalcTateguHontai(new List<VmTateguHontaiMergeInf> { item }, (int)TATEGU_CALC_CHECK_TYPE.CHECK, shosuKbn, sunpo);
                 if (hontaicalcResult == (int)TATEGU_HONTAI_CALC_RESULT.EIJI_ERROR)
                 {
                     errorList.Add(createProofError(item, L010_ERROR_CD.C10022.ToString()));

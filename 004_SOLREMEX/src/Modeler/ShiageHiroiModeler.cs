@@ -624,8 +624,7 @@ namespace SOLREMEX.Modeler
                 temp.Add(buiShiage);
             }
 
-            var ret = temp;
-            return ret;
+            return temp;
         }
 
         public static Dictionary<int, UdtBuiShiage> getBuShiage(IEnumerable<VmShiageHiroiInf> list)
