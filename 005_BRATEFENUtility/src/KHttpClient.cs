@@ -396,8 +396,8 @@ namespace BRATEFEN.Utility
 
 		private void checkOneTimePassError(HttpResponseMessage response)
 		{
-			bool serviceNotFound = response.Headers.Any(x => x.Key == "x-status");
-			if (!serviceNotFound)
+			bool hasStatusHeader = response.Headers.Any(x => x.Key == "x-status");
+			if (!hasStatusHeader)
 			{
 				response.EnsureSuccessStatusCode();
 			}
@@ -409,7 +409,7 @@ namespace BRATEFEN.Utility
 			// A one-time token rejected by the server means the same user logged in elsewhere;
 			// this exception carries its own Source so the caller can tell a forced disconnect
 			// from an ordinary HTTP error.
-			if (serviceNotFound && cloudGuidError)
+			if (hasStatusHeader && cloudGuidError)
 			{
 				throw new Exception("同一ユーザーでログインされたため、接続が切れました。\n再起動してください。") { Source = "ﾜﾝﾀｲﾑﾊﾟｽﾜｰﾄﾞ認証" };
 			}
