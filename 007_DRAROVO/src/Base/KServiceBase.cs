@@ -101,13 +101,8 @@ namespace DRAROVO.Base
         /// </summary>
         protected DataBaseAccess getDataBaseAccess(string procedureName, string cs)
         {
-            DataBaseAccess dbAccess = null;
-
-            string connectString = cs;
-
             // 初期化処理
-            dbAccess = new DataBaseAccess(connectString, procedureName);
-            return dbAccess;
+            return new DataBaseAccess(cs, procedureName);
         }
     }
 }
