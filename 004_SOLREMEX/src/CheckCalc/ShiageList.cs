@@ -103,7 +103,7 @@ namespace SOLREMEX.CheckCalc
 				var shitajiLineNo = dojiBuiKbnLineNo;                   // 仕上リスト同一部位の下地行数
 				// checkKbn 0 is passed here, and the error codes come from the HANDYPOINT or
 				// SHIMICHECK branches only when their values match it.
-				var checkKbn = 0;                                       // 表示モード
+				var checkKbn = (int)L010_SHIMI_CHECK_KBN.HANDYPOINT;     // 表示モード
 				var shuShiageFlg = isInputShiageList;                   // 主仕上フラグ
 				// Null only if no main row has been seen, which cannot happen after the first row
 				// is forced to main.
