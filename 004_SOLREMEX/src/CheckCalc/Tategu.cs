@@ -1,4 +1,5 @@
 using ZENRARIA.Utility;
+using SOLREMEX.Constant;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -1436,7 +1437,7 @@ namespace SOLREMEX.CheckCalc
             var queryShiageKubun = new Func<VmTateguHontaiMergeInf, int?>(item =>
             {
                 // 内外の値を見て判断
-                if (item.HontaiInfo.NAIGAI_KBN == 1)
+                if (item.HontaiInfo.NAIGAI_KBN == (int)FnCommonConstant.NAIGAI_KBN.GAIBU)
                 {
                     return mstComOption.COM_GAIBU_SHIAGE_SHUKEI_KBN != 2
                         ? item.HontaiInfo.SHIAGE_KBN ??  mstComOption.COM_SHIAGE_DEF_GAIBU
