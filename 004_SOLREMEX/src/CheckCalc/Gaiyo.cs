@@ -365,8 +365,8 @@ namespace SOLREMEX.CheckCalc
 			// 穴埋めチェック
 			Action<NUM_OF_SHUKEI_CD, L010_ERROR_CD, bool> eIsBlanksCheck = (numOfTarget, errCode, useFillInf) =>
 			{
-				var collectionn = eSelectCollection(numOfTarget);
-				var shukei = collectionn.GroupBy((group) =>
+				var collection = eSelectCollection(numOfTarget);
+				var shukei = collection.GroupBy((group) =>
 				{
 					Tuple<int?, int?, int?, int?, int?> t = null;
 					switch (numOfTarget)
