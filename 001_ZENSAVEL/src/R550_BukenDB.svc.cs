@@ -295,7 +295,7 @@ namespace ZENSAVEL
                     dbAccWriteV8To9BukenCheck.SetParam("BUKEN_DB_V8", SqlDbType.VarChar, buken_V8);
                     IEnumerable<UdtInportV8BukenCheck> udtInportV8BukenCheck = dbAccWriteV8To9BukenCheck.ExecProcedure<UdtInportV8BukenCheck>();
                     UdtInportV8BukenCheck destV8BukenCheck = udtInportV8BukenCheck.FirstOrDefault();
-                    if (dbAccWriteV8To9BukenCheck.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS || destV8BukenCheck != null)
+                    if (dbAccWriteV8To9BukenCheck.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && destV8BukenCheck != null)
                     {
                         bool bMotoUsed = false;
                         bool bTateguXNotUse = false;
@@ -751,7 +751,7 @@ namespace ZENSAVEL
                         dbAccWriteV8To9BukenCheck.SetParam("BUKEN_DB_V8", SqlDbType.VarChar, buken_V8);
                         IEnumerable<UdtInportV8BukenCheck> udtInportV8BukenCheck = dbAccWriteV8To9BukenCheck.ExecProcedure<UdtInportV8BukenCheck>();
                         UdtInportV8BukenCheck destV8BukenCheck = udtInportV8BukenCheck.FirstOrDefault();
-                        if (dbAccWriteV8To9BukenCheck.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS || destV8BukenCheck != null)
+                        if (dbAccWriteV8To9BukenCheck.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && destV8BukenCheck != null)
                         {
                             bool bMotoUsed = false;
                             bool bTateguXNotUse = false;
