@@ -139,15 +139,7 @@ namespace ZENSAVEL
 			string databaseName
 				= ZENSAVEL.Properties.Settings.Default.DB_PREFIX+ZENSAVEL.Properties.Settings.Default.DB_KIHON;
 			// データベース接続用文字列
-			SqlConnectionStringBuilder connectionBuilder = new SqlConnectionStringBuilder(string.Format(
-				ZENSAVEL.Properties.Settings.Default.CONNECTION_STRING,
-				query.DBConnection.InstanceName,
-				databaseName,
-				string.Empty,
-				string.Empty));
-			connectionBuilder.UserID = query.DBConnection.UserName ?? string.Empty;
-			connectionBuilder.Password = query.DBConnection.Password ?? string.Empty;
-			string connectionString = connectionBuilder.ConnectionString;
+			string connectionString = ZENSAVEL.Utility.DBOperationUtility.GetConnectionString(query.DBConnection, databaseName);
 			
 			// データベースに接続して接続できているか確認
 			using (SqlConnection sqlConnect = new SqlConnection()) {

@@ -1400,17 +1400,8 @@ namespace ZENSAVEL
 
                 var di = Directory.CreateDirectory(targetFolder);
 
-                string ifcSetting = ws.DBConnection.InstanceName;
                 string ifcDbMei = Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM;
-                string ifcSqlKa = ws.DBConnection.UserName;
-                string ifcSqlPs = ws.DBConnection.Password;
-                string conStr = new SqlConnectionStringBuilder(string.Format(
-                                Settings.Default.CONNECTION_STRING,
-                                ifcSetting,
-                                ifcDbMei,
-                                string.Empty,
-                                string.Empty
-                                )) { UserID = ifcSqlKa ?? string.Empty, Password = ifcSqlPs ?? string.Empty }.ConnectionString;
+                string conStr = DBOperationUtility.GetConnectionString(ws.DBConnection, ifcDbMei);
 
                 using (var conn = new SqlConnection(conStr))
                 {
@@ -1730,16 +1721,8 @@ namespace ZENSAVEL
                 var fileList = selectTableNameList.Select(x => x.MOJI).ToList();
 
                 // 接続文字列を作成
-                string instanceName = ws.DBConnection.InstanceName;
                 string dbName = Settings.Default.DB_PREFIX + ws.TaishoBukenInf.BUKEN_NM;
-                string userID = ws.DBConnection.UserName;
-                string passWord = ws.DBConnection.Password;
-                string conStr = new SqlConnectionStringBuilder(string.Format(
-                    Settings.Default.CONNECTION_STRING,
-                    instanceName,
-                    dbName,
-                    string.Empty,
-                    string.Empty)) { UserID = userID ?? string.Empty, Password = passWord ?? string.Empty }.ConnectionString;
+                string conStr = DBOperationUtility.GetConnectionString(ws.DBConnection, dbName);
 
                 string tmpLogDir = Path.Combine(extraPath, startTime.ToString("yyyyMMddHHmmss") + ws.TaishoBukenInf.BUKEN_NM + "_LOG");
 

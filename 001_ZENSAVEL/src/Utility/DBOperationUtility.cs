@@ -54,7 +54,7 @@ namespace ZENSAVEL.Utility
 
             try
             {
-                using (SqlConnection connection = new SqlConnection(getConnectionString(con, "master")))
+                using (SqlConnection connection = new SqlConnection(GetConnectionString(con, "master")))
                 using (SqlCommand command = new SqlCommand("sp_attach_db", connection))
                 {
                     command.CommandType = CommandType.StoredProcedure;
@@ -128,7 +128,7 @@ namespace ZENSAVEL.Utility
 
             try
             {
-                using (SqlConnection connection = new SqlConnection(getConnectionString(con, "master")))
+                using (SqlConnection connection = new SqlConnection(GetConnectionString(con, "master")))
                 using (SqlCommand command = new SqlCommand("sp_detach_db", connection))
                 {
                     command.CommandType = CommandType.StoredProcedure;
@@ -154,7 +154,7 @@ namespace ZENSAVEL.Utility
         /// <summary>
         /// インスタンスのDBへの接続文字列
         /// </summary>
-        private static string getConnectionString(DObjDBConnectionInfo con, string dbName)
+        public static string GetConnectionString(DObjDBConnectionInfo con, string dbName)
         {
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(string.Format(Settings.Default.CONNECTION_STRING, con.InstanceName, dbName, string.Empty, string.Empty));
             builder.UserID = con.UserName ?? string.Empty;
@@ -388,8 +388,8 @@ namespace ZENSAVEL.Utility
         {
             try
             {
-                using (SqlConnection source = new SqlConnection(getConnectionString(ws.V8DBConnectionInfo, Settings.Default.DB_PREFIX_V8 + ws.DbName)))
-                using (SqlConnection dest = new SqlConnection(getConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
+                using (SqlConnection source = new SqlConnection(GetConnectionString(ws.V8DBConnectionInfo, Settings.Default.DB_PREFIX_V8 + ws.DbName)))
+                using (SqlConnection dest = new SqlConnection(GetConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
                 {
                     source.Open();
                     dest.Open();
@@ -442,7 +442,7 @@ namespace ZENSAVEL.Utility
             try
             {
                 string folder = SystemFolder.GetSystemFolder(type, ws.V9DBConnectionInfo.InstanceName);
-                using (SqlConnection dest = new SqlConnection(getConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
+                using (SqlConnection dest = new SqlConnection(GetConnectionString(ws.V9DBConnectionInfo, ws.EmptyDBName)))
                 {
                     dest.Open();
                     foreach (string tableName in ws.SelectTableName)
