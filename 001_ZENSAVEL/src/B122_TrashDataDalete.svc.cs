@@ -4,7 +4,6 @@ using ZENSAVEL.Base;
 using ZENSAVEL_LIB.Constant.Procedure;
 using DRAROVO.Constant;
 using DRAROVO.DataBase;
-using System;
 using System.ComponentModel;
 using System.IO;
 using System.ServiceModel;
@@ -33,8 +32,8 @@ namespace ZENSAVEL
                         TrashPath = SystemFolder.GetSystemFolder(fc.FnCommonConstant.FOLDER_TYPE.TRASH, DeleteTrashFiles.DBConnection.InstanceName);
 
                         // ゴミ箱ファイル名
-                        TrashFileName = Path.GetFullPath(Path.Combine(TrashPath, item));
-                        if (!TrashFileName.StartsWith(Path.GetFullPath(TrashPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                        TrashFileName = Path.Combine(TrashPath, item);
+                        if (!FileUtility.IsFileInFolder(TrashFileName, TrashPath))
                         {
                             throw new IOException("Invalid file name.");
                         }

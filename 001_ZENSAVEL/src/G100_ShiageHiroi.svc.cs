@@ -2511,7 +2511,7 @@ namespace ZENSAVEL
             long availableZipByte = Settings.Default.ASHUKU_DATA_MAX_BYTE;
 
             if (0 < ws.SplitCount &&
-                (!IsFileInFolder(ws.BukenFolderpath, strBukenPathF) ||
+                (!FileUtility.IsFileInFolder(ws.BukenFolderpath, strBukenPathF) ||
                  !string.Equals(Path.GetExtension(ws.BukenFolderpath), ".TMP", StringComparison.OrdinalIgnoreCase)))
             {
                 setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.FAILURE);
@@ -2687,26 +2687,5 @@ namespace ZENSAVEL
         }
 
         #endregion
-
-        /// <summary>ファイルパスが指定フォルダ直下にあるかどうか確認する
-        /// </summary>
-        private static bool IsFileInFolder(string filePath, string folderPath)
-        {
-            try
-            {
-                if (string.IsNullOrEmpty(filePath) || string.IsNullOrEmpty(folderPath))
-                {
-                    return false;
-                }
-
-                string dir = Path.GetDirectoryName(Path.GetFullPath(filePath));
-                string root = Path.GetFullPath(folderPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
-                return string.Equals(dir, root, StringComparison.OrdinalIgnoreCase);
-            }
-            catch
-            {
-                return false;
-            }
-        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 
 namespace ZENSAVEL.Utility
@@ -17,6 +18,31 @@ namespace ZENSAVEL.Utility
         public static byte[] EncryptFile(FileInfo fileInfo, int bufferSize)
         {
             return File.ReadAllBytes(fileInfo.FullName);
+        }
+
+        /// <summary>
+        /// ファイルパスが指定フォルダ直下にあるかどうか確認する
+        /// </summary>
+        /// <param name="filePath">確認するファイルパス</param>
+        /// <param name="folderPath">フォルダパス</param>
+        /// <returns>フォルダ直下にあれば true</returns>
+        public static bool IsFileInFolder(string filePath, string folderPath)
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(filePath) || string.IsNullOrEmpty(folderPath))
+                {
+                    return false;
+                }
+
+                string dir = Path.GetDirectoryName(Path.GetFullPath(filePath));
+                string root = Path.GetFullPath(folderPath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                return string.Equals(dir, root, StringComparison.OrdinalIgnoreCase);
+            }
+            catch
+            {
+                return false;
+            }
         }
     }
 }
