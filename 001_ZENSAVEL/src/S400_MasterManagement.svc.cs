@@ -569,6 +569,13 @@ namespace ZENSAVEL
                     if (!string.IsNullOrEmpty(newMasterFileImportInf.DeleteFolderPath))
                     {
                         System.IO.DirectoryInfo targetFolder = new System.IO.DirectoryInfo(newMasterFileImportInf.DeleteFolderPath);
+                        // 削除できるのは図面フォルダ（FNSHOT・RSS・RSS2）直下のフォルダだけ
+                        string targetPath = targetFolder.FullName.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                        if (!new[] { FnCommonConstant.FOLDER_TYPE.FNSHOT, FnCommonConstant.FOLDER_TYPE.RSS, FnCommonConstant.FOLDER_TYPE.RSS2 }
+                            .Any(x => FileUtility.IsFileInFolder(targetPath, SystemFolder.GetSystemFolder(x, newMasterFileImportInf.DBConnection.InstanceName))))
+                        {
+                            throw new ArgumentException();
+                        }
                         targetFolder.Delete(true);
                     }
 
