@@ -579,7 +579,7 @@ namespace ZENSAVEL
                         targetFolder.Delete(true);
                     }
 
-                    var outStream = new FileStream(_temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
+                    var outStream = new FileStream(GetPathInFolder(_temporaryFolder, _temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType)
                         , FileMode.Create, FileAccess.Write);
                     outStream.Write(newMasterFileImportInf.FileInfo, 0, newMasterFileImportInf.FileInfo.Length);
                     outStream.Close();
@@ -587,7 +587,7 @@ namespace ZENSAVEL
                 }
                 else
                 {
-                    var outStream = new FileStream(_temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType
+                    var outStream = new FileStream(GetPathInFolder(_temporaryFolder, _temporaryFolder + Path.DirectorySeparatorChar + newMasterFileImportInf.MasterName + newMasterFileImportInf.FileType)
                         , FileMode.Append, FileAccess.Write);
                     outStream.Write(newMasterFileImportInf.FileInfo, 0, newMasterFileImportInf.FileInfo.Length);
                     outStream.Close();
@@ -728,7 +728,7 @@ namespace ZENSAVEL
                     // 図面管理 : 収集
                     case 9:
                         // 圧縮先のパスを取得する
-                        wkMasterPath = Path.Combine(this.temFileFolder, request.MasterName);
+                        wkMasterPath = GetPathInFolder(this.temFileFolder, Path.Combine(this.temFileFolder, request.MasterName));
 
                         // 圧縮元のフォルダ情報を取得する
                         folder = new DirectoryInfo(Path.Combine(sysFileFolder, Path.GetFileNameWithoutExtension(request.MasterName)));
@@ -745,7 +745,7 @@ namespace ZENSAVEL
                         // 変更後のフォルダを作成
                         Directory.CreateDirectory(wkMasterPath);
 
-                        sourcePath = Path.Combine(this.temFileFolder, request.MasterName);
+                        sourcePath = GetPathInFolder(this.temFileFolder, Path.Combine(this.temFileFolder, request.MasterName));
                         arrParam = DBOperationUtility.Decompression(sourcePath, wkMasterPath, 1, false);
                         if (arrParam == null)
                         {
@@ -768,7 +768,7 @@ namespace ZENSAVEL
                             wkMasterPath = Path.Combine(this.sysFileFolder, Path.GetFileNameWithoutExtension(request.DockingName));
 
                             // temporaryフォルダのパスを取得する
-                            sourcePath = Path.Combine(this.temFileFolder, request.MasterName);
+                            sourcePath = GetPathInFolder(this.temFileFolder, Path.Combine(this.temFileFolder, request.MasterName));
 
                             // ドッキングにコピー処理（処理PMの解凍フォルダと一緒の形）
                             returnRs = this.DockingFileProcess(wkMasterPath, sourcePath);
@@ -781,7 +781,7 @@ namespace ZENSAVEL
                             // 変更後のフォルダを作成
                             Directory.CreateDirectory(wkMasterPath);
 
-                            sourcePath = Path.Combine(this.temFileFolder, request.MasterName);
+                            sourcePath = GetPathInFolder(this.temFileFolder, Path.Combine(this.temFileFolder, request.MasterName));
                             arrParam = DBOperationUtility.Decompression(sourcePath, wkMasterPath, 1, false);
                             if (arrParam == null)
                             {
