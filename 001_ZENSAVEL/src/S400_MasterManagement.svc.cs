@@ -1099,7 +1099,7 @@ namespace ZENSAVEL
 
             // 解凍対象のドッキングフォルダのXMLをロード
             var target = this.LoadXML<DrawFolderManager>(dockingPath, "FolderInfo.XML", returnResult);
-            if (target.DrawFileInfoAry.Count != 0)
+            if (target != null && target.DrawFileInfoAry.Count != 0)
             {
                 this.WriteXML<DrawFolderManager>(target, Path.Combine(dockingPath, "FolderInfo.XML"));
             }

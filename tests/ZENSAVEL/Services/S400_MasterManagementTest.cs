@@ -59,5 +59,33 @@ namespace ZENSAVEL.Tests.Services
             File.WriteAllBytes(Path.Combine(source, "download"), download);
             Assert.Equal(new[] { "F90_" + newName + ".mdf", "F90_" + newName + ".ldf" }, DBOperationUtility.Decompression(Path.Combine(source, "download"), source, 0, true));
         }
+
+        /// <summary>
+        /// FolderInfo.XML の無いドッキングフォルダへの図データ展開（種別11・ドッキング有）は、図面ファイルを展開して成功する
+        /// </summary>
+        [Fact]
+        public void DockingExpandIntoFolderWithoutFolderInfoXmlSucceeds()
+        {
+            string name = "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string docking = Path.Combine(ProgramFixture.SystemFolder("SHOT"), name);
+            Directory.CreateDirectory(docking);
+            File.WriteAllText(Path.Combine(docking, "base.FDS"), "");
+            string source = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(source);
+            File.WriteAllText(Path.Combine(source, "base.FDS"), "");
+            File.WriteAllText(Path.Combine(source, "new.FDR"), "");
+            string archive = Path.Combine(source, "upload");
+            Assert.True(DBOperationUtility.Compression(null, Directory.GetFiles(source), archive, 2));
+
+            // 図面フォルダ（FNSHOT）のパスはインスタンス名が localhost のときローカルのまま
+            var connection = new { InstanceName = "localhost", UserName = "sa", Password = "pw", IsReferenceModeServer = false };
+            string status;
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/CopyMasterFile",
+                new { DBConnection = connection, MasterName = name, FileType = ".zip", SplitCount = 0, FileInfo = File.ReadAllBytes(archive) }, out status));
+            Assert.True(program.Call<bool>("S400_MasterManagement.svc/ExcMasterManagement",
+                new { DBConnection = connection, FuncType = 11, MasterName = name + ".zip", DockingName = name, DockingCheck = true, FolderType = 9 }, out status));
+            Assert.Equal("NORMAL_RESULT", status);
+            Assert.True(File.Exists(Path.Combine(docking, "new.FDR")));
+        }
     }
 }
