@@ -646,7 +646,7 @@ namespace ZENSAVEL
             }
             try
             {
-                File.Delete(path + Path.DirectorySeparatorChar + this.dbNamePrefix + masterName);
+                File.Delete(GetPathInFolder(path, path + Path.DirectorySeparatorChar + this.dbNamePrefix + masterName));
                 return true;
             }
             catch
