@@ -28,6 +28,21 @@ namespace ZENSAVEL.Tests.SOLREMEX
         }
 
         [Fact]
+        public void OnlyARowWhoseCodeLacksThePrefixGetsThePrintError()
+        {
+            var rows = new[] { ">1", "2" }.Select(x => new VmShiageHiroiInf
+            {
+                ShiageCode = x,
+                ShiageInfo = new UdtShiageListInf { BUI_CD_KBN = 10, SHIAGE_NM_JODAN = "塗装" },
+                MeisaiInfo = new UdtShiageHiroiInf(),
+            }).ToList();
+
+            var errors = ShiageHiroi.CheckShiageHiroiMesai((int)L010_NAIGAI_KBN.GAI, rows, new UdtShiageHeyaInf { HEYA_NO = 1 }, null);
+
+            Assert.Equal(new int?[] { 2 }, errors.Where(x => x.ERROR_CD == L010_ERROR_CD.D90070.ToString()).Select(x => x.GYO_NO));
+        }
+
+        [Fact]
         public void ExteriorRoomsWhoseFloorRangesClashOnAFloorNoRowStartsOnAreDuplicates()
         {
             // 外部・階別：同じ部屋番号で 1〜3 階と 2〜4 階（3 階はどの行の開始階でもない）

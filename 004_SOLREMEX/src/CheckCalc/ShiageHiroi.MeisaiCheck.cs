@@ -234,7 +234,7 @@ namespace SOLREMEX.CheckCalc
 
             for (int i = 0; i < alivedMaxMeisaiRow; i++)
             {
-                if (meisaiViewList.Any(x => !CheckCommon.NNToString(x.ShiageCode).StartsWith(">")))
+                if (!CheckCommon.NNToString(shiageHiroiList[i].ShiageCode).StartsWith(">"))
                 {
 
                     //メッセージ
