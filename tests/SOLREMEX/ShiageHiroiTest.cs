@@ -70,5 +70,19 @@ namespace ZENSAVEL.Tests.SOLREMEX
             Assert.Equal(0, result);
             Assert.DoesNotContain(L010_CAL_ERROR.MEMORY_SHIKI_CIRCULATION_ERROR_M, errors);
         }
+
+        [Fact]
+        public void AnUnresolvedFixtureFromTheRoomScreenDoesNotHideAnEarlierFailure()
+        {
+            // X は登録のないメモリ式記号（失敗）、Ab は建具記号として解決しない（部屋画面からは 0 扱い）
+            string result = null, suchi = null, kigoSun = null, shikiKigoSuchi = null, minus = null;
+            var errors = new List<L010_CAL_ERROR>();
+
+            int ret = ShiageHiroi.ReplaceShiki("X+Ab", ref result, ref suchi, ref kigoSun, ref shikiKigoSuchi, ref minus, 1, errors, new UdtShiageHeyaInf(), null, 0, null, 0, 0, 0, null,
+                shotZahyoInf: new UdtShotZahyoInf[0], memoryBuken: new UdtMemoryBukenInf[0], callKbn: ShiageHiroi.CALL_KBN.FROM_HEYA);
+
+            Assert.Equal(1, ret);
+            Assert.Contains(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR, errors);
+        }
     }
 }

@@ -522,9 +522,8 @@ namespace SOLREMEX.CheckCalc
                                 else
                                 {
                                     // For calls from the room screen, an unresolved fixture symbol
-                                    // becomes 0.00 instead of an error. ret is set back to 0 here,
-                                    // so the return value no longer shows failures from earlier
-                                    // tokens, although their entries stay in errorSrt.
+                                    // becomes 0.00 instead of an error. ret is left as it is, so
+                                    // failures from earlier tokens still show in the return value.
                                     if (callKbn == CALL_KBN.FROM_HEYA)
                                     {
                                         // 呼出区分によっては0として扱う
@@ -533,7 +532,6 @@ namespace SOLREMEX.CheckCalc
                                         shikiSuchiWork[i] = "0.00";
                                         shikiMinusWork[i] = "0.00";
                                         workShiki[i] = "0.00";
-                                        ret = 0;
                                     }
                                     else
                                     {
