@@ -82,6 +82,23 @@ namespace ZENSAVEL.Tests.SOLREMEX
             Assert.Equal(new[] { "D A3", "I A3" }, data.KikakuData.Select(k => k.UPDATE_CD + " " + k.KIKAKU_NM_JODAN));
         }
 
+        /// <summary>
+        /// 先頭の部位を空にすると、その部位の削除になる
+        /// </summary>
+        [Fact]
+        public void ABlankFirstPartBecomesADelete()
+        {
+            var key = new UdtTateguHontaiKeyInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 1 };
+            var mawari = new[] { Mawari(1, 1), Mawari(2, 2, kamoku: 5) };
+            var kikaku = new[] { Kikaku(1, 1, "A1"), Kikaku(2, 1, "B1") };
+            var rows = TateguHiroiModeler.MakeMawariMerge(key, mawari, kikaku);
+
+            var data = TateguHiroiModeler.MawariMergeToWriteData(rows, new UdtTateguHontaiInf { TYPE_BETSU_FLG = false, TATEGU_HONTAI_NO = 1 },
+                new WsQueryTateguMawariResult { MawariList = mawari, MawariKikakuList = kikaku }, true);
+
+            Assert.Contains("D 1", data.MawariData.Select(m => m.UPDATE_CD + " " + m.TATEGU_MAWARI_EDA_NO));
+        }
+
         [Fact]
         public void AdjustShukeiAndOrderNoFillsTheTotalCodeOnlyForTheBodysSubjectAndNumbersAfterTheBody()
         {

@@ -128,15 +128,15 @@ namespace SOLREMEX.Modeler
                 // Spec lines take the branch number of the last non-blank surround row above them.
                 // If that parent has not been saved yet, KARI_TATEGU_MAWARI_EDA_NO holds the
                 // parent's NARABI_JUN instead, so the pair can still be linked when both are
-                // inserted.
-                item.KikakuInfo.TATEGU_MAWARI_EDA_NO = prevData.TATEGU_MAWARI_EDA_NO;
-                if (prevData.TATEGU_MAWARI_EDA_NO != null)
+                // inserted. Spec lines above the first non-blank row have no parent and get neither.
+                item.KikakuInfo.TATEGU_MAWARI_EDA_NO = prevData?.TATEGU_MAWARI_EDA_NO;
+                if (prevData?.TATEGU_MAWARI_EDA_NO != null)
                 {
                     item.KikakuInfo.KARI_TATEGU_MAWARI_EDA_NO = null;
                 }
                 else
                 {
-                    item.KikakuInfo.KARI_TATEGU_MAWARI_EDA_NO = prevData.NARABI_JUN;
+                    item.KikakuInfo.KARI_TATEGU_MAWARI_EDA_NO = prevData?.NARABI_JUN;
                 }
                 kikakuNarabiJun++;
                 if(item.KikakuInfo.UPDATE_CD == "Z")
