@@ -72,6 +72,19 @@ namespace ZENSAVEL.Tests.SOLREMEX
         }
 
         [Fact]
+        public void AMemoryRowWithASymbolButNoFormulaStillTakesItsLineNumber()
+        {
+            // G は式なし、H は括弧の数が合わない：どちらも誤りで、H は 2 行目
+            var rows = new ObservableCollection<VmMemoryBukenInf>(new[] { "G:", "H:(1" }
+                .Select(x => new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = x.Split(':')[0], KEISAN_SHIKI = x.Split(':')[1] } }));
+            var errorList = new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>();
+
+            ShiageHiroi.CalcMemoryShiki(rows, errorList, null, null, 1, null, null, null);
+
+            Assert.Equal(new[] { 1, 2 }, errorList.Select(x => x.Code));
+        }
+
+        [Fact]
         public void AnUnresolvedFixtureFromTheRoomScreenDoesNotHideAnEarlierFailure()
         {
             // X は登録のないメモリ式記号（失敗）、Ab は建具記号として解決しない（部屋画面からは 0 扱い）

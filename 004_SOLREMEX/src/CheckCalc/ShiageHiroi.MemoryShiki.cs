@@ -112,8 +112,8 @@ namespace SOLREMEX.CheckCalc
                     // A formula without a symbol is reported, but checking of the formula
                     // continues below.
                     errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
-                    // gyoNo advances only at the end of the loop body. Rows left by continue do
-                    // not consume a number.
+                    // gyoNo advances at the end of the loop body, or before continue on a row
+                    // with an error. Rows skipped without an error do not consume a number.
                     errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                 }
                 else
@@ -125,6 +125,7 @@ namespace SOLREMEX.CheckCalc
                         errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
                         errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                         fncResult = 1;
+                        gyoNo += 1;
                         continue;
                     }
                 }
@@ -135,6 +136,7 @@ namespace SOLREMEX.CheckCalc
                     errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
                     errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                     lineOne.ResultSumRow = false;
+                    gyoNo += 1;
                     continue;
                 }
                 //括弧チェック
@@ -144,6 +146,7 @@ namespace SOLREMEX.CheckCalc
                     errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
                     fncResult = 1;
                     lineOne.ResultSumRow = false;
+                    gyoNo += 1;
                     continue;
                 }
                 if (string.IsNullOrWhiteSpace(lineOne.MemoryBukenInf.KEISAN_SHIKI))
