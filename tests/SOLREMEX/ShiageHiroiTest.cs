@@ -85,6 +85,17 @@ namespace ZENSAVEL.Tests.SOLREMEX
         }
 
         [Fact]
+        public void AMemoryRowWithASymbolOfAnotherKindFailsTheCheck()
+        {
+            // A は室寸法の記号で、メモリ式の記号には使えない
+            var rows = new ObservableCollection<VmMemoryBukenInf> { new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = "A", KEISAN_SHIKI = "1" } } };
+            var errors = new List<L010_CAL_ERROR>();
+
+            Assert.Equal(1, ShiageHiroi.CalcMemoryShiki(rows, new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>(), null, null, 1, null, null, errors));
+            Assert.Contains(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M, errors);
+        }
+
+        [Fact]
         public void AnUnresolvedFixtureFromTheRoomScreenDoesNotHideAnEarlierFailure()
         {
             // X は登録のないメモリ式記号（失敗）、Ab は建具記号として解決しない（部屋画面からは 0 扱い）

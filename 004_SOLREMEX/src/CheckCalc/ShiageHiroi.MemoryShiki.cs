@@ -135,6 +135,7 @@ namespace SOLREMEX.CheckCalc
                 {
                     errorSrt.Add(L010_CAL_ERROR.MEMORY_SHIKI_KIGO_ERROR_M);
                     errorList.Add(new VmCodeNamePair<int, List<L010_CAL_ERROR>>() { Code = gyoNo, Name = errorSrt });
+                    fncResult = 1;
                     lineOne.ResultSumRow = false;
                     gyoNo += 1;
                     continue;
