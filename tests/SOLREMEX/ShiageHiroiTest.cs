@@ -96,6 +96,20 @@ namespace ZENSAVEL.Tests.SOLREMEX
         }
 
         [Fact]
+        public void AShotSymbolTakesOnlyItsOwnEdgeLength()
+        {
+            // ショット辺 ab はなく、aa だけがある
+            var rows = new ObservableCollection<VmMemoryBukenInf> { new VmMemoryBukenInf { MemoryBukenInf = new UdtMemoryBukenInf { MEMORY_SHIKI_KIGO = "G", KEISAN_SHIKI = "ab" } } };
+            var errors = new List<L010_CAL_ERROR>();
+
+            var result = ShiageHiroi.CalcMemoryShiki(rows, new List<VmCodeNamePair<int, List<L010_CAL_ERROR>>>(), null, null, 1,
+                new[] { new UdtShotZahyoInf { SHOT_HEN_KIGO = "aa", HEN_NAGASA = 3m } }, null, errors);
+
+            Assert.Equal(1, result);
+            Assert.Contains(L010_CAL_ERROR.SHOT_ERROR_M, errors);
+        }
+
+        [Fact]
         public void AnUnresolvedFixtureFromTheRoomScreenDoesNotHideAnEarlierFailure()
         {
             // X は登録のないメモリ式記号（失敗）、Ab は建具記号として解決しない（部屋画面からは 0 扱い）

@@ -297,7 +297,7 @@ namespace SOLREMEX.CheckCalc
                             if (CheckCommon.NotShotKigo(workShikiParent[iLine]) == true)
                             {
                                 //ショット番号があれば値に変換する
-                                var workFirst = shotZahyoInf.Where(x => x.HEN_NAGASA != null).Select(x => x.HEN_NAGASA).FirstOrDefault();
+                                var workFirst = shotZahyoInf.Where(x => x.SHOT_HEN_KIGO == workShikiParent[iLine] && x.HEN_NAGASA != null).Select(x => x.HEN_NAGASA).FirstOrDefault();
                                 if (workFirst != null)
                                 {
                                     workShikiParent[iLine] = workFirst.ToString();
