@@ -484,6 +484,14 @@ namespace ZENSAVEL
         {
             var ws = new WsCompressionBukenDBSplitInf();
 
+            // 物件DB圧縮（CompressionBukenDB）が Extraフォルダに置いた分割用ファイルだけを扱う
+            if (!FileUtility.IsFileInFolder(tempFilePath, SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.EXTRA, null)))
+            {
+                this.setStatus(ServiceStatusConstant.Z010_COMPRESSION_BUKEN_DB.ERROR);
+                ws.endFlg = true;
+                return this.returnResponse(ws);
+            }
+
             try
             {
                 GC.Collect();
