@@ -962,12 +962,12 @@ namespace ZENSAVEL
             {
                 this.logOutputException(ex, ws.DBConnection.InstanceName);
 
-                this.setStatus(ServiceStatusConstant.Z010_REPAIR_BUKEN.ERROR);
+                this.setStatus(ServiceStatusConstant.Z010_READ_COMPRESSION.ERROR);
                 this.returnResponse();
                 return;
             }
 
-            this.setStatus(ServiceStatusConstant.Z010_REPAIR_BUKEN.OK);
+            this.setStatus(ServiceStatusConstant.Z010_READ_COMPRESSION.OK);
             this.returnResponse();
         }
 
