@@ -46,9 +46,9 @@ namespace ZENSAVEL
                     // ストアドプロシージャを実行して戻り値を取得
                     dataBaseAccess.ExecProcedure();
 
-                    // Only DATA_NOT_FOUND is treated as failure; every other return value reports
-                    // SUCCEED.
-                    if (dataBaseAccess.ReturnValue == SqlServerConstant.RETURN_VALUE.DATA_NOT_FOUND)
+                    // Any return value other than SUCCESS (e.g. DATA_NOT_FOUND) is reported as
+                    // FAILURE.
+                    if (dataBaseAccess.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         setStatus(ServiceStatusConstant.Z010_GET_BUKEN_KANRI_INF.FAILURE);
                     }
