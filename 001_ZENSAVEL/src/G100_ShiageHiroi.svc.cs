@@ -2194,7 +2194,13 @@ namespace ZENSAVEL
             try
             {
                 // Shot今拘尊情報をXMLファイルに出力
-                // 出力パスの指定
+                // 出力パスの指定（社外SHOTフォルダの中に限る。\\ホスト\… の共有のパスはそのホストの社外SHOTフォルダ（GetSystemFolderFnShot と同じ））
+                string shotFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.FNSHOT, ws.strFile.StartsWith(@"\\") ? ws.strFile.Substring(2) : "localhost");
+                if (shotFolder == null || !Path.GetFullPath(ws.strFile).StartsWith(Path.GetFullPath(shotFolder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                {
+                    throw new IOException("Invalid file name.");
+                }
+
                 XmlSerializer uSerializer = new XmlSerializer(typeof(List<UdtShotKonkyoInf>));
 
                 StreamWriter sw = new StreamWriter(ws.strFile,
