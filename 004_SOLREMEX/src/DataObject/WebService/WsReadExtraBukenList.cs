@@ -13,8 +13,8 @@ namespace SOLREMEX.DataObject.WebService
         /// </summary>
         private string extraSystemNameField;
         /// <summary>
-        /// DataContractSerializer reads and writes the member below even though it is private,
-        /// because it carries DataMember.
+        /// The fetched list is sent under the member name UdtExtraBukenListInf, the same as its
+        /// record type's name.
         /// </summary>
         private IEnumerable<UdtExtraBukenListInf> extraBukenListField;
 
@@ -27,7 +27,8 @@ namespace SOLREMEX.DataObject.WebService
         }
 
         /// <summary>他システム物件リスト情報</summary>
-        [DataMember()]private IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf
+        [DataMember()]
+        public IEnumerable<UdtExtraBukenListInf> UdtExtraBukenListInf
         {
             get { return extraBukenListField; }
             set { extraBukenListField = value; }
