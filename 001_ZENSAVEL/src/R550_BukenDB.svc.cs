@@ -295,7 +295,7 @@ namespace ZENSAVEL
                     dbAccWriteV8To9BukenCheck.SetParam("BUKEN_DB_V8", SqlDbType.VarChar, buken_V8);
                     IEnumerable<UdtInportV8BukenCheck> udtInportV8BukenCheck = dbAccWriteV8To9BukenCheck.ExecProcedure<UdtInportV8BukenCheck>();
                     UdtInportV8BukenCheck destV8BukenCheck = udtInportV8BukenCheck.FirstOrDefault();
-                    if (dbAccWriteV8To9BukenCheck.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && destV8BukenCheck != null)
+                    if (ret == (int)ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE && dbAccWriteV8To9BukenCheck.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && destV8BukenCheck != null)
                     {
                         bool bMotoUsed = false;
                         bool bTateguXNotUse = false;
@@ -384,7 +384,8 @@ namespace ZENSAVEL
                 System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".ldf");
                 System.IO.File.Delete(Path.Combine(v9BukenDbFolder, buken_V8) + ".mdf");
 
-                this.setStatus(ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE);
+                // bcp・アタッチ（ret=1）、移行プロシージャ（ret=3）が異常のときは、ステータスを異常終了でセットする
+                this.setStatus(ret == 1 || ret == 3 ? ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_ERROR : ServiceStatusConstant.R550_BUKEN_TAKING.PROCESS_COMPLATE);
             }
             catch (System.Exception exc)
             {

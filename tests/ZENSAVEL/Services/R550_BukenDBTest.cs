@@ -36,5 +36,20 @@ namespace ZENSAVEL.Tests.Services
             Assert.True(File.Exists(Path.Combine(bukenFolder, "F90_" + name + ".mdf")));
             Assert.False(File.Exists(Path.Combine(dataFolder, "F80_" + name + ".mdf")));
         }
+
+        /// <summary>
+        /// V9物件DBをアタッチできない（物件フォルダがない）取込は異常終了
+        /// </summary>
+        [Fact]
+        public void TakingIntoMissingBukenFolderIsError()
+        {
+            string name = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var taking = new { V8DBConnectionInfo = ProgramFixture.Connection, V9DBConnectionInfo = ProgramFixture.Connection, DbName = name,
+                BukenFolder = Path.Combine(ProgramFixture.AppFolder, "missing") };
+
+            string status;
+            Assert.Equal(1, program.Call<int>("R550_BukenDB.svc/BukenTaking", taking, out status));
+            Assert.Equal("PROCESS_ERROR", status);
+        }
     }
 }
