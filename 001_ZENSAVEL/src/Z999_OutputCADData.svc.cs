@@ -1180,10 +1180,10 @@ namespace ZENSAVEL
         {
             string SHIAGE_NM_JODAN = jodan ?? string.Empty;
             string reVal;
-            int length = Encoding.Unicode.GetByteCount(SHIAGE_NM_JODAN);
+            int length = Encoding.GetEncoding(Properties.Settings.Default.FILE_ENCODING).GetByteCount(SHIAGE_NM_JODAN);
             if (length < 32)
             {
-                reVal = SHIAGE_NM_JODAN.PadRight(32 - length);
+                reVal = SHIAGE_NM_JODAN.PadRight(SHIAGE_NM_JODAN.Length + 32 - length);
             }
             else
             {

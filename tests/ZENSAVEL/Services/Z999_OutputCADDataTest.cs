@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text;
 using SOLREMEX.DataObject.UserDataType;
+using SOLREMEX.DataObject.WebService;
 using Xunit;
 using ZENSAVEL.Tests.Support;
 
@@ -49,6 +52,25 @@ namespace ZENSAVEL.Tests.Services
             program.Call<object>("Z999_OutputCADData.svc/makeCADMstData", new { DBConnection = ProgramFixture.Connection, BukenName = "T" + Guid.NewGuid().ToString("N").Substring(0, 8),
                 path = Path.Combine(ProgramFixture.AppFolder, "missing") }, out status);
             Assert.Equal("Error", status);
+        }
+
+        /// <summary>
+        /// CAD用マスターデータの仕上一覧（B行）は、仕上名・規格名の上段を Shift-JIS で32バイトに揃えて書く
+        /// </summary>
+        [Fact]
+        public void FinishListUpperNamesArePaddedTo32Bytes()
+        {
+            WsRegisterShiageList written = G100_KakuninShiageListTest.WriteShiageList(program);
+            string path = Path.Combine(ProgramFixture.AppFolder, written.BukenName);
+            Directory.CreateDirectory(path);
+
+            string status;
+            program.Call<object>("Z999_OutputCADData.svc/makeCADMstData", new { written.DBConnection, written.BukenName, path, Shuzen = true }, out status);
+            Assert.Equal("NoErr", status);
+            Encoding sjis = Encoding.GetEncoding("shift_jis");
+            string[] lines = File.ReadAllLines(Path.Combine(path, "SELVODORMst.dat"), sjis).Where(l => l.StartsWith("B\t")).ToArray();
+            Assert.Equal(2, lines.Length);
+            Assert.All(lines, l => Assert.Equal(new[] { 32, 32 }, l.Split('\t').Skip(4).Take(2).Select(sjis.GetByteCount)));
         }
 
         /// <summary>
