@@ -2196,7 +2196,7 @@ namespace ZENSAVEL
                 // Shot今拘尊情報をXMLファイルに出力
                 // 出力パスの指定（社外SHOTフォルダの中に限る。\\ホスト\… の共有のパスはそのホストの社外SHOTフォルダ（GetSystemFolderFnShot と同じ））
                 string shotFolder = SystemFolder.GetSystemFolder(FnCommonConstant.FOLDER_TYPE.FNSHOT, ws.strFile.StartsWith(@"\\") ? ws.strFile.Substring(2) : "localhost");
-                if (shotFolder == null || !Path.GetFullPath(ws.strFile).StartsWith(Path.GetFullPath(shotFolder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase))
+                if (shotFolder == null || !FileUtility.IsUnderFolder(shotFolder, ws.strFile))
                 {
                     throw new IOException("Invalid file name.");
                 }

@@ -642,7 +642,7 @@ namespace ZENSAVEL
             }
             // 付図比較用物件格納先ファイルパス(fusezuPath＋物件名)
             string bukenPath = Path.Combine(fusezuPath, ws.BukenName);
-            if (!IsUnderFolder(fusezuPath, bukenPath))
+            if (!Utility.FileUtility.IsUnderFolder(fusezuPath, bukenPath))
             {
                 setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
                 returnResponse();
@@ -847,7 +847,7 @@ namespace ZENSAVEL
                 // 作成途中ファイルが存在し、全体データが存在した場合
                 else if (ws.SplitCount > 0)
                 {
-                    if (!IsUnderFolder(updatepath, ws.BukenFolderpath))
+                    if (!Utility.FileUtility.IsUnderFolder(updatepath, ws.BukenFolderpath))
                     {
                         setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
                         return returnResponse(ws);
@@ -895,7 +895,7 @@ namespace ZENSAVEL
             catch
             {
                 setStatus(ServiceStatusConstant.Z999_CAD_MST_DATA.Error);
-                if (IsUnderFolder(updatepath, ws.BukenFolderpath) && File.Exists(ws.BukenFolderpath))
+                if (Utility.FileUtility.IsUnderFolder(updatepath, ws.BukenFolderpath) && File.Exists(ws.BukenFolderpath))
                 {
                     File.Delete(ws.BukenFolderpath);
                 }
@@ -1150,29 +1150,6 @@ namespace ZENSAVEL
                     fileStream.WriteLine("Z" + "\t"
                         + dr.KOJI_NM + "\t"
                         + path);
-            }
-        }
-
-
-        private static bool IsUnderFolder(string baseFolder, string target)
-        {
-            if (string.IsNullOrEmpty(target))
-            {
-                return false;
-            }
-            try
-            {
-                string basePath = Path.GetFullPath(string.IsNullOrEmpty(baseFolder) ? "." : baseFolder);
-                if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
-                {
-                    basePath += Path.DirectorySeparatorChar;
-                }
-                string fullPath = Path.GetFullPath(target);
-                return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
-            }
-            catch
-            {
-                return false;
             }
         }
 

@@ -44,5 +44,33 @@ namespace ZENSAVEL.Utility
                 return false;
             }
         }
+
+        /// <summary>
+        /// パスが指定フォルダの配下（サブフォルダを含む）にあるかどうか確認する
+        /// </summary>
+        /// <param name="baseFolder">フォルダパス</param>
+        /// <param name="target">確認するパス</param>
+        /// <returns>フォルダ配下にあれば true</returns>
+        public static bool IsUnderFolder(string baseFolder, string target)
+        {
+            if (string.IsNullOrEmpty(target))
+            {
+                return false;
+            }
+            try
+            {
+                string basePath = Path.GetFullPath(string.IsNullOrEmpty(baseFolder) ? "." : baseFolder);
+                if (!basePath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                {
+                    basePath += Path.DirectorySeparatorChar;
+                }
+                string fullPath = Path.GetFullPath(target);
+                return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
+            }
+            catch
+            {
+                return false;
+            }
+        }
     }
 }
